@@ -1,0 +1,29 @@
+using UnityEngine;
+
+
+
+
+[NodePath("Actions/Transform/Rotation")]
+[FriendlyName("Set Game Object Rotation (Single Axis)","An action for setting a single axis rotation on a targeted Game Object.  This action uses either local coordinate rotation or World coordinate rotation.")]
+public class uScriptAct_SetGameObjectRotationSingle : uScriptLogic
+{
+   public event System.EventHandler<System.EventArgs> Out;
+
+   /// <summary>
+   /// Rotate adds to the current rotation, so repeated calls build up. A null target skips the
+   /// turn, but Out is still raised.
+   /// </summary>
+   public void In(  GameObject target,
+                    Axes rotation,
+                    Space coordinateSystem)
+   {
+      if(target != null)
+      {
+         target.transform.Rotate(rotation.x,rotation.y,rotation.z,coordinateSystem);
+      }
+      if (null != Out)
+      {
+         Out(this, System.EventArgs.Empty);
+      }
+   }
+}

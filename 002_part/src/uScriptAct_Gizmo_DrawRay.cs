@@ -1,0 +1,81 @@
+using System;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+[NodeToolTip("Draws an editor scene view only ray for visual debugging.")]
+[NodePath("Actions/Editor Only/Gizmos")]
+[NodeCopyright("Copyright 2016 by Bluefin Games")]
+[FriendlyName("Draw Ray", "Draws an editor scene view only ray for visual debugging.")]
+public class uScriptAct_Gizmo_DrawRay : uScriptLogic
+{
+	/// <summary>
+	/// Direction gives the ray's heading. Local affects only the origin, per its tooltip.
+	/// </summary>
+	[FriendlyName("Add Draw Call")]
+	public void AddDrawCall(
+	[FriendlyName("From", "The origin for the gizmo ray.")]
+	Vector3 From,
+	[FriendlyName("Direction", "The direction of the gizmo ray.")]
+	Vector3 Direction,
+	[FriendlyName("Color", "The color to be applied to the gizmo.")]
+	Color GizmoColor,
+	[FriendlyName("Local Space", "Should the origin be treated as a local space location relative to the graph's parent.")]
+	[SocketState(false, false)]
+	bool Local,
+	[FriendlyName("Lifetime", "The amount of time for which the gizmo will be displayed. 0 for unlimited.")]
+	[SocketState(false, false)]
+	float Lifetime,
+	[FriendlyName("Owner", "An optional owner Game Object for the gizmo. If specified it will act as the local space origin for the gizmo. Otherwise the graph's owner will be used.")]
+	[SocketState(false, false)]
+	GameObject Owner
+	)
+	{
+	}
+	
+	/// <summary>
+	/// Takes the same arguments as Add Draw Call so a graph can name the ray it added earlier.
+	/// </summary>
+	[FriendlyName("Remove Draw Call")]
+	public void RemoveDrawCall(
+	[FriendlyName("From", "The origin for the gizmo ray.")]
+	Vector3 From,
+	[FriendlyName("Direction", "The direction of the gizmo ray.")]
+	Vector3 Direction,
+	[FriendlyName("Color", "The color to be applied to the gizmo.")]
+	Color GizmoColor,
+	[FriendlyName("Local Space", "Should the origin be treated as a local space location relative to the graph's parent.")]
+	[SocketState(false, false)]
+	bool Local,
+	[FriendlyName("Lifetime", "The amount of time for which the gizmo will be displayed. 0 for unlimited.")]
+	[SocketState(false, false)]
+	float Lifetime,
+	[FriendlyName("Owner", "An optional owner Game Object for the gizmo. If specified it will act as the local space origin for the gizmo. Otherwise the graph's owner will be used.")]
+	[SocketState(false, false)]
+	GameObject Owner
+	)
+	{
+	}
+
+    /// <summary>
+    /// Overrides the base parent assignment with an empty body, so the parent given here is never
+    /// stored by this block.
+    /// </summary>
+    public override void SetParent(GameObject parent)
+    {
+    }
+
+    public void OnDisable()
+    {
+	}
+
+	/// <summary>
+	/// Always true, so the graph continues after either draw call input.
+	/// </summary>
+	public bool Out
+	{
+		get
+		{
+			return true;
+		}
+	}
+}
