@@ -1,0 +1,115 @@
+// The start: does the host's part that Unity does for a scene. It creates the GameObjects that its command line
+// names, each with the component wrapper of the graph given, runs the frame loop, feeds the input given at a frame,
+// and prints what leaves the game. It holds no game logic.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public static class Player
+{
+    const string Usage = @"Usage: dotnet run --project Player -- [options]
+  --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
+  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER
+  --frames N                frames to run (default 100)
+  --step SECONDS            length of a frame (default 0.02)
+  --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
+  --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
+  --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
+  --help                    this text
+With no --object, the startup graph Load is started as the first scene would.";
+
+    class Input_ { public int Frame; public Action Apply; }
+
+    public static int Main(string[] args) { return Run(args, Console.Out); }
+
+    public static int Run(string[] args, System.IO.TextWriter output)
+    {
+        List<string[]> objects = new List<string[]>();
+        List<string[]> links = new List<string[]>();
+        List<Input_> inputs = new List<Input_>();
+        int frames = 100;
+        for (int i = 0; i < args.Length; i++)
+        {
+            string a = args[i];
+            string v = i + 1 < args.Length ? args[i + 1] : null;
+            switch (a)
+            {
+                case "--help": case "-h": output.WriteLine(Usage); return 0;
+                case "--object": objects.Add(v.Split(new[] { ':' }, 2)); i++; break;
+                case "--link": links.Add(v.Split('.', '=')); i++; break;
+                case "--frames": frames = int.Parse(v, CultureInfo.InvariantCulture); i++; break;
+                case "--step": Time.frameStep = float.Parse(v, CultureInfo.InvariantCulture); i++; break;
+                case "--data": Application.dataRoot = v; i++; break;
+                case "--key":
+                {
+                    string[] p = v.Split(':');
+                    KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), p[1], true);
+                    int frame = int.Parse(p[0], CultureInfo.InvariantCulture);
+                    inputs.Add(new Input_ { Frame = frame, Apply = () => Input.Press(key) });
+                    inputs.Add(new Input_ { Frame = frame + 1, Apply = () => Input.Release(key) });
+                    i++; break;
+                }
+                case "--touch":
+                {
+                    string[] p = v.Split(':', ',');
+                    int frame = int.Parse(p[0], CultureInfo.InvariantCulture);
+                    Vector2 at = new Vector2(float.Parse(p[1], CultureInfo.InvariantCulture), float.Parse(p[2], CultureInfo.InvariantCulture));
+                    inputs.Add(new Input_ { Frame = frame, Apply = () => { Input.SetTouches(new Touch { position = at, phase = TouchPhase.Began, tapCount = 1 }); Input.mousePosition = at; Input.Press("mouse:0"); } });
+                    inputs.Add(new Input_ { Frame = frame + 1, Apply = () => { Input.SetTouches(new Touch { position = at, phase = TouchPhase.Ended, tapCount = 1 }); Input.Release("mouse:0"); } });
+                    i++; break;
+                }
+                default: output.WriteLine("Unknown option " + a); output.WriteLine(Usage); return 2;
+            }
+        }
+        if (objects.Count == 0)
+        {
+            if (FindWrapper("Load") == null) { output.WriteLine("The startup graph Load is not in the build yet."); return 1; }
+            objects.Add(new[] { "Load", "Load" });
+        }
+
+        GameObject.Created += go => output.WriteLine("[created] " + go.name);
+        GameObject.Destroyed += go => output.WriteLine("[destroyed] " + go.name);
+        SceneManager.sceneLoaded += (scene, mode) => output.WriteLine("[scene] " + scene.name + " " + mode);
+
+        Dictionary<string, MonoBehaviour> wrappers = new Dictionary<string, MonoBehaviour>();
+        List<GameObject> made = new List<GameObject>();
+        foreach (string[] o in objects)
+        {
+            GameObject go = new GameObject(o[0]);
+            made.Add(go);
+            go.SetActive(false);
+            if (o.Length > 1)
+            {
+                Type wrapper = FindWrapper(o[1]);
+                if (wrapper == null) { output.WriteLine("No component wrapper " + o[1] + "_Component in the build."); return 2; }
+                wrappers[o[0]] = (MonoBehaviour)go.AddComponent(wrapper);
+            }
+        }
+        foreach (string[] l in links)
+        {
+            object graph = wrappers[l[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[l[0]]);
+            FieldInfo f = graph.GetType().GetField(l[1]);
+            f.SetValue(graph, made.Find(g => g.name == l[2]));
+        }
+        // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
+        foreach (GameObject go in made) go.SetActive(true);
+
+        for (int frame = 1; frame <= frames; frame++)
+        {
+            foreach (Input_ input in inputs) if (input.Frame == frame) input.Apply();
+            EngineLoop.Step();
+        }
+
+        output.WriteLine("[saved] PlayerPrefs:");
+        foreach (KeyValuePair<string, string> kv in PlayerPrefs.All()) output.WriteLine("  " + kv.Key + " = " + kv.Value);
+        return 0;
+    }
+
+    static Type FindWrapper(string graph)
+    {
+        return Type.GetType(graph + "_Component, Game");
+    }
+}

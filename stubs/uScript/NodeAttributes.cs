@@ -1,0 +1,32 @@
+// Stand-in for the uScript runtime's node attributes, which describe graphs, nodes and sockets to the editor.
+using System;
+
+[AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+public class NodePath : Attribute { public readonly string Value; public NodePath(string path) { Value = path; } }
+public class NodePathAttribute : NodePath { public NodePathAttribute(string path) : base(path) { } }
+[AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+public class FriendlyName : Attribute
+{
+    public readonly string Name, Description;
+    public FriendlyName(string name) : this(name, "") { }
+    public FriendlyName(string name, string description) { Name = name; Description = description; }
+}
+public class FriendlyNameAttribute : FriendlyName
+{
+    public FriendlyNameAttribute(string name) : base(name) { }
+    public FriendlyNameAttribute(string name, string description) : base(name, description) { }
+}
+[AttributeUsage(AttributeTargets.All)] public class NodeToolTip : Attribute { public NodeToolTip(string text) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeCopyright : Attribute { public NodeCopyright(string text) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeAuthor : Attribute { public NodeAuthor(string name, string url) { } public NodeAuthor(string name) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeHelp : Attribute { public NodeHelp(string url) { } }
+[AttributeUsage(AttributeTargets.All)] public class HelpAttribute : Attribute { public HelpAttribute(string text) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeDeprecated : Attribute { public NodeDeprecated() { } public NodeDeprecated(Type replacement) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeComponentType : Attribute { public NodeComponentType(Type type) { } public NodeComponentType(Type type, Type type2) { } }
+[AttributeUsage(AttributeTargets.All)] public class NodeAutoAssignMasterInstance : Attribute { public NodeAutoAssignMasterInstance(bool value) { } }
+[AttributeUsage(AttributeTargets.All)] public class Driven : Attribute { }
+[AttributeUsage(AttributeTargets.All)]
+public class SocketState : Attribute { public SocketState(bool visible, bool locked) { } }
+public class SocketStateAttribute : SocketState { public SocketStateAttribute(bool visible, bool locked) : base(visible, locked) { } }
+[AttributeUsage(AttributeTargets.All)]
+public class DefaultValue : Attribute { public readonly object Value; public DefaultValue(object value) { Value = value; } }
