@@ -149,19 +149,24 @@ namespace UnityEngine
         // Contact pairs touching after the last step, to tell Enter from Stay and to send Exit.
         static readonly HashSet<(Collider, Collider)> s_Touching = new HashSet<(Collider, Collider)>();
 
-        /// <summary>Run after the rigidbodies moved: finds overlapping collider pairs (one with a rigidbody) and messages them.</summary>
+        /// <summary>Run after the rigidbodies moved: finds overlapping collider pairs and messages them. As in the engine, a
+        /// pair needs a rigidbody on one side (a trigger contact) or a non-kinematic one (a collision).</summary>
         internal static void UpdateContacts()
         {
             List<Collider> all = new List<Collider>(Colliders(AllLayers));
+            Rigidbody[] bodies = all.ConvertAll(c => c.attachedRigidbody).ToArray();
+            Bounds[] bounds = all.ConvertAll(c => c.bounds).ToArray();
             HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
             for (int i = 0; i < all.Count; i++)
                 for (int j = i + 1; j < all.Count; j++)
                 {
                     Collider a = all[i], b = all[j];
-                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
-                    if (ra == null && rb == null || ra == rb && ra != null) continue;
+                    Rigidbody ra = bodies[i], rb = bodies[j];
+                    if (ra == null && rb == null || ra == rb) continue;
                     if (ra != null && !ra.detectCollisions || rb != null && !rb.detectCollisions) continue;
-                    if (!a.bounds.Intersects(b.bounds)) continue;
+                    bool trigger = a.isTrigger || b.isTrigger;
+                    if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
+                    if (!bounds[i].Intersects(bounds[j])) continue;
                     now.Add((a, b));
                     Contact(a, b, s_Touching.Contains((a, b)) ? "Stay" : "Enter");
                 }
