@@ -105,6 +105,12 @@ With no --object, the startup graph Load is started as the first scene would.";
 
         output.WriteLine("[saved] PlayerPrefs:");
         foreach (KeyValuePair<string, string> kv in PlayerPrefs.All()) output.WriteLine("  " + kv.Key + " = " + kv.Value);
+        output.WriteLine("[saved] PersistentData:");
+        foreach (string line in PersistentData.Instance.List(PersistentData.DataType.Persistent))
+        {
+            string[] p = line.Split('\t');
+            output.WriteLine("  " + p[1] + "/" + p[2] + " = " + p[3] + " (" + p[0] + ")");
+        }
         return 0;
     }
 
