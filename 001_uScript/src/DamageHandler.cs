@@ -296,7 +296,7 @@ public partial class DamageHandler : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_PlayAudioSourceSingleArgument_target_237 = default(UnityEngine.GameObject);
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_237 = default(UnityEngine.AudioClip);
     private System.Boolean logic_uScriptCon_CompareBool_Bool_239 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_241 = (PersistentData.DataType)5;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_241 = (PersistentData.DataType)0;
     private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_241 = (bool)false;
     private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_241 = (bool)false;
     private System.Single logic_uScriptAct_Delay_Duration_244 = (float)0.5;

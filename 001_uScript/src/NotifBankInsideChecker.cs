@@ -251,7 +251,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32 = new uScriptAct_GetPersistentDataInt();
     private string logic_uScriptAct_GetPersistentDataInt_keyName_32 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataInt_collection_32 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_32 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_32 = PersistentData.DataType.FILE;
     /// <summary>
     /// Returned when the pack cost key is missing, so an unknown pack costs 200.
     /// </summary>
@@ -303,7 +303,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_54 = new uScriptAct_GetPersistentDataInt();
     private string logic_uScriptAct_GetPersistentDataInt_keyName_54 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataInt_collection_54 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_54 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_54 = PersistentData.DataType.FILE;
     private bool logic_uScriptAct_GetPersistentDataInt_Out_54 = true;
 
     private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_55 = new uScriptAct_SetPersistentDataBool();
@@ -315,13 +315,13 @@ public class NotifBankInsideChecker : uScriptLogic
     private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60 = new uScriptAct_GetPersistentDataInt();
     private string logic_uScriptAct_GetPersistentDataInt_keyName_60 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataInt_collection_60 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_60 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_60 = PersistentData.DataType.FILE;
     private bool logic_uScriptAct_GetPersistentDataInt_Out_60 = true;
 
     private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61 = new uScriptAct_GetPersistentDataInt();
     private string logic_uScriptAct_GetPersistentDataInt_keyName_61 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataInt_collection_61 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_61 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_61 = PersistentData.DataType.FILE;
     private bool logic_uScriptAct_GetPersistentDataInt_Out_61 = true;
 
     private uScriptAct_SetPersistentDataTime logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_63 = new uScriptAct_SetPersistentDataTime();
@@ -348,7 +348,7 @@ public class NotifBankInsideChecker : uScriptLogic
     /// "4".
     /// </summary>
     private string logic_uScriptAct_GetPersistentDataInt_collection_154 = "EpicCost";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_154 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_154 = PersistentData.DataType.FILE;
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_154 = 10;
     private bool logic_uScriptAct_GetPersistentDataInt_Out_154 = true;
 

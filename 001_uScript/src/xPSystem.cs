@@ -88,14 +88,14 @@ public class XPSystem : uScriptLogic
 	/// PersistentData.DataType would quietly point this field, and every one like it, at a
 	/// different entry.
 	/// </summary>
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_19 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_19 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_19 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_19 = (int)0;
 	private int logic_uScriptAct_GetListSizeInt_ListSize_23 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_26 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_26 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_26 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_26 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_29 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_29 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_29 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_29 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_33 = (int)0;
@@ -104,7 +104,7 @@ public class XPSystem : uScriptLogic
 	private int logic_uScriptAct_AccessListInt_Value_37 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_42 = (int)0;
 	private int logic_uScriptCon_CompareInt_B_42 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_44 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_44 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_44 = (int)0;
 	private int logic_uScriptAct_SubtractInt_A_46 = int.MinValue;
 	private int logic_uScriptAct_SubtractInt_B_46 = int.MinValue;
@@ -114,12 +114,12 @@ public class XPSystem : uScriptLogic
 	private int logic_uScriptCon_CompareInt_B_48 = (int)0;
 	private int logic_uScriptAct_AccessListInt_Index_49 = (int)0;
 	private int logic_uScriptAct_AccessListInt_Value_49 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_53 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_53 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_53 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_53 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_56 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_56 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_SetPersistentDataInt_valueData_56 = (int)2;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_68 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_68 = (PersistentData.DataType)0;
 	/// <summary>
 	/// Each addition raises the stored integer by exactly one, so 4 becomes 5. The same step of 1
 	/// is used at 385 and 388.
@@ -174,7 +174,7 @@ public class XPSystem : uScriptLogic
 	private int logic_uScriptAct_DivideFloat_IntResult_126 = int.MinValue;
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_128 = default(UnityEngine.GameObject);
 	private float logic_uScriptAct_NGUI_Set_SliderValue_targetValue_128 = (float)0.003;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_131 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_131 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_131 = (int)1;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_131 = (int)0;
 	private int logic_uScriptAct_SetInt_Value_135 = (int)1;
@@ -303,11 +303,11 @@ public class XPSystem : uScriptLogic
 	private string logic_uScriptAct_Concatenate_Result_317 = (string)"";
 	private string logic_uScriptAct_Concatenate_Result_321 = (string)"";
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_324 = default(UnityEngine.GameObject);
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_330 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_330 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_330 = (int)0;
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_332 = default(UnityEngine.GameObject);
 	private float logic_uScriptAct_NGUI_Set_SliderValue_targetValue_332 = (float)0.003;
-	private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_334 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_334 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_SetPersistentDataInt_valueData_334 = (int)1;
 	private int logic_uScriptAct_SubtractInt_A_336 = int.MinValue;
 	/// <summary>
@@ -318,7 +318,7 @@ public class XPSystem : uScriptLogic
 	private float logic_uScriptAct_SubtractInt_FloatResult_336 = (float)0;
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_341 = default(UnityEngine.GameObject);
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_344 = default(UnityEngine.GameObject);
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_346 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_346 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_346 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_346 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_348 = (int)0;
@@ -329,7 +329,7 @@ public class XPSystem : uScriptLogic
 	private bool logic_uScriptAct_SetBool_Target_354 = (bool)false;
 	private int logic_uScriptCon_CompareInt_A_357 = (int)0;
 	private int logic_uScriptCon_CompareInt_B_357 = int.MinValue;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_360 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_360 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_360 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_360 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_363 = (int)0;
@@ -337,7 +337,7 @@ public class XPSystem : uScriptLogic
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_364 = default(UnityEngine.GameObject);
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_368 = default(UnityEngine.GameObject);
 	private bool logic_uScriptAct_NGUI_Set_ButtonEnabled_enabledState_368 = (bool)false;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_369 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_369 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_369 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_369 = (int)0;
 	private int logic_uScriptAct_AccessListInt_Index_374 = (int)0;
@@ -363,13 +363,13 @@ public class XPSystem : uScriptLogic
 	/// </summary>
 	private int logic_uScriptAct_AddTwoInts_B_378 = (int)1;
 	private int logic_uScriptAct_AddTwoInts_IntResult_378 = int.MinValue;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_385 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_385 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_385 = (int)1;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_385 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_388 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_388 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_388 = (int)1;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_388 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_391 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_391 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_391 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_391 = (int)0;
 	private float logic_uScriptAct_ShakeVector3TimedDuration_duration_394 = (float)0;
@@ -417,9 +417,9 @@ public class XPSystem : uScriptLogic
 	private string logic_uScriptAct_ConvertIntToString_result_476 = "0";
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_480 = default(UnityEngine.GameObject);
 	private bool logic_uScriptAct_SetPersistentDataBool_valueData_493 = (bool)true;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_495 = (PersistentData.DataType)5;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_495 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_495 = (int)0;
-	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_497 = (PersistentData.DataType)6;
+	private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_497 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_497 = (int)0;
 	/// <summary>
 	/// The three score posts (AGC, GC, GP) each have their own score and highScore fields, all
