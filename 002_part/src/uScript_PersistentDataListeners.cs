@@ -10,7 +10,7 @@ using UnityEngine;
 public abstract class uScript_PersistentDataListener<T> : MonoBehaviour
 {
   public string Key = "";
-  public string Collection = "Default";
+  public string Collection = "";
   public PersistentData.DataType Type = PersistentData.DataType.All;
   public T Target;
 
