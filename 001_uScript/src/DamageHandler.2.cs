@@ -627,7 +627,7 @@ public partial class DamageHandler : uScriptLogic
    /// This uses the same numeric enum cast as node 201, so it depends on PersistentData.DataType
    /// keeping its member order.
    /// </summary>
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_316 = ((PersistentData.DataType)(1));
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_316 = ((PersistentData.DataType)(0));
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_316 = true;
    // Node uScriptCon.CompareBool
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_319 = new uScriptCon_CompareBool(); // Creates a Node Instance
@@ -688,7 +688,7 @@ public partial class DamageHandler : uScriptLogic
    /// This uses the same numeric enum cast as node 201, so it is sensitive to the enum's member
    /// order in the same way.
    /// </summary>
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_356 = ((PersistentData.DataType)(1));
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_356 = ((PersistentData.DataType)(0));
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_356 = true;
    // Node uScriptCon.CompareBool
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_359 = new uScriptCon_CompareBool(); // Creates a Node Instance

@@ -357,7 +357,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251 = new uScriptAct_GetPersistentDataFloat();
     private string logic_uScriptAct_GetPersistentDataFloat_keyName_251 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataFloat_collection_251 = string.Empty;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_251 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_251 = PersistentData.DataType.Temporary;
     private bool logic_uScriptAct_GetPersistentDataFloat_Out_251 = true;
     private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_254 = new uScriptAct_SubtractFloat();
     private bool logic_uScriptAct_SubtractFloat_Out_254 = true;

@@ -198,7 +198,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 	private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_77 = new uScriptAct_GetPersistentDataBool();
 	private string logic_uScriptAct_GetPersistentDataBool_keyName_77 = string.Empty;
 	private string logic_uScriptAct_GetPersistentDataBool_collection_77 = string.Empty;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_77 = PersistentData.DataType.Temporary;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_77 = PersistentData.DataType.Local;
 	private bool logic_uScriptAct_GetPersistentDataBool_Out_77 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80 = new uScriptCon_CompareBool();
 	private bool logic_uScriptCon_CompareBool_True_80 = true;
@@ -308,7 +308,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 	/// assigned before use.
 	/// </summary>
 	private string logic_uScriptAct_SetPersistentDataFloat_collection_163 = "Default";
-	private PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_163 = PersistentData.DataType.Temporary;
+	private PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_163 = PersistentData.DataType.Persistent;
 	private bool logic_uScriptAct_SetPersistentDataFloat_Out_163 = true;
 	private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_166 = new uScriptCon_CompareGameObjects();
 	private bool logic_uScriptCon_CompareGameObjects_Same_166 = true;
@@ -338,7 +338,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 	private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_188 = new uScriptAct_GetPersistentDataBool();
 	private string logic_uScriptAct_GetPersistentDataBool_keyName_188 = string.Empty;
 	private string logic_uScriptAct_GetPersistentDataBool_collection_188 = string.Empty;
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_188 = PersistentData.DataType.Temporary;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_188 = PersistentData.DataType.Local;
 	private bool logic_uScriptAct_GetPersistentDataBool_Out_188 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190 = new uScriptCon_CompareBool();
 	private bool logic_uScriptCon_CompareBool_True_190 = true;

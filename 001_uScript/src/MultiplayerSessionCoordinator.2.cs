@@ -405,7 +405,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
    uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_229 = new uScriptAct_GetPersistentDataInt( );
    System.String logic_uScriptAct_GetPersistentDataInt_keyName_229 = "";
    System.String logic_uScriptAct_GetPersistentDataInt_collection_229 = "";
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_229 = PersistentData.DataType.Local;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_229 = PersistentData.DataType.Temporary;
    bool logic_uScriptAct_GetPersistentDataInt_Out_229 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_231 = new uScriptCon_CompareInt( );
    bool logic_uScriptCon_CompareInt_GreaterThan_231 = true;
@@ -481,7 +481,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
    uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_289 = new uScriptAct_GetPersistentDataInt( );
    System.String logic_uScriptAct_GetPersistentDataInt_keyName_289 = "";
    System.String logic_uScriptAct_GetPersistentDataInt_collection_289 = "";
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_289 = PersistentData.DataType.Local;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_289 = PersistentData.DataType.Temporary;
    bool logic_uScriptAct_GetPersistentDataInt_Out_289 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_291 = new uScriptCon_CompareInt( );
    bool logic_uScriptCon_CompareInt_GreaterThan_291 = true;

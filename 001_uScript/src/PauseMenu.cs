@@ -293,10 +293,10 @@ public class PauseMenu : uScriptLogic
 	System.String logic_uScriptAct_GetPersistentDataBool_keyName_100 = "";
 	System.String logic_uScriptAct_GetPersistentDataBool_collection_100 = "";
 	/// <summary>
-	/// The three readers ask for Session data with default false. The writer at node 54 keeps the
+	/// The three readers ask for Local data (as the session coordinator writes it) with default false. The writer at node 54 keeps the
 	/// enum's default type.
 	/// </summary>
-	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_100 = PersistentData.DataType.Session;
+	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_100 = PersistentData.DataType.Local;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_100 = (bool)false;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_100 = (bool)false;
 	bool logic_uScriptAct_GetPersistentDataBool_Out_100 = true;
@@ -311,7 +311,7 @@ public class PauseMenu : uScriptLogic
 	uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_110 = new uScriptAct_GetPersistentDataBool();
 	System.String logic_uScriptAct_GetPersistentDataBool_keyName_110 = "";
 	System.String logic_uScriptAct_GetPersistentDataBool_collection_110 = "";
-	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_110 = PersistentData.DataType.Session;
+	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_110 = PersistentData.DataType.Local;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_110 = (bool)false;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_110 = (bool)false;
 	bool logic_uScriptAct_GetPersistentDataBool_Out_110 = true;
@@ -322,7 +322,7 @@ public class PauseMenu : uScriptLogic
 	uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_116 = new uScriptAct_GetPersistentDataBool();
 	System.String logic_uScriptAct_GetPersistentDataBool_keyName_116 = "";
 	System.String logic_uScriptAct_GetPersistentDataBool_collection_116 = "";
-	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_116 = PersistentData.DataType.Session;
+	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_116 = PersistentData.DataType.Local;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_116 = (bool)false;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_116 = (bool)false;
 	bool logic_uScriptAct_GetPersistentDataBool_Out_116 = true;
