@@ -293,8 +293,8 @@ public class PauseMenu : uScriptLogic
 	System.String logic_uScriptAct_GetPersistentDataBool_keyName_100 = "";
 	System.String logic_uScriptAct_GetPersistentDataBool_collection_100 = "";
 	/// <summary>
-	/// The three readers ask for Local data (as the session coordinator writes it) with default false. The writer at node 54 keeps the
-	/// enum's default type.
+	/// The three readers ask for Local data, as the session coordinator writes it, with default
+	/// false. The writer at node 54 keeps the enum's default type.
 	/// </summary>
 	PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_100 = PersistentData.DataType.Local;
 	System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_100 = (bool)false;
