@@ -567,7 +567,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_307 = new uScriptAct_GetPersistentDataString();
     private string logic_uScriptAct_GetPersistentDataString_keyName_307 = string.Empty;
     private string logic_uScriptAct_GetPersistentDataString_collection_307 = string.Empty;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_307 = PersistentData.DataType.Global;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_307 = PersistentData.DataType.Persistent;
     private string logic_uScriptAct_GetPersistentDataString_defaultValue_307 = string.Empty;
     private bool logic_uScriptAct_GetPersistentDataString_Out_307 = true;
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_308 = new uScriptCon_CompareBool();
