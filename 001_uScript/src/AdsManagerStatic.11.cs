@@ -11,7 +11,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_616 = local_SummaryGoogle_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_616 = local_AdMob_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(logic_uScriptAct_GetPersistentDataString_keyName_616, logic_uScriptAct_GetPersistentDataString_collection_616, logic_uScriptAct_GetPersistentDataString_type_616, logic_uScriptAct_GetPersistentDataString_defaultValue_616, ref logic_uScriptAct_GetPersistentDataString_valueData_616);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(logic_uScriptAct_GetPersistentDataString_keyName_616, logic_uScriptAct_GetPersistentDataString_collection_616, logic_uScriptAct_GetPersistentDataString_type_616, logic_uScriptAct_GetPersistentDataString_defaultValue_616, out logic_uScriptAct_GetPersistentDataString_valueData_616);
             local_AdMobAndSummary_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_616;
         }
     }
@@ -21,7 +21,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_622 = local_LoadCompGoogle_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_622 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(logic_uScriptAct_GetPersistentDataString_keyName_622, logic_uScriptAct_GetPersistentDataString_collection_622, logic_uScriptAct_GetPersistentDataString_type_622, logic_uScriptAct_GetPersistentDataString_defaultValue_622, ref logic_uScriptAct_GetPersistentDataString_valueData_622);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(logic_uScriptAct_GetPersistentDataString_keyName_622, logic_uScriptAct_GetPersistentDataString_collection_622, logic_uScriptAct_GetPersistentDataString_type_622, logic_uScriptAct_GetPersistentDataString_defaultValue_622, out logic_uScriptAct_GetPersistentDataString_valueData_622);
             local_FBAndLoad_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_622;
             // Each Facebook read starts the next only when its Out flag is true. If one read
             // leaves Out false, every later local in the chain keeps whatever value it held
@@ -38,7 +38,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_623 = local_MainMenuGoogle_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_623 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(logic_uScriptAct_GetPersistentDataString_keyName_623, logic_uScriptAct_GetPersistentDataString_collection_623, logic_uScriptAct_GetPersistentDataString_type_623, logic_uScriptAct_GetPersistentDataString_defaultValue_623, ref logic_uScriptAct_GetPersistentDataString_valueData_623);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(logic_uScriptAct_GetPersistentDataString_keyName_623, logic_uScriptAct_GetPersistentDataString_collection_623, logic_uScriptAct_GetPersistentDataString_type_623, logic_uScriptAct_GetPersistentDataString_defaultValue_623, out logic_uScriptAct_GetPersistentDataString_valueData_623);
             local_FBAndMain_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_623;
             if ( true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.Out )
             {
@@ -56,7 +56,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_624 = local_MainMenuiOS_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_624 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(logic_uScriptAct_GetPersistentDataString_keyName_624, logic_uScriptAct_GetPersistentDataString_collection_624, logic_uScriptAct_GetPersistentDataString_type_624, logic_uScriptAct_GetPersistentDataString_defaultValue_624, ref logic_uScriptAct_GetPersistentDataString_valueData_624);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(logic_uScriptAct_GetPersistentDataString_keyName_624, logic_uScriptAct_GetPersistentDataString_collection_624, logic_uScriptAct_GetPersistentDataString_type_624, logic_uScriptAct_GetPersistentDataString_defaultValue_624, out logic_uScriptAct_GetPersistentDataString_valueData_624);
             local_FBiOSMain_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_624;
             if ( true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.Out )
             {
@@ -70,7 +70,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_625 = local_SummaryiOS_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_625 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(logic_uScriptAct_GetPersistentDataString_keyName_625, logic_uScriptAct_GetPersistentDataString_collection_625, logic_uScriptAct_GetPersistentDataString_type_625, logic_uScriptAct_GetPersistentDataString_defaultValue_625, ref logic_uScriptAct_GetPersistentDataString_valueData_625);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(logic_uScriptAct_GetPersistentDataString_keyName_625, logic_uScriptAct_GetPersistentDataString_collection_625, logic_uScriptAct_GetPersistentDataString_type_625, logic_uScriptAct_GetPersistentDataString_defaultValue_625, out logic_uScriptAct_GetPersistentDataString_valueData_625);
             local_FBiOSSummary_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_625;
             if ( true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.Out )
             {
@@ -89,7 +89,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_627 = local_LoadCompiOS_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_627 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(logic_uScriptAct_GetPersistentDataString_keyName_627, logic_uScriptAct_GetPersistentDataString_collection_627, logic_uScriptAct_GetPersistentDataString_type_627, logic_uScriptAct_GetPersistentDataString_defaultValue_627, ref logic_uScriptAct_GetPersistentDataString_valueData_627);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(logic_uScriptAct_GetPersistentDataString_keyName_627, logic_uScriptAct_GetPersistentDataString_collection_627, logic_uScriptAct_GetPersistentDataString_type_627, logic_uScriptAct_GetPersistentDataString_defaultValue_627, out logic_uScriptAct_GetPersistentDataString_valueData_627);
             local_FBiOSLoad_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_627;
             if ( true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.Out )
             {
@@ -107,7 +107,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataString_keyName_630 = local_SummaryGoogle_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_630 = local_Facebook_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(logic_uScriptAct_GetPersistentDataString_keyName_630, logic_uScriptAct_GetPersistentDataString_collection_630, logic_uScriptAct_GetPersistentDataString_type_630, logic_uScriptAct_GetPersistentDataString_defaultValue_630, ref logic_uScriptAct_GetPersistentDataString_valueData_630);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(logic_uScriptAct_GetPersistentDataString_keyName_630, logic_uScriptAct_GetPersistentDataString_collection_630, logic_uScriptAct_GetPersistentDataString_type_630, logic_uScriptAct_GetPersistentDataString_defaultValue_630, out logic_uScriptAct_GetPersistentDataString_valueData_630);
             local_FBAndSummary_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_630;
         }
     }
@@ -119,7 +119,7 @@ public partial class AdsManagerStatic : uScriptLogic
             // per-network collection.
             logic_uScriptAct_GetPersistentDataString_keyName_644 = local_AdStaticFallback_System_String;
             logic_uScriptAct_GetPersistentDataString_collection_644 = local_AdActiveCollection_System_String;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(logic_uScriptAct_GetPersistentDataString_keyName_644, logic_uScriptAct_GetPersistentDataString_collection_644, logic_uScriptAct_GetPersistentDataString_type_644, logic_uScriptAct_GetPersistentDataString_defaultValue_644, ref logic_uScriptAct_GetPersistentDataString_valueData_644);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(logic_uScriptAct_GetPersistentDataString_keyName_644, logic_uScriptAct_GetPersistentDataString_collection_644, logic_uScriptAct_GetPersistentDataString_type_644, logic_uScriptAct_GetPersistentDataString_defaultValue_644, out logic_uScriptAct_GetPersistentDataString_valueData_644);
             local_SignalString_System_String = (string)logic_uScriptAct_GetPersistentDataString_valueData_644;
             // The comparison runs only when the read reports Out. Otherwise it is skipped and
             // local_SignalString_System_String keeps the value just assigned, with no branch

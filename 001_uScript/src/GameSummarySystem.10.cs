@@ -45,7 +45,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         this.logic_uScriptAct_GetPersistentDataInt_keyName_563 = this.local_554_System_String;
         this.logic_uScriptAct_GetPersistentDataInt_collection_563 = this.local_561_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_563.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_563, this.logic_uScriptAct_GetPersistentDataInt_collection_563, this.logic_uScriptAct_GetPersistentDataInt_type_563, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_563, ref this.logic_uScriptAct_GetPersistentDataInt_valueData_563);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_563.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_563, this.logic_uScriptAct_GetPersistentDataInt_collection_563, this.logic_uScriptAct_GetPersistentDataInt_type_563, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_563, out this.logic_uScriptAct_GetPersistentDataInt_valueData_563);
         // The FullMax read here is the value Relay_In_578 later copies into GiftMinsFull. If this
         // read has not run by then, that copy uses whatever FullMax held before.
         this.local_FullMax_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_563;
@@ -63,7 +63,7 @@ public partial class GameSummarySystem : uScriptLogic
         this.logic_uScriptAct_GetPersistentDataInt_keyName_564 = this.local_566_System_String;
         // Unlike Relay_In_563, this node does not set the collection from a local. The read uses
         // whatever the collection_564 field already holds.
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_564, this.logic_uScriptAct_GetPersistentDataInt_collection_564, this.logic_uScriptAct_GetPersistentDataInt_type_564, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_564, ref this.logic_uScriptAct_GetPersistentDataInt_valueData_564);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_564, this.logic_uScriptAct_GetPersistentDataInt_collection_564, this.logic_uScriptAct_GetPersistentDataInt_type_564, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_564, out this.logic_uScriptAct_GetPersistentDataInt_valueData_564);
         this.local_GiftIndex_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_564;
         bool test = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.Out;
         if (test)
@@ -106,7 +106,7 @@ public partial class GameSummarySystem : uScriptLogic
         // GiftIndexFull comes from the key in local_573 and is the number Relay_In_580 appends to
         // Pack2.
         this.logic_uScriptAct_GetPersistentDataInt_keyName_571 = this.local_573_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_571, this.logic_uScriptAct_GetPersistentDataInt_collection_571, this.logic_uScriptAct_GetPersistentDataInt_type_571, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_571, ref this.logic_uScriptAct_GetPersistentDataInt_valueData_571);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_571, this.logic_uScriptAct_GetPersistentDataInt_collection_571, this.logic_uScriptAct_GetPersistentDataInt_type_571, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_571, out this.logic_uScriptAct_GetPersistentDataInt_valueData_571);
         this.local_GiftIndexFull_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_571;
         bool test = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.Out;
         if (test)
@@ -124,7 +124,7 @@ public partial class GameSummarySystem : uScriptLogic
         this.logic_uScriptAct_GetPersistentDataInt_keyName_575 = this.local_585_System_String;
         this.logic_uScriptAct_GetPersistentDataInt_collection_575 = this.local_581_System_String;
         this.logic_uScriptAct_GetPersistentDataInt_defaultValue_575 = this.local_574_System_Int32;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_575, this.logic_uScriptAct_GetPersistentDataInt_collection_575, this.logic_uScriptAct_GetPersistentDataInt_type_575, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_575, ref this.logic_uScriptAct_GetPersistentDataInt_valueData_575);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_575, this.logic_uScriptAct_GetPersistentDataInt_collection_575, this.logic_uScriptAct_GetPersistentDataInt_type_575, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_575, out this.logic_uScriptAct_GetPersistentDataInt_valueData_575);
         this.local_GiftMinsFull_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_575;
         bool test = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.Out;
         if (test)
@@ -230,7 +230,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         this.logic_uScriptAct_GetPersistentDataInt_keyName_595 = this.local_596_System_String;
         this.logic_uScriptAct_GetPersistentDataInt_collection_595 = this.local_597_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_595.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_595, this.logic_uScriptAct_GetPersistentDataInt_collection_595, this.logic_uScriptAct_GetPersistentDataInt_type_595, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_595, ref this.logic_uScriptAct_GetPersistentDataInt_valueData_595);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_595.In(this.logic_uScriptAct_GetPersistentDataInt_keyName_595, this.logic_uScriptAct_GetPersistentDataInt_collection_595, this.logic_uScriptAct_GetPersistentDataInt_type_595, this.logic_uScriptAct_GetPersistentDataInt_defaultValue_595, out this.logic_uScriptAct_GetPersistentDataInt_valueData_595);
         // PrizeCost is read from key local_596 in collection local_597 and keeps the read value
         // even if Out is false.
         this.local_PrizeCost_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_595;

@@ -516,7 +516,7 @@ public partial class GameSummarySystem : uScriptLogic
       // Reads the flag stored under the ReplayEnabled key into ReplayOn before Relay_In_202
       // branches on it.
       this.logic_uScriptAct_GetPersistentDataBool_keyName_206 = local_ReplayEnabled_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.In(logic_uScriptAct_GetPersistentDataBool_keyName_206, logic_uScriptAct_GetPersistentDataBool_collection_206, logic_uScriptAct_GetPersistentDataBool_type_206, logic_uScriptAct_GetPersistentDataBool_defaultValue_206, ref logic_uScriptAct_GetPersistentDataBool_valueData_206);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.In(logic_uScriptAct_GetPersistentDataBool_keyName_206, logic_uScriptAct_GetPersistentDataBool_collection_206, logic_uScriptAct_GetPersistentDataBool_type_206, logic_uScriptAct_GetPersistentDataBool_defaultValue_206, out logic_uScriptAct_GetPersistentDataBool_valueData_206);
       local_ReplayOn_System_Boolean = (System.Boolean)logic_uScriptAct_GetPersistentDataBool_valueData_206;
 
       bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.Out;
@@ -970,7 +970,7 @@ public partial class GameSummarySystem : uScriptLogic
       // Reads the flag under the key from local_230 into local_232. Relay_In_233 then branches on
       // it.
       this.logic_uScriptAct_GetPersistentDataBool_keyName_231 = local_230_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In(logic_uScriptAct_GetPersistentDataBool_keyName_231, logic_uScriptAct_GetPersistentDataBool_collection_231, logic_uScriptAct_GetPersistentDataBool_type_231, logic_uScriptAct_GetPersistentDataBool_defaultValue_231, ref logic_uScriptAct_GetPersistentDataBool_valueData_231);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In(logic_uScriptAct_GetPersistentDataBool_keyName_231, logic_uScriptAct_GetPersistentDataBool_collection_231, logic_uScriptAct_GetPersistentDataBool_type_231, logic_uScriptAct_GetPersistentDataBool_defaultValue_231, out logic_uScriptAct_GetPersistentDataBool_valueData_231);
       local_232_System_Boolean = (System.Boolean)logic_uScriptAct_GetPersistentDataBool_valueData_231;
 
       bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.Out;

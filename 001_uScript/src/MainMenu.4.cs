@@ -129,7 +129,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_In_98()
 	{
 		logic_uScriptAct_GetPersistentDataBool_keyName_98 = local_87_System_String; //data initialized from local
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_98.In(logic_uScriptAct_GetPersistentDataBool_keyName_98, logic_uScriptAct_GetPersistentDataBool_collection_98, logic_uScriptAct_GetPersistentDataBool_type_98, logic_uScriptAct_GetPersistentDataBool_defaultValue_98, ref logic_uScriptAct_GetPersistentDataBool_valueData_98);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_98.In(logic_uScriptAct_GetPersistentDataBool_keyName_98, logic_uScriptAct_GetPersistentDataBool_collection_98, logic_uScriptAct_GetPersistentDataBool_type_98, logic_uScriptAct_GetPersistentDataBool_defaultValue_98, out logic_uScriptAct_GetPersistentDataBool_valueData_98);
 		// This stored bool decides in Relay_In_99 whether the load button blinks or is reset to
 		// the base color.
 		local_BlinkLoad__System_Boolean = (System.Boolean) logic_uScriptAct_GetPersistentDataBool_valueData_98;

@@ -219,7 +219,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataInt_collection_303 = local_302_System_String;
         }
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_303.In( logic_uScriptAct_GetPersistentDataInt_keyName_303, logic_uScriptAct_GetPersistentDataInt_collection_303, logic_uScriptAct_GetPersistentDataInt_type_303, logic_uScriptAct_GetPersistentDataInt_defaultValue_303, ref logic_uScriptAct_GetPersistentDataInt_valueData_303 );
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_303.In( logic_uScriptAct_GetPersistentDataInt_keyName_303, logic_uScriptAct_GetPersistentDataInt_collection_303, logic_uScriptAct_GetPersistentDataInt_type_303, logic_uScriptAct_GetPersistentDataInt_defaultValue_303, out logic_uScriptAct_GetPersistentDataInt_valueData_303 );
         {
             // MaxThrustNodes is written before the Out test, so it holds the read value even when
             // Out is false.

@@ -389,7 +389,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // stored value.
         logic_uScriptAct_GetPersistentDataInt_keyName_126 = local_MostRecentSeed_System_String;
         logic_uScriptAct_GetPersistentDataInt_collection_126 = local_DefaultCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.In(logic_uScriptAct_GetPersistentDataInt_keyName_126, logic_uScriptAct_GetPersistentDataInt_collection_126, logic_uScriptAct_GetPersistentDataInt_type_126, logic_uScriptAct_GetPersistentDataInt_defaultValue_126, ref logic_uScriptAct_GetPersistentDataInt_valueData_126);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.In(logic_uScriptAct_GetPersistentDataInt_keyName_126, logic_uScriptAct_GetPersistentDataInt_collection_126, logic_uScriptAct_GetPersistentDataInt_type_126, logic_uScriptAct_GetPersistentDataInt_defaultValue_126, out logic_uScriptAct_GetPersistentDataInt_valueData_126);
         // Seed is assigned before the Out check, so it changes even if Relay_In_18 does not run.
         local_Seed_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_126;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.Out)

@@ -698,7 +698,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_2()
     {
         logic_uScriptAct_GetPersistentDataTime_keyName_2 = TimeKeyFull;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_2.In(logic_uScriptAct_GetPersistentDataTime_keyName_2, logic_uScriptAct_GetPersistentDataTime_collection_2, logic_uScriptAct_GetPersistentDataTime_type_2, logic_uScriptAct_GetPersistentDataTime_relativeTime_2, ref logic_uScriptAct_GetPersistentDataTime_timeString_2, logic_uScriptAct_GetPersistentDataTime_timeFormat_2, ref logic_uScriptAct_GetPersistentDataTime_timeDifferential_2, ref logic_uScriptAct_GetPersistentDataTime_hours_2, ref logic_uScriptAct_GetPersistentDataTime_minutes_2, ref logic_uScriptAct_GetPersistentDataTime_seconds_2);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_2.In(logic_uScriptAct_GetPersistentDataTime_keyName_2, logic_uScriptAct_GetPersistentDataTime_collection_2, logic_uScriptAct_GetPersistentDataTime_type_2, logic_uScriptAct_GetPersistentDataTime_relativeTime_2, out logic_uScriptAct_GetPersistentDataTime_timeString_2, logic_uScriptAct_GetPersistentDataTime_timeFormat_2, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_2, out logic_uScriptAct_GetPersistentDataTime_hours_2, out logic_uScriptAct_GetPersistentDataTime_minutes_2, out logic_uScriptAct_GetPersistentDataTime_seconds_2);
         // InFuture means the full timer is still running too, so the badge is hidden. This path is
         // reached only while BlockCheck is false, so it never hides a badge the coin, reward or
         // epic checks turned on.
@@ -742,7 +742,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_6()
     {
         logic_uScriptAct_GetPersistentDataTime_keyName_6 = local_TimeKeyMarket_System_String;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_6.In(logic_uScriptAct_GetPersistentDataTime_keyName_6, logic_uScriptAct_GetPersistentDataTime_collection_6, logic_uScriptAct_GetPersistentDataTime_type_6, logic_uScriptAct_GetPersistentDataTime_relativeTime_6, ref logic_uScriptAct_GetPersistentDataTime_timeString_6, logic_uScriptAct_GetPersistentDataTime_timeFormat_6, ref logic_uScriptAct_GetPersistentDataTime_timeDifferential_6, ref logic_uScriptAct_GetPersistentDataTime_hours_6, ref logic_uScriptAct_GetPersistentDataTime_minutes_6, ref logic_uScriptAct_GetPersistentDataTime_seconds_6);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_6.In(logic_uScriptAct_GetPersistentDataTime_keyName_6, logic_uScriptAct_GetPersistentDataTime_collection_6, logic_uScriptAct_GetPersistentDataTime_type_6, logic_uScriptAct_GetPersistentDataTime_relativeTime_6, out logic_uScriptAct_GetPersistentDataTime_timeString_6, logic_uScriptAct_GetPersistentDataTime_timeFormat_6, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_6, out logic_uScriptAct_GetPersistentDataTime_hours_6, out logic_uScriptAct_GetPersistentDataTime_minutes_6, out logic_uScriptAct_GetPersistentDataTime_seconds_6);
         bool inPast = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_6.InPast;
         bool inFuture = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_6.InFuture;
         // An expired market timer grants the reroll and restarts the timer in one step, through
@@ -825,7 +825,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_16()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_16 = local_41_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_16.In(logic_uScriptAct_GetPersistentDataInt_keyName_16, logic_uScriptAct_GetPersistentDataInt_collection_16, logic_uScriptAct_GetPersistentDataInt_type_16, logic_uScriptAct_GetPersistentDataInt_defaultValue_16, ref logic_uScriptAct_GetPersistentDataInt_valueData_16);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_16.In(logic_uScriptAct_GetPersistentDataInt_keyName_16, logic_uScriptAct_GetPersistentDataInt_collection_16, logic_uScriptAct_GetPersistentDataInt_type_16, logic_uScriptAct_GetPersistentDataInt_defaultValue_16, out logic_uScriptAct_GetPersistentDataInt_valueData_16);
         local_Rewards_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_16;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_16.Out)
         {
@@ -872,7 +872,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_22()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_22 = local_33_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22.In(logic_uScriptAct_GetPersistentDataInt_keyName_22, logic_uScriptAct_GetPersistentDataInt_collection_22, logic_uScriptAct_GetPersistentDataInt_type_22, logic_uScriptAct_GetPersistentDataInt_defaultValue_22, ref logic_uScriptAct_GetPersistentDataInt_valueData_22);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22.In(logic_uScriptAct_GetPersistentDataInt_keyName_22, logic_uScriptAct_GetPersistentDataInt_collection_22, logic_uScriptAct_GetPersistentDataInt_type_22, logic_uScriptAct_GetPersistentDataInt_defaultValue_22, out logic_uScriptAct_GetPersistentDataInt_valueData_22);
         local_Coins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_22;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22.Out)
         {
@@ -967,7 +967,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_32()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_32 = local_PackString_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32.In(logic_uScriptAct_GetPersistentDataInt_keyName_32, logic_uScriptAct_GetPersistentDataInt_collection_32, logic_uScriptAct_GetPersistentDataInt_type_32, logic_uScriptAct_GetPersistentDataInt_defaultValue_32, ref logic_uScriptAct_GetPersistentDataInt_valueData_32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32.In(logic_uScriptAct_GetPersistentDataInt_keyName_32, logic_uScriptAct_GetPersistentDataInt_collection_32, logic_uScriptAct_GetPersistentDataInt_type_32, logic_uScriptAct_GetPersistentDataInt_defaultValue_32, out logic_uScriptAct_GetPersistentDataInt_valueData_32);
         local_Cost_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_32;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32.Out)
         {
@@ -979,7 +979,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_35()
     {
         logic_uScriptAct_GetPersistentDataTime_keyName_35 = TimeKey;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_35.In(logic_uScriptAct_GetPersistentDataTime_keyName_35, logic_uScriptAct_GetPersistentDataTime_collection_35, logic_uScriptAct_GetPersistentDataTime_type_35, logic_uScriptAct_GetPersistentDataTime_relativeTime_35, ref logic_uScriptAct_GetPersistentDataTime_timeString_35, logic_uScriptAct_GetPersistentDataTime_timeFormat_35, ref logic_uScriptAct_GetPersistentDataTime_timeDifferential_35, ref logic_uScriptAct_GetPersistentDataTime_hours_35, ref logic_uScriptAct_GetPersistentDataTime_minutes_35, ref logic_uScriptAct_GetPersistentDataTime_seconds_35);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_35.In(logic_uScriptAct_GetPersistentDataTime_keyName_35, logic_uScriptAct_GetPersistentDataTime_collection_35, logic_uScriptAct_GetPersistentDataTime_type_35, logic_uScriptAct_GetPersistentDataTime_relativeTime_35, out logic_uScriptAct_GetPersistentDataTime_timeString_35, logic_uScriptAct_GetPersistentDataTime_timeFormat_35, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_35, out logic_uScriptAct_GetPersistentDataTime_hours_35, out logic_uScriptAct_GetPersistentDataTime_minutes_35, out logic_uScriptAct_GetPersistentDataTime_seconds_35);
         bool inPast = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_35.InPast;
         bool inFuture = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_35.InFuture;
         // InPast shows the badge at once. InFuture falls through to the full timer, which may show
@@ -1160,7 +1160,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_52()
     {
         logic_uScriptAct_GetPersistentDataBool_keyName_52 = local_50_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_52.In(logic_uScriptAct_GetPersistentDataBool_keyName_52, logic_uScriptAct_GetPersistentDataBool_collection_52, logic_uScriptAct_GetPersistentDataBool_type_52, logic_uScriptAct_GetPersistentDataBool_defaultValue_52, ref logic_uScriptAct_GetPersistentDataBool_valueData_52);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_52.In(logic_uScriptAct_GetPersistentDataBool_keyName_52, logic_uScriptAct_GetPersistentDataBool_collection_52, logic_uScriptAct_GetPersistentDataBool_type_52, logic_uScriptAct_GetPersistentDataBool_defaultValue_52, out logic_uScriptAct_GetPersistentDataBool_valueData_52);
         local_MarketReroll_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_52;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_52.Out)
         {
@@ -1175,7 +1175,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_54()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_54 = local_64_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_54.In(logic_uScriptAct_GetPersistentDataInt_keyName_54, logic_uScriptAct_GetPersistentDataInt_collection_54, logic_uScriptAct_GetPersistentDataInt_type_54, logic_uScriptAct_GetPersistentDataInt_defaultValue_54, ref logic_uScriptAct_GetPersistentDataInt_valueData_54);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_54.In(logic_uScriptAct_GetPersistentDataInt_keyName_54, logic_uScriptAct_GetPersistentDataInt_collection_54, logic_uScriptAct_GetPersistentDataInt_type_54, logic_uScriptAct_GetPersistentDataInt_defaultValue_54, out logic_uScriptAct_GetPersistentDataInt_valueData_54);
         local_TimerHours_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_54;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_54.Out)
         {
@@ -1200,7 +1200,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_60()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_60 = local_62_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60.In(logic_uScriptAct_GetPersistentDataInt_keyName_60, logic_uScriptAct_GetPersistentDataInt_collection_60, logic_uScriptAct_GetPersistentDataInt_type_60, logic_uScriptAct_GetPersistentDataInt_defaultValue_60, ref logic_uScriptAct_GetPersistentDataInt_valueData_60);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60.In(logic_uScriptAct_GetPersistentDataInt_keyName_60, logic_uScriptAct_GetPersistentDataInt_collection_60, logic_uScriptAct_GetPersistentDataInt_type_60, logic_uScriptAct_GetPersistentDataInt_defaultValue_60, out logic_uScriptAct_GetPersistentDataInt_valueData_60);
         local_TimerSecs_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_60;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60.Out)
         {
@@ -1211,7 +1211,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_61()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_61 = local_66_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(logic_uScriptAct_GetPersistentDataInt_keyName_61, logic_uScriptAct_GetPersistentDataInt_collection_61, logic_uScriptAct_GetPersistentDataInt_type_61, logic_uScriptAct_GetPersistentDataInt_defaultValue_61, ref logic_uScriptAct_GetPersistentDataInt_valueData_61);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(logic_uScriptAct_GetPersistentDataInt_keyName_61, logic_uScriptAct_GetPersistentDataInt_collection_61, logic_uScriptAct_GetPersistentDataInt_type_61, logic_uScriptAct_GetPersistentDataInt_defaultValue_61, out logic_uScriptAct_GetPersistentDataInt_valueData_61);
         local_TimerMins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_61;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.Out)
         {
@@ -1275,7 +1275,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_154()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_154 = local_GotEpicString_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.In(logic_uScriptAct_GetPersistentDataInt_keyName_154, logic_uScriptAct_GetPersistentDataInt_collection_154, logic_uScriptAct_GetPersistentDataInt_type_154, logic_uScriptAct_GetPersistentDataInt_defaultValue_154, ref logic_uScriptAct_GetPersistentDataInt_valueData_154);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.In(logic_uScriptAct_GetPersistentDataInt_keyName_154, logic_uScriptAct_GetPersistentDataInt_collection_154, logic_uScriptAct_GetPersistentDataInt_type_154, logic_uScriptAct_GetPersistentDataInt_defaultValue_154, out logic_uScriptAct_GetPersistentDataInt_valueData_154);
         local_Cost2_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_154;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.Out)
         {
@@ -1323,7 +1323,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_163()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_163 = local_151_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_163.In(logic_uScriptAct_GetPersistentDataInt_keyName_163, logic_uScriptAct_GetPersistentDataInt_collection_163, logic_uScriptAct_GetPersistentDataInt_type_163, logic_uScriptAct_GetPersistentDataInt_defaultValue_163, ref logic_uScriptAct_GetPersistentDataInt_valueData_163);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_163.In(logic_uScriptAct_GetPersistentDataInt_keyName_163, logic_uScriptAct_GetPersistentDataInt_collection_163, logic_uScriptAct_GetPersistentDataInt_type_163, logic_uScriptAct_GetPersistentDataInt_defaultValue_163, out logic_uScriptAct_GetPersistentDataInt_valueData_163);
         local_Coins2_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_163;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_163.Out)
         {
@@ -1358,7 +1358,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_165()
     {
         logic_uScriptAct_GetPersistentDataInt_keyName_165 = local_158_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_165.In(logic_uScriptAct_GetPersistentDataInt_keyName_165, logic_uScriptAct_GetPersistentDataInt_collection_165, logic_uScriptAct_GetPersistentDataInt_type_165, logic_uScriptAct_GetPersistentDataInt_defaultValue_165, ref logic_uScriptAct_GetPersistentDataInt_valueData_165);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_165.In(logic_uScriptAct_GetPersistentDataInt_keyName_165, logic_uScriptAct_GetPersistentDataInt_collection_165, logic_uScriptAct_GetPersistentDataInt_type_165, logic_uScriptAct_GetPersistentDataInt_defaultValue_165, out logic_uScriptAct_GetPersistentDataInt_valueData_165);
         local_GotEpic_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_165;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_165.Out)
         {

@@ -1962,7 +1962,7 @@ public class PauseMenu : uScriptLogic
             // starts, so the exit button matches the current session.
             logic_uScriptAct_GetPersistentDataBool_keyName_100 = local_MPActive_System_String;
             logic_uScriptAct_GetPersistentDataBool_collection_100 = local_MPCollection_System_String;
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_100.In( logic_uScriptAct_GetPersistentDataBool_keyName_100, logic_uScriptAct_GetPersistentDataBool_collection_100, logic_uScriptAct_GetPersistentDataBool_type_100, logic_uScriptAct_GetPersistentDataBool_defaultValue_100, ref logic_uScriptAct_GetPersistentDataBool_valueData_100);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_100.In( logic_uScriptAct_GetPersistentDataBool_keyName_100, logic_uScriptAct_GetPersistentDataBool_collection_100, logic_uScriptAct_GetPersistentDataBool_type_100, logic_uScriptAct_GetPersistentDataBool_defaultValue_100, out logic_uScriptAct_GetPersistentDataBool_valueData_100);
             // The read value is copied before Out is checked, so local_Multiplayer is updated even
             // when the node does not report Out.
             local_Multiplayer_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_100;
@@ -2004,7 +2004,7 @@ public class PauseMenu : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataBool_keyName_110 = local_MPActive_System_String;
             logic_uScriptAct_GetPersistentDataBool_collection_110 = local_MPCollection_System_String;
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_110.In( logic_uScriptAct_GetPersistentDataBool_keyName_110, logic_uScriptAct_GetPersistentDataBool_collection_110, logic_uScriptAct_GetPersistentDataBool_type_110, logic_uScriptAct_GetPersistentDataBool_defaultValue_110, ref logic_uScriptAct_GetPersistentDataBool_valueData_110);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_110.In( logic_uScriptAct_GetPersistentDataBool_keyName_110, logic_uScriptAct_GetPersistentDataBool_collection_110, logic_uScriptAct_GetPersistentDataBool_type_110, logic_uScriptAct_GetPersistentDataBool_defaultValue_110, out logic_uScriptAct_GetPersistentDataBool_valueData_110);
             local_Multiplayer_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_110;
             if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_110.Out == true )
             {
@@ -2028,7 +2028,7 @@ public class PauseMenu : uScriptLogic
         {
             logic_uScriptAct_GetPersistentDataBool_keyName_116 = local_MPActive_System_String;
             logic_uScriptAct_GetPersistentDataBool_collection_116 = local_MPCollection_System_String;
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_116.In( logic_uScriptAct_GetPersistentDataBool_keyName_116, logic_uScriptAct_GetPersistentDataBool_collection_116, logic_uScriptAct_GetPersistentDataBool_type_116, logic_uScriptAct_GetPersistentDataBool_defaultValue_116, ref logic_uScriptAct_GetPersistentDataBool_valueData_116);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_116.In( logic_uScriptAct_GetPersistentDataBool_keyName_116, logic_uScriptAct_GetPersistentDataBool_collection_116, logic_uScriptAct_GetPersistentDataBool_type_116, logic_uScriptAct_GetPersistentDataBool_defaultValue_116, out logic_uScriptAct_GetPersistentDataBool_valueData_116);
             local_Multiplayer_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_116;
             if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_116.Out == true )
             {

@@ -447,7 +447,7 @@ public class SessionShowControl : uScriptLogic
     {
         // Key "Sessions" in collection "Default", with default value 0.
         logic_uScriptAct_GetPersistentDataInt_keyName_4 = local_2_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_4.In(logic_uScriptAct_GetPersistentDataInt_keyName_4, logic_uScriptAct_GetPersistentDataInt_collection_4, logic_uScriptAct_GetPersistentDataInt_type_4, logic_uScriptAct_GetPersistentDataInt_defaultValue_4, ref logic_uScriptAct_GetPersistentDataInt_valueData_4);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_4.In(logic_uScriptAct_GetPersistentDataInt_keyName_4, logic_uScriptAct_GetPersistentDataInt_collection_4, logic_uScriptAct_GetPersistentDataInt_type_4, logic_uScriptAct_GetPersistentDataInt_defaultValue_4, out logic_uScriptAct_GetPersistentDataInt_valueData_4);
         this.logic_uScriptAct_GetPersistentDataInt_Out_4 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_4.Out;
         local_Sessions_System_Int32 = (System.Int32)logic_uScriptAct_GetPersistentDataInt_valueData_4;
         // If the node does not report Out, the comparison never runs and every button keeps its

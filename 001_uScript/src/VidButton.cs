@@ -713,7 +713,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
    void Relay_In_30()
    {
               logic_uScriptAct_GetPersistentDataBool_keyName_30 = local_31_System_String;
-               logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.In(logic_uScriptAct_GetPersistentDataBool_keyName_30, logic_uScriptAct_GetPersistentDataBool_collection_30, logic_uScriptAct_GetPersistentDataBool_type_30, logic_uScriptAct_GetPersistentDataBool_defaultValue_30, ref logic_uScriptAct_GetPersistentDataBool_valueData_30);
+               logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.In(logic_uScriptAct_GetPersistentDataBool_keyName_30, logic_uScriptAct_GetPersistentDataBool_collection_30, logic_uScriptAct_GetPersistentDataBool_type_30, logic_uScriptAct_GetPersistentDataBool_defaultValue_30, out logic_uScriptAct_GetPersistentDataBool_valueData_30);
                this.local_Show_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_30;
                if ( true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.Out )
                {
@@ -749,7 +749,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
    void Relay_In_33()
    {
               logic_uScriptAct_GetPersistentDataInt_keyName_33 = local_28_System_String;
-               logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.In(logic_uScriptAct_GetPersistentDataInt_keyName_33, logic_uScriptAct_GetPersistentDataInt_collection_33, logic_uScriptAct_GetPersistentDataInt_type_33, logic_uScriptAct_GetPersistentDataInt_defaultValue_33, ref logic_uScriptAct_GetPersistentDataInt_valueData_33);
+               logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.In(logic_uScriptAct_GetPersistentDataInt_keyName_33, logic_uScriptAct_GetPersistentDataInt_collection_33, logic_uScriptAct_GetPersistentDataInt_type_33, logic_uScriptAct_GetPersistentDataInt_defaultValue_33, out logic_uScriptAct_GetPersistentDataInt_valueData_33);
                this.local_Sessions_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_33;
                if ( true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.Out )
                {
@@ -908,7 +908,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
    void Relay_In_41()
    {
               logic_uScriptAct_GetPersistentDataTime_keyName_41 = local_39_System_String;
-               logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.In(logic_uScriptAct_GetPersistentDataTime_keyName_41, logic_uScriptAct_GetPersistentDataTime_collection_41, logic_uScriptAct_GetPersistentDataTime_type_41, logic_uScriptAct_GetPersistentDataTime_relativeTime_41, ref logic_uScriptAct_GetPersistentDataTime_timeString_41, logic_uScriptAct_GetPersistentDataTime_timeFormat_41, ref logic_uScriptAct_GetPersistentDataTime_timeDifferential_41, ref logic_uScriptAct_GetPersistentDataTime_hours_41, ref logic_uScriptAct_GetPersistentDataTime_minutes_41, ref logic_uScriptAct_GetPersistentDataTime_seconds_41);
+               logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.In(logic_uScriptAct_GetPersistentDataTime_keyName_41, logic_uScriptAct_GetPersistentDataTime_collection_41, logic_uScriptAct_GetPersistentDataTime_type_41, logic_uScriptAct_GetPersistentDataTime_relativeTime_41, out logic_uScriptAct_GetPersistentDataTime_timeString_41, logic_uScriptAct_GetPersistentDataTime_timeFormat_41, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_41, out logic_uScriptAct_GetPersistentDataTime_hours_41, out logic_uScriptAct_GetPersistentDataTime_minutes_41, out logic_uScriptAct_GetPersistentDataTime_seconds_41);
                bool inPast = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.InPast;
                bool inFuture = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.InFuture;
                if ( true == inPast )

@@ -328,7 +328,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       logic_uScriptAct_GetPersistentDataInt_keyName_8 = local_6_System_String;
       logic_uScriptAct_GetPersistentDataInt_collection_8 = local_7_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_8.In(logic_uScriptAct_GetPersistentDataInt_keyName_8, logic_uScriptAct_GetPersistentDataInt_collection_8, logic_uScriptAct_GetPersistentDataInt_type_8, logic_uScriptAct_GetPersistentDataInt_defaultValue_8, ref logic_uScriptAct_GetPersistentDataInt_valueData_8);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_8.In(logic_uScriptAct_GetPersistentDataInt_keyName_8, logic_uScriptAct_GetPersistentDataInt_collection_8, logic_uScriptAct_GetPersistentDataInt_type_8, logic_uScriptAct_GetPersistentDataInt_defaultValue_8, out logic_uScriptAct_GetPersistentDataInt_valueData_8);
       // local_MaxVoxels is overwritten only here, and it becomes the allocator loop's ending value
       // in Relay_In_5.
       local_MaxVoxels_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_8;

@@ -221,7 +221,7 @@ public partial class WeaponLoadout : uScriptLogic
         logic_uScriptAct_GetPersistentDataString_collection_533 = (System.String)local_ModelName_System_String;
         // ModelName, read in Relay_In_539, is used as the collection name, so the base model is
         // looked up inside the collection named by the last-loaded model.
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_533.In(logic_uScriptAct_GetPersistentDataString_keyName_533, logic_uScriptAct_GetPersistentDataString_collection_533, logic_uScriptAct_GetPersistentDataString_type_533, logic_uScriptAct_GetPersistentDataString_defaultValue_533, ref logic_uScriptAct_GetPersistentDataString_valueData_533);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_533.In(logic_uScriptAct_GetPersistentDataString_keyName_533, logic_uScriptAct_GetPersistentDataString_collection_533, logic_uScriptAct_GetPersistentDataString_type_533, logic_uScriptAct_GetPersistentDataString_defaultValue_533, out logic_uScriptAct_GetPersistentDataString_valueData_533);
         local_BaseModel_System_String = (System.String)logic_uScriptAct_GetPersistentDataString_valueData_533;
         bool bOut_533 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_533.Out;
         // Branch on the retrieved data.
@@ -262,7 +262,7 @@ public partial class WeaponLoadout : uScriptLogic
         logic_uScriptAct_GetPersistentDataString_collection_539 = (System.String)local_540_System_String;
         // A missing key returns defaultValue_539, so ModelName can end up holding that default
         // before the base-model lookup uses it as a collection.
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_539.In(logic_uScriptAct_GetPersistentDataString_keyName_539, logic_uScriptAct_GetPersistentDataString_collection_539, logic_uScriptAct_GetPersistentDataString_type_539, logic_uScriptAct_GetPersistentDataString_defaultValue_539, ref logic_uScriptAct_GetPersistentDataString_valueData_539);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_539.In(logic_uScriptAct_GetPersistentDataString_keyName_539, logic_uScriptAct_GetPersistentDataString_collection_539, logic_uScriptAct_GetPersistentDataString_type_539, logic_uScriptAct_GetPersistentDataString_defaultValue_539, out logic_uScriptAct_GetPersistentDataString_valueData_539);
         local_ModelName_System_String = (System.String)logic_uScriptAct_GetPersistentDataString_valueData_539;
         bool bOut_539 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_539.Out;
         // Branch on the retrieved data.
@@ -356,7 +356,7 @@ public partial class WeaponLoadout : uScriptLogic
         //
         logic_uScriptAct_GetPersistentDataString_keyName_549 = (System.String)local_BaseModelKey_System_String;
         logic_uScriptAct_GetPersistentDataString_collection_549 = (System.String)local_ModelCollection_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_549.In(logic_uScriptAct_GetPersistentDataString_keyName_549, logic_uScriptAct_GetPersistentDataString_collection_549, logic_uScriptAct_GetPersistentDataString_type_549, logic_uScriptAct_GetPersistentDataString_defaultValue_549, ref logic_uScriptAct_GetPersistentDataString_valueData_549);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_549.In(logic_uScriptAct_GetPersistentDataString_keyName_549, logic_uScriptAct_GetPersistentDataString_collection_549, logic_uScriptAct_GetPersistentDataString_type_549, logic_uScriptAct_GetPersistentDataString_defaultValue_549, out logic_uScriptAct_GetPersistentDataString_valueData_549);
         local_BaseModel_System_String = (System.String)logic_uScriptAct_GetPersistentDataString_valueData_549;
         bool bOut_549 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_549.Out;
         // Branch the logic output pulse on result-success.
