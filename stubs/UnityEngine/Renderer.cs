@@ -15,8 +15,22 @@ namespace UnityEngine
         public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
         public bool receiveShadows { get { return m_ReceiveShadows; } set { m_ReceiveShadows = value; } }
         public int sortingOrder { get { return m_SortingOrder; } set { m_SortingOrder = value; } }
-        /// <summary>Nothing is drawn: visible while enabled on an active object.</summary>
-        public bool isVisible { get { return m_Enabled && gameObject.activeInHierarchy; } }
+        /// <summary>Whether an enabled camera that draws this layer has the centre of the bounds in its view.</summary>
+        public bool isVisible
+        {
+            get
+            {
+                if (!m_Enabled || !gameObject.activeInHierarchy) return false;
+                Vector3 centre = bounds.center;
+                foreach (Camera c in Camera.allCameras)
+                {
+                    if ((c.cullingMask & (1 << gameObject.layer)) == 0) continue;
+                    Vector3 v = c.WorldToViewportPoint(centre);
+                    if (v.x >= 0f && v.x <= 1f && v.y >= 0f && v.y <= 1f && v.z >= c.nearClipPlane && v.z <= c.farClipPlane) return true;
+                }
+                return false;
+            }
+        }
 
         public Material sharedMaterial
         {
