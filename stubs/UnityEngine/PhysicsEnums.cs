@@ -1,5 +1,4 @@
-// Stand-in for UnityEngine's physics enumerations: ForceMode, RigidbodyConstraints, CollisionDetectionMode,
-// RigidbodyInterpolation and QueryTriggerInteraction, with the engine's values.
+// Stand-in for UnityEngine's physics enumerations ForceMode and RigidbodyConstraints, with the engine's values.
 using System;
 
 namespace UnityEngine
@@ -14,8 +13,4 @@ namespace UnityEngine
         FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64,
         FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126
     }
-
-    public enum CollisionDetectionMode { Discrete = 0, Continuous = 1, ContinuousDynamic = 2, ContinuousSpeculative = 3 }
-    public enum RigidbodyInterpolation { None = 0, Interpolate = 1, Extrapolate = 2 }
-    public enum QueryTriggerInteraction { UseGlobal = 0, Ignore = 1, Collide = 2 }
 }

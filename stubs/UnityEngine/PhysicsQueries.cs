@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Physics' queries (Raycast, RaycastAll, Linecast, SphereCast, OverlapSphere, CheckSphere) and
+// Stand-in for UnityEngine.Physics' queries (Raycast, RaycastAll, SphereCast, OverlapSphere) and
 // contact messages: casts test the enabled colliders of active objects on the layers asked for, through their shapes'
 // world bounds; each physics step sends OnTriggerEnter/Stay/Exit and OnCollisionEnter/Stay/Exit to overlapping pairs
 // in which one side has a rigidbody.
@@ -10,9 +10,6 @@ namespace UnityEngine
     public static partial class Physics
     {
         public const int DefaultRaycastLayers = -5;
-        public const int AllLayers = -1;
-        public const int IgnoreRaycastLayer = 4;
-        public static bool queriesHitTriggers { get; set; } = true;
 
         static IEnumerable<Collider> Colliders(int layerMask)
         {
@@ -20,10 +17,6 @@ namespace UnityEngine
                 if (go.activeInHierarchy && (layerMask & (1 << go.layer)) != 0)
                     foreach (Component c in go.m_Components.ToArray())
                         if (c is Collider col && !col.m_Destroyed && col.enabled) yield return col;
-        }
-        static bool Hits(Collider c, QueryTriggerInteraction q)
-        {
-            return !c.isTrigger || q == QueryTriggerInteraction.Collide || (q == QueryTriggerInteraction.UseGlobal && queriesHitTriggers);
         }
 
         // Slab test of a ray against an axis-aligned box; a ray starting inside hits at its origin.
@@ -59,92 +52,43 @@ namespace UnityEngine
             return true;
         }
 
-        static List<RaycastHit> CastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance, int layerMask, QueryTriggerInteraction q)
+        static List<RaycastHit> CastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance, int layerMask)
         {
             List<RaycastHit> hits = new List<RaycastHit>();
             direction = direction.normalized;
             if (direction == Vector3.zero) return hits;
             foreach (Collider c in Colliders(layerMask))
-                if (Hits(c, q) && c.Cast(origin, direction, radius, maxDistance, out RaycastHit hit)) hits.Add(hit);
-            hits.Sort((a, b) => a.distance.CompareTo(b.distance));
+                if (c.Cast(origin, direction, radius, maxDistance, out RaycastHit hit)) hits.Add(hit);
+            hits.Sort((x, y) => x.distance.CompareTo(y.distance));
             return hits;
         }
-        static bool CastFirst(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction q)
+        static bool CastFirst(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
-            List<RaycastHit> hits = CastAll(origin, radius, direction, maxDistance, layerMask, q);
+            List<RaycastHit> hits = CastAll(origin, radius, direction, maxDistance, layerMask);
             hitInfo = hits.Count > 0 ? hits[0] : new RaycastHit();
             return hits.Count > 0;
         }
 
-        public static bool Raycast(Vector3 origin, Vector3 direction) { return Raycast(origin, direction, out _, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { return Raycast(origin, direction, out _, maxDistance, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) { return Raycast(origin, direction, out _, maxDistance, layerMask); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo) { return Raycast(origin, direction, out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) { return Raycast(origin, direction, out hitInfo, maxDistance, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask) { return Raycast(origin, direction, out hitInfo, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
-            return CastFirst(origin, 0f, direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
+            return CastFirst(origin, 0f, direction, out hitInfo, maxDistance, layerMask);
         }
-        public static bool Raycast(Ray ray) { return Raycast(ray.origin, ray.direction); }
-        public static bool Raycast(Ray ray, float maxDistance) { return Raycast(ray.origin, ray.direction, maxDistance); }
-        public static bool Raycast(Ray ray, float maxDistance, int layerMask) { return Raycast(ray.origin, ray.direction, maxDistance, layerMask); }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray.origin, ray.direction, out hitInfo); }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { return Raycast(ray.origin, ray.direction, out hitInfo, maxDistance); }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { return Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask); }
-
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction) { return RaycastAll(origin, direction, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance) { return RaycastAll(origin, direction, maxDistance, DefaultRaycastLayers); }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) { return RaycastAll(origin, direction, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal); }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        /// <summary>Every hit along the ray, nearest first.</summary>
+        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance, int layerMask)
         {
-            return CastAll(origin, 0f, direction, maxDistance, layerMask, queryTriggerInteraction).ToArray();
+            return CastAll(origin, 0f, direction, maxDistance, layerMask).ToArray();
         }
-        public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray.origin, ray.direction); }
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance) { return RaycastAll(ray.origin, ray.direction, maxDistance); }
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask) { return RaycastAll(ray.origin, ray.direction, maxDistance, layerMask); }
-
-        public static bool Linecast(Vector3 start, Vector3 end) { return Linecast(start, end, out _, DefaultRaycastLayers); }
-        public static bool Linecast(Vector3 start, Vector3 end, int layerMask) { return Linecast(start, end, out _, layerMask); }
-        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo) { return Linecast(start, end, out hitInfo, DefaultRaycastLayers); }
-        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask)
+        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
-            return Raycast(start, end - start, out hitInfo, (end - start).magnitude, layerMask);
+            return CastFirst(origin, radius, direction, out hitInfo, maxDistance, layerMask);
         }
-
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo) { return SphereCast(origin, radius, direction, out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance) { return SphereCast(origin, radius, direction, out hitInfo, maxDistance, DefaultRaycastLayers); }
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask) { return SphereCast(origin, radius, direction, out hitInfo, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal); }
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
-        {
-            return CastFirst(origin, radius, direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
-        }
-        public static bool SphereCast(Ray ray, float radius) { return SphereCast(ray.origin, radius, ray.direction, out _); }
-        public static bool SphereCast(Ray ray, float radius, float maxDistance) { return SphereCast(ray.origin, radius, ray.direction, out _, maxDistance); }
-        public static bool SphereCast(Ray ray, float radius, float maxDistance, int layerMask) { return SphereCast(ray.origin, radius, ray.direction, out _, maxDistance, layerMask); }
-        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo) { return SphereCast(ray.origin, radius, ray.direction, out hitInfo); }
-        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance) { return SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance); }
-        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance, int layerMask) { return SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance, layerMask); }
-
-        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction) { return SphereCastAll(origin, radius, direction, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance) { return SphereCastAll(origin, radius, direction, maxDistance, DefaultRaycastLayers); }
-        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance, int layerMask)
-        {
-            return CastAll(origin, radius, direction, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal).ToArray();
-        }
-        public static RaycastHit[] SphereCastAll(Ray ray, float radius, float maxDistance, int layerMask) { return SphereCastAll(ray.origin, radius, ray.direction, maxDistance, layerMask); }
-
-        public static Collider[] OverlapSphere(Vector3 position, float radius) { return OverlapSphere(position, radius, AllLayers); }
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask) { return OverlapSphere(position, radius, layerMask, QueryTriggerInteraction.UseGlobal); }
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
         {
             List<Collider> found = new List<Collider>();
             foreach (Collider c in Colliders(layerMask))
-                if (Hits(c, queryTriggerInteraction) && c.Overlaps(position, radius)) found.Add(c);
+                if (c.Overlaps(position, radius)) found.Add(c);
             return found.ToArray();
         }
-        public static bool CheckSphere(Vector3 position, float radius) { return CheckSphere(position, radius, DefaultRaycastLayers); }
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask) { return OverlapSphere(position, radius, layerMask).Length > 0; }
 
         // Contact pairs touching after the last step, to tell Enter from Stay and to send Exit.
         static readonly HashSet<(Collider, Collider)> s_Touching = new HashSet<(Collider, Collider)>();
@@ -153,7 +97,7 @@ namespace UnityEngine
         /// pair needs a rigidbody on one side (a trigger contact) or a non-kinematic one (a collision).</summary>
         internal static void UpdateContacts()
         {
-            List<Collider> all = new List<Collider>(Colliders(AllLayers));
+            List<Collider> all = new List<Collider>(Colliders(-1));
             Rigidbody[] bodies = all.ConvertAll(c => c.attachedRigidbody).ToArray();
             Bounds[] bounds = all.ConvertAll(c => c.bounds).ToArray();
             HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
@@ -163,7 +107,6 @@ namespace UnityEngine
                     Collider a = all[i], b = all[j];
                     Rigidbody ra = bodies[i], rb = bodies[j];
                     if (ra == null && rb == null || ra == rb) continue;
-                    if (ra != null && !ra.detectCollisions || rb != null && !rb.detectCollisions) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
                     if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
                     if (!bounds[i].Intersects(bounds[j])) continue;

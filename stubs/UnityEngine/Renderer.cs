@@ -1,20 +1,15 @@
-// Stand-in for UnityEngine.Renderer and its kinds (MeshRenderer, SkinnedMeshRenderer, TrailRenderer, LineRenderer,
-// SpriteRenderer): each holds its materials and settings and reports them back; nothing is drawn. material/materials
-// give the object its own copies on first use, as the engine does; sharedMaterial(s) the shared ones.
-using System;
-
+// Stand-in for UnityEngine.Renderer and its kinds MeshRenderer, TrailRenderer and LineRenderer: each holds its materials
+// and settings and reports them back; nothing is drawn. material/materials give the object its own copies on first
+// use, as the engine does; sharedMaterial(s) are the shared ones.
 namespace UnityEngine
 {
     public class Renderer : Component
     {
-        [SerializeField] bool m_Enabled = true, m_CastShadows = true, m_ReceiveShadows = true;
+        [SerializeField] bool m_Enabled = true;
         [SerializeField] Material[] m_Materials = new Material[0];
-        [SerializeField] int m_SortingOrder;
         bool m_Owned;
 
         public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
-        public bool receiveShadows { get { return m_ReceiveShadows; } set { m_ReceiveShadows = value; } }
-        public int sortingOrder { get { return m_SortingOrder; } set { m_SortingOrder = value; } }
         /// <summary>Whether an enabled camera that draws this layer has the centre of the bounds in its view.</summary>
         public bool isVisible
         {
@@ -63,8 +58,8 @@ namespace UnityEngine
         {
             get
             {
-                Mesh mesh = LocalMesh();
-                Bounds local = mesh != null ? mesh.bounds : new Bounds();
+                MeshFilter f = GetComponent<MeshFilter>();
+                Bounds local = f != null && f.sharedMesh != null ? f.sharedMesh.bounds : new Bounds();
                 Vector3 e = local.extents;
                 Bounds b = new Bounds(transform.TransformPoint(local.center), Vector3.zero);
                 for (int i = 0; i < 8; i++)
@@ -72,61 +67,20 @@ namespace UnityEngine
                 return b;
             }
         }
-        internal virtual Mesh LocalMesh() { MeshFilter f = GetComponent<MeshFilter>(); return f != null ? f.sharedMesh : null; }
     }
 
     public class MeshRenderer : Renderer { }
 
-    public class SkinnedMeshRenderer : Renderer
-    {
-        [SerializeField] Mesh m_SharedMesh;
-        [SerializeField] Transform[] m_Bones = new Transform[0];
-        public Mesh sharedMesh { get { return m_SharedMesh; } set { m_SharedMesh = value; } }
-        public Transform[] bones { get { return m_Bones; } set { m_Bones = value; } }
-        internal override Mesh LocalMesh() { return m_SharedMesh; }
-    }
-
-    public class SpriteRenderer : Renderer
-    {
-        [SerializeField] Color m_Color = Color.white;
-        public Color color { get { return m_Color; } set { m_Color = value; } }
-    }
-
     public class TrailRenderer : Renderer
     {
-        [SerializeField] float m_Time = 5f, m_StartWidth = 1f, m_EndWidth = 1f;
-        [SerializeField] Color m_StartColor = Color.white, m_EndColor = Color.white;
-        [SerializeField] bool m_Emitting = true, m_Autodestruct;
-        /// <summary>Times the trail was cleared (nothing else of the trail is kept).</summary>
-        public int clearCount { get; private set; }
-        public float time { get { return m_Time; } set { m_Time = value; } }
-        public float startWidth { get { return m_StartWidth; } set { m_StartWidth = value; } }
-        public float endWidth { get { return m_EndWidth; } set { m_EndWidth = value; } }
-        public Color startColor { get { return m_StartColor; } set { m_StartColor = value; } }
-        public Color endColor { get { return m_EndColor; } set { m_EndColor = value; } }
-        public bool emitting { get { return m_Emitting; } set { m_Emitting = value; } }
-        public bool autodestruct { get { return m_Autodestruct; } set { m_Autodestruct = value; } }
-        public void Clear() { clearCount++; }
+        /// <summary>Removes the trail's points; the stand-in draws no trail, so it holds none.</summary>
+        public void Clear() { }
     }
 
     public class LineRenderer : Renderer
     {
         [SerializeField] Color m_StartColor = Color.white, m_EndColor = Color.white;
-        [SerializeField] float m_StartWidth = 1f, m_EndWidth = 1f;
-        [SerializeField] bool m_UseWorldSpace = true;
-        [SerializeField] Vector3[] m_Positions = new Vector3[2];
         public Color startColor { get { return m_StartColor; } set { m_StartColor = value; } }
         public Color endColor { get { return m_EndColor; } set { m_EndColor = value; } }
-        public float startWidth { get { return m_StartWidth; } set { m_StartWidth = value; } }
-        public float endWidth { get { return m_EndWidth; } set { m_EndWidth = value; } }
-        public bool useWorldSpace { get { return m_UseWorldSpace; } set { m_UseWorldSpace = value; } }
-        public int positionCount { get { return m_Positions.Length; } set { Array.Resize(ref m_Positions, value); } }
-        public int numPositions { get { return positionCount; } set { positionCount = value; } }
-        public void SetColors(Color start, Color end) { m_StartColor = start; m_EndColor = end; }
-        public void SetWidth(float start, float end) { m_StartWidth = start; m_EndWidth = end; }
-        public void SetVertexCount(int count) { positionCount = count; }
-        public void SetPosition(int index, Vector3 position) { m_Positions[index] = position; }
-        public Vector3 GetPosition(int index) { return m_Positions[index]; }
-        public void SetPositions(Vector3[] positions) { m_Positions = (Vector3[])positions.Clone(); }
     }
 }

@@ -1,19 +1,5 @@
-// Stand-in for UnityEngine.ScriptableObject: a data object made by CreateInstance (its Awake and OnEnable are called).
-using System;
-using System.Reflection;
-
+// Stand-in for UnityEngine.ScriptableObject: the base of the engine's data assets (one file names it in a using alias).
 namespace UnityEngine
 {
-    public class ScriptableObject : Object
-    {
-        public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
-        public static ScriptableObject CreateInstance(Type type)
-        {
-            ScriptableObject o = (ScriptableObject)Activator.CreateInstance(type, true);
-            o.name = "";
-            foreach (string message in new[] { "Awake", "OnEnable" })
-                type.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(o, null);
-            return o;
-        }
-    }
+    public class ScriptableObject : Object { }
 }

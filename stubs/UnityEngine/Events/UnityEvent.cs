@@ -1,26 +1,16 @@
-// Stand-in for UnityEngine.Events.UnityEvent and UnityAction: an event that calls the listeners added to it, in order.
+// Stand-in for UnityEngine.Events.UnityEvent and UnityAction: files import UnityEngine.Events and use nothing from it;
+// an event calls the listeners added to it, in order.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
     public delegate void UnityAction();
-    public delegate void UnityAction<T0>(T0 arg0);
 
     public class UnityEvent
     {
         readonly List<UnityAction> m_Listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) { m_Listeners.Add(call); }
         public void RemoveListener(UnityAction call) { m_Listeners.Remove(call); }
-        public void RemoveAllListeners() { m_Listeners.Clear(); }
         public void Invoke() { foreach (UnityAction a in m_Listeners.ToArray()) a(); }
-    }
-
-    public class UnityEvent<T0>
-    {
-        readonly List<UnityAction<T0>> m_Listeners = new List<UnityAction<T0>>();
-        public void AddListener(UnityAction<T0> call) { m_Listeners.Add(call); }
-        public void RemoveListener(UnityAction<T0> call) { m_Listeners.Remove(call); }
-        public void RemoveAllListeners() { m_Listeners.Clear(); }
-        public void Invoke(T0 arg0) { foreach (UnityAction<T0> a in m_Listeners.ToArray()) a(arg0); }
     }
 }
