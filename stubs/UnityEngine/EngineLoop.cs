@@ -1,6 +1,7 @@
 // The engine's player loop (stand-in for what Unity does between frames): calls each component's Unity messages by
 // name whatever their access - Awake, OnEnable, Start before its first frame, then each frame FixedUpdate, Update,
-// LateUpdate, coroutines and Invoke, and the destruction of what Destroy marked, at the end of the frame.
+// LateUpdate, coroutines and Invoke, renderers' visibility messages, and the destruction of what Destroy marked, at
+// the end of the frame.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -104,6 +105,7 @@ namespace UnityEngine
             foreach (Component c in Running()) if (c.m_Started) Message(c, "Update");
             foreach (Component c in Running()) if (c.m_Started) ((MonoBehaviour)c).RunTimers();
             foreach (Component c in Running()) if (c.m_Started) Message(c, "LateUpdate");
+            Renderer.UpdateVisibility();
             foreach (KeyValuePair<Object, float> d in s_PendingDestroy.ToArray())
                 if (d.Value <= Time.time) { s_PendingDestroy.Remove(d); if (Object.IsAlive(d.Key)) d.Key.DestroyNow(); }
             Input.EndFrame();

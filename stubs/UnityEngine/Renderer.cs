@@ -1,13 +1,13 @@
 // Stand-in for UnityEngine.Renderer and its kinds MeshRenderer, TrailRenderer and LineRenderer: each holds its materials
 // and settings and reports them back; nothing is drawn. material/materials give the object its own copies on first
-// use, as the engine does; sharedMaterial(s) are the shared ones.
+// use, as the engine does; sharedMaterial(s) are the shared ones. A renderer is visible while a camera has it in view.
 namespace UnityEngine
 {
     public class Renderer : Component
     {
         [SerializeField] bool m_Enabled = true;
         [SerializeField] Material[] m_Materials = new Material[0];
-        bool m_Owned;
+        bool m_Owned, m_WasVisible;
 
         public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
         /// <summary>Whether an enabled camera that draws this layer has the centre of the bounds in its view.</summary>
@@ -25,6 +25,19 @@ namespace UnityEngine
                 }
                 return false;
             }
+        }
+
+        /// <summary>Run by the frame loop where the engine renders (after LateUpdate): sends OnBecameVisible or
+        /// OnBecameInvisible to the object of each renderer whose visibility changed.</summary>
+        internal static void UpdateVisibility()
+        {
+            foreach (GameObject go in GameObject.s_Live.ToArray())
+                foreach (Component c in go.m_Components.ToArray())
+                    if (c is Renderer r && !r.m_Destroyed && r.isVisible != r.m_WasVisible)
+                    {
+                        r.m_WasVisible = !r.m_WasVisible;
+                        go.SendMessage(r.m_WasVisible ? "OnBecameVisible" : "OnBecameInvisible", null, SendMessageOptions.DontRequireReceiver);
+                    }
         }
 
         public Material sharedMaterial
