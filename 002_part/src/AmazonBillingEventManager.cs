@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using P31RestKit;
 
 [AddComponentMenu( "Scripts/Plugin/Amazon Billing Event Manager" )]
 public class AmazonBillingEventManager : SingletonMonoBehavior<AmazonBillingEventManager>, ProductDataInterface

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: it never queries a store, so every output always comes back empty whatever product id

@@ -1,7 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: calling In does nothing, and Out always fires straight away.

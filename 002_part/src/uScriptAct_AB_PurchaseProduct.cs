@@ -1,7 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: no purchase is ever started and no result event follows, so listeners waiting for one

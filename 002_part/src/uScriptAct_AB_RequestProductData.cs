@@ -1,7 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: no data request is ever sent, so the data event never fires.

@@ -1,7 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: no restore request is made and Out always fires immediately, so no restore result

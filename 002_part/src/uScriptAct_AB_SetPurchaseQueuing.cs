@@ -1,7 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using com.amazon.device.iap.cpt;
 
 /// <summary>
 /// Stub node: the queuing flag is accepted but never stored or forwarded, so the state does not
