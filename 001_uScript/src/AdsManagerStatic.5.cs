@@ -573,7 +573,7 @@ public partial class AdsManagerStatic : uScriptLogic
     /// </summary>
     private void Relay_In_231()
     {
-        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_231.In();
+        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_231.In(string.Empty, string.Empty, out _);
         bool test_0 = this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_231.Out;
         if (test_0)
         {
@@ -583,7 +583,7 @@ public partial class AdsManagerStatic : uScriptLogic
 
     private void Relay_In_232()
     {
-        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_232.In();
+        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_232.In(string.Empty, string.Empty, out _);
         bool test_0 = this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_232.Out;
         if (test_0)
         {
@@ -593,7 +593,7 @@ public partial class AdsManagerStatic : uScriptLogic
 
     private void Relay_In_233()
     {
-        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_233.In();
+        this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_233.In(string.Empty, string.Empty, out _);
         bool test_0 = this.logic_uScriptAct_AL_ShowInterstitialAd_uScriptAct_AL_ShowInterstitialAd_233.Out;
         if (test_0)
         {
@@ -642,7 +642,7 @@ public partial class AdsManagerStatic : uScriptLogic
     private void Relay_In_235()
     {
         // Preloads the AppLovin interstitial. This node has no outputs, so nothing follows it.
-        this.logic_uScriptAct_AL_PreloadInterstitialAd_uScriptAct_AL_PreloadInterstitialAd_235.In();
+        this.logic_uScriptAct_AL_PreloadInterstitialAd_uScriptAct_AL_PreloadInterstitialAd_235.In(string.Empty, string.Empty, out _);
     }
 
     private void Relay_In_239()

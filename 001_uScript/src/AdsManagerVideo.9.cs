@@ -282,7 +282,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       {
          // Logging via In_119 happens only when the show node reports Out.
-         logic_uScriptAct_AL_ShowIncentivizedInterstitialAd_uScriptAct_AL_ShowIncentivizedInterstitialAd_96.In();
+         logic_uScriptAct_AL_ShowIncentivizedInterstitialAd_uScriptAct_AL_ShowIncentivizedInterstitialAd_96.In(string.Empty, string.Empty, out _);
          bool test_1 = logic_uScriptAct_AL_ShowIncentivizedInterstitialAd_uScriptAct_AL_ShowIncentivizedInterstitialAd_96.Out;
          if ( test_1 )
          {
@@ -441,7 +441,7 @@ public partial class AdsManagerVideo : uScriptLogic
    void Relay_In_115()
    {
       {
-         logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_uScriptAct_AL_LoadIncentivizedInterstitialAd_115.In();
+         logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_uScriptAct_AL_LoadIncentivizedInterstitialAd_115.In(string.Empty, string.Empty, out _);
       }
    }
 
@@ -580,7 +580,7 @@ public partial class AdsManagerVideo : uScriptLogic
             System.Array.Resize(ref logic_uScriptAct_AC_Configure_amazonZoneIds_133, i_2 + 1);
          }
          logic_uScriptAct_AC_Configure_amazonZoneIds_133[i_2++] = local_ACZoneIdAmazon_System_String;
-         logic_uScriptAct_AC_Configure_uScriptAct_AC_Configure_133.In(logic_uScriptAct_AC_Configure_iOSAppId_133, logic_uScriptAct_AC_Configure_iOSZoneIds_133, logic_uScriptAct_AC_Configure_androidAppId_133, logic_uScriptAct_AC_Configure_androidZoneIds_133, logic_uScriptAct_AC_Configure_amazonAppId_133, logic_uScriptAct_AC_Configure_amazonZoneIds_133);
+         logic_uScriptAct_AC_Configure_uScriptAct_AC_Configure_133.In(logic_uScriptAct_AC_Configure_iOSZoneIds_133, logic_uScriptAct_AC_Configure_androidZoneIds_133, logic_uScriptAct_AC_Configure_amazonZoneIds_133);
          {
             bool test_3 = logic_uScriptAct_AC_Configure_uScriptAct_AC_Configure_133.Out;
             if ( test_3 )

@@ -708,8 +708,8 @@ public class AdsStaticCoPicker : uScriptLogic
     private void Relay_In_69()
     {
         {
-            // No IDs are read for Applovin, and its readiness check takes no arguments.
-            logic_uScriptCon_AL_HasPreloadedInterstitialAd_uScriptCon_AL_HasPreloadedInterstitialAd_69.In();
+            // No IDs are read for Applovin, so its readiness check is given empty ad unit ids.
+            logic_uScriptCon_AL_HasPreloadedInterstitialAd_uScriptCon_AL_HasPreloadedInterstitialAd_69.In(string.Empty, string.Empty, out _);
             
             
             if (logic_uScriptCon_AL_HasPreloadedInterstitialAd_uScriptCon_AL_HasPreloadedInterstitialAd_69.True == true)

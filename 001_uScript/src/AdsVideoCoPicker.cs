@@ -786,11 +786,11 @@ public class AdsVideoCoPicker : uScriptLogic
     }
     
     /// <summary>
-    /// Applovin branch. It reads no persistent data; the ready node takes no IDs.
+    /// Applovin branch. It reads no persistent data; the ready node is given empty ad unit ids.
     /// </summary>
     void Relay_In_93()
     {
-        logic_uScriptCon_AL_IsIncentivizedInterstitialReady_uScriptCon_AL_IsIncentivizedInterstitialReady_93.In();
+        logic_uScriptCon_AL_IsIncentivizedInterstitialReady_uScriptCon_AL_IsIncentivizedInterstitialReady_93.In(string.Empty, string.Empty, out _);
         if ( logic_uScriptCon_AL_IsIncentivizedInterstitialReady_uScriptCon_AL_IsIncentivizedInterstitialReady_93.True == true )
         {
             Relay_In_91();

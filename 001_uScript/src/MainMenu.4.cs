@@ -681,7 +681,7 @@ public partial class MainMenu : uScriptLogic
 	
 	private void Relay_In_166()
 	{
-		logic_uScriptAct_SendAppToBackground_uScriptAct_SendAppToBackground_166.In(ref logic_uScriptAct_SendAppToBackground_result_166);
+		logic_uScriptAct_SendAppToBackground_uScriptAct_SendAppToBackground_166.In(out logic_uScriptAct_SendAppToBackground_result_166);
 	}
 	
 	private void Relay_In_167()
