@@ -7,9 +7,9 @@ using UnityEngine;
 public class SdkFrameQueue : MonoBehaviour
 {
     static SdkFrameQueue s_Runner;
-    readonly Queue<Action> m_Pending = new Queue<Action>();
+    readonly Queue<KeyValuePair<int, Action>> m_Pending = new Queue<KeyValuePair<int, Action>>();
 
-    /// <summary>Runs the callback on a later frame, one frame after the callback queued before it.</summary>
+    /// <summary>Runs the callback on a later frame than this one, one frame after the callback queued before it.</summary>
     public static void Later(Action callback)
     {
         if (s_Runner == null)
@@ -19,11 +19,11 @@ public class SdkFrameQueue : MonoBehaviour
             DontDestroyOnLoad(go);
             s_Runner = go.AddComponent<SdkFrameQueue>();
         }
-        s_Runner.m_Pending.Enqueue(callback);
+        s_Runner.m_Pending.Enqueue(new KeyValuePair<int, Action>(Time.frameCount, callback));
     }
 
     void Update()
     {
-        if (m_Pending.Count > 0) m_Pending.Dequeue()();
+        if (m_Pending.Count > 0 && m_Pending.Peek().Key < Time.frameCount) m_Pending.Dequeue().Value();
     }
 }
