@@ -22,4 +22,4 @@ public class FriendlyNameAttribute : Attribute
 [AttributeUsage(AttributeTargets.All)]
 public class SocketStateAttribute : Attribute { public SocketStateAttribute(bool visible, bool locked) { } }
 [AttributeUsage(AttributeTargets.All)]
-public class DefaultValue : Attribute { public readonly object Value; public DefaultValue(object value) { Value = value; } }
+public class DefaultValueAttribute : Attribute { public readonly object Value; public DefaultValueAttribute(object value) { Value = value; } }
