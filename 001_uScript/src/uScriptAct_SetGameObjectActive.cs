@@ -13,6 +13,8 @@ public class uScriptAct_SetGameObjectActive : uScriptCode.uScriptActionProvider 
     /// logged.
     /// </summary>
     public bool Active { get { return true; } }
+    public bool InActive { get { return gameObj != null && !gameObj.activeSelf; } }
+    public bool Out { get { return true; } }
 
     public void SetActive(GameObject gameObj)
     {

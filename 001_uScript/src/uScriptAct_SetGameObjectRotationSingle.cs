@@ -14,12 +14,12 @@ public class uScriptAct_SetGameObjectRotationSingle : uScriptLogic
    /// turn, but Out is still raised.
    /// </summary>
    public void In(  GameObject target,
-                    Axes rotation,
+                    Quaternion rotation,
                     Space coordinateSystem)
    {
       if(target != null)
       {
-         target.transform.Rotate(rotation.x,rotation.y,rotation.z,coordinateSystem);
+         target.transform.Rotate(rotation.eulerAngles,coordinateSystem);
       }
       if (null != Out)
       {
