@@ -2,19 +2,13 @@
 using System;
 
 [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-public class NodePath : Attribute { public readonly string Value; public NodePath(string path) { Value = path; } }
-public class NodePathAttribute : NodePath { public NodePathAttribute(string path) : base(path) { } }
+public class NodePathAttribute : Attribute { public readonly string Value; public NodePathAttribute(string path) { Value = path; } }
 [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-public class FriendlyName : Attribute
+public class FriendlyNameAttribute : Attribute
 {
     public readonly string Name, Description;
-    public FriendlyName(string name) : this(name, "") { }
-    public FriendlyName(string name, string description) { Name = name; Description = description; }
-}
-public class FriendlyNameAttribute : FriendlyName
-{
-    public FriendlyNameAttribute(string name) : base(name) { }
-    public FriendlyNameAttribute(string name, string description) : base(name, description) { }
+    public FriendlyNameAttribute(string name) : this(name, "") { }
+    public FriendlyNameAttribute(string name, string description) { Name = name; Description = description; }
 }
 [AttributeUsage(AttributeTargets.All)] public class NodeToolTip : Attribute { public NodeToolTip(string text) { } }
 [AttributeUsage(AttributeTargets.All)] public class NodeCopyright : Attribute { public NodeCopyright(string text) { } }
@@ -26,7 +20,6 @@ public class FriendlyNameAttribute : FriendlyName
 [AttributeUsage(AttributeTargets.All)] public class NodeAutoAssignMasterInstance : Attribute { public NodeAutoAssignMasterInstance(bool value) { } }
 [AttributeUsage(AttributeTargets.All)] public class Driven : Attribute { }
 [AttributeUsage(AttributeTargets.All)]
-public class SocketState : Attribute { public SocketState(bool visible, bool locked) { } }
-public class SocketStateAttribute : SocketState { public SocketStateAttribute(bool visible, bool locked) : base(visible, locked) { } }
+public class SocketStateAttribute : Attribute { public SocketStateAttribute(bool visible, bool locked) { } }
 [AttributeUsage(AttributeTargets.All)]
 public class DefaultValue : Attribute { public readonly object Value; public DefaultValue(object value) { Value = value; } }

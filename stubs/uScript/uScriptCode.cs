@@ -4,6 +4,9 @@ using UnityEngine;
 
 public class uScriptCode : MonoBehaviour
 {
-    public class uScriptActionProvider : uScriptLogic { }
+    public class uScriptActionProvider : uScriptLogic
+    {
+        protected void LogWarning(string message) { Debug.LogWarning(message); }
+    }
     public class uScriptConditionProvider : uScriptLogic { }
 }
