@@ -4,6 +4,7 @@
 // besides. It keeps the selected and hovered objects and, while an event is sent, the current touch.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public class UICamera : MonoBehaviour
@@ -39,7 +40,7 @@ public class UICamera : MonoBehaviour
 
     static GameObject mSelected;
     static readonly Dictionary<int, MouseOrTouch> mTouches = new Dictionary<int, MouseOrTouch>();
-    static readonly KeyCode[] mKeys = (KeyCode[])Enum.GetValues(typeof(KeyCode));
+    static readonly KeyCode[] mKeys = ((KeyCode[])Enum.GetValues(typeof(KeyCode))).Distinct().ToArray();
 
     public static GameObject selectedObject
     {

@@ -9,8 +9,6 @@ public class UIWidget : UIRect
     public Color color = Color.white;
     public bool hideIfOffScreen = false;
 
-    bool mChanged = true;
-
     /// <summary>x and y of the lower left corner, then width and height, in local units.</summary>
     public Vector4 drawingDimensions { get { return new Vector4(-width * 0.5f, -height * 0.5f, width, height); } }
 
@@ -21,8 +19,8 @@ public class UIWidget : UIRect
     /// <summary>Drawn when active, enabled and not fully transparent.</summary>
     public bool isVisible { get { return isActiveAndEnabled && color.a > 0.001f; } }
 
-    /// <summary>Marks the widget for rebuilding at the next draw.</summary>
-    public void MarkAsChanged() { mChanged = true; }
+    /// <summary>Marks the widget for rebuilding at the next draw; nothing is drawn here, so nothing waits for it.</summary>
+    public void MarkAsChanged() { }
 
     /// <summary>Anchors tie a widget's edges to other objects; no widget here is anchored, so nothing moves.</summary>
     public void UpdateAnchors() { }
