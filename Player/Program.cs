@@ -18,6 +18,9 @@ public static class Player
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
+  --signal FRAME:NAME[=VALUE]  send the signal NAME at FRAME with no target, as the game's Send Signal nodes do
+                            (VALUE an int, a float, true/false or else a string; none: a plain signal)
+  --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false or a string)
   --help                    this text
 With no --object, the startup graph Load is started as the first scene would.";
 
@@ -61,6 +64,16 @@ With no --object, the startup graph Load is started as the first scene would.";
                     inputs.Add(new Input_ { Frame = frame + 1, Apply = () => { Input.SetTouches(new Touch { position = at, phase = TouchPhase.Ended, tapCount = 1 }); Input.Release("mouse:0"); } });
                     i++; break;
                 }
+                case "--signal":
+                case "--event":
+                {
+                    string[] p = v.Split(new[] { ':' }, 2);
+                    string[] nv = p[1].Split(new[] { '=' }, 2);
+                    int frame = int.Parse(p[0], CultureInfo.InvariantCulture);
+                    Action send = a == "--signal" ? Signal(nv[0], nv.Length > 1 ? nv[1] : null) : CustomEvent(nv[0], nv.Length > 1 ? nv[1] : null);
+                    inputs.Add(new Input_ { Frame = frame, Apply = send });
+                    i++; break;
+                }
                 default: output.WriteLine("Unknown option " + a); output.WriteLine(Usage); return 2;
             }
         }
@@ -73,6 +86,8 @@ With no --object, the startup graph Load is started as the first scene would.";
         GameObject.Created += go => output.WriteLine("[created] " + go.name);
         GameObject.Destroyed += go => output.WriteLine("[destroyed] " + go.name);
         SceneManager.sceneLoaded += (scene, mode) => output.WriteLine("[scene] " + scene.name + " " + mode);
+        uScriptAct_SendSignal.Sent += (name, value) => output.WriteLine("[signal] " + name + Shown(value));
+        uScriptAct_SendCustomEvent.Sent += (name, value) => output.WriteLine("[event] " + name + Shown(value));
 
         Dictionary<string, MonoBehaviour> wrappers = new Dictionary<string, MonoBehaviour>();
         List<GameObject> made = new List<GameObject>();
@@ -106,6 +121,31 @@ With no --object, the startup graph Load is started as the first scene would.";
         output.WriteLine("[saved] PlayerPrefs:");
         foreach (KeyValuePair<string, string> kv in PlayerPrefs.All()) output.WriteLine("  " + kv.Key + " = " + kv.Value);
         return 0;
+    }
+
+    // A signal or custom event from outside any graph: the send nodes with no parent, no target and no sender.
+    static Action Signal(string name, string value)
+    {
+        if (value == null) return () => new uScriptAct_SendSignal().SendSignal(null, name);
+        if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
+        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
+        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
+        return () => new uScriptAct_SendSignalString().SendSignal(null, name, value);
+    }
+    static Action CustomEvent(string name, string value)
+    {
+        uScriptCustomEvent.SendGroup all = uScriptCustomEvent.SendGroup.All;
+        if (value == null) return () => new uScriptAct_SendCustomEvent().SendCustomEvent(name, all, null);
+        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendCustomEventFloat().SendCustomEvent(name, f, all, null);
+        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendCustomEventBool().SendCustomEvent(name, b, all, null);
+        return () => new uScriptAct_SendCustomEventString().SendCustomEvent(name, value, all, null);
+    }
+    static string Shown(object value)
+    {
+        if (value == null) return "";
+        if (value is GameObject go) return " " + (go == null ? "null" : go.name);
+        if (value is string[] list) return " " + string.Join(",", list);
+        return " " + Convert.ToString(value, CultureInfo.InvariantCulture);
     }
 
     static Type FindWrapper(string graph)

@@ -1,0 +1,24 @@
+// Stand-in for the uScript node uScriptAct_SendSignalQuaternion: sends a signal by name with a Quaternion value to the
+// uScript_ReceiveSignalQuaternion components of the object given, by the rule of uScriptAct_SendSignal (no object: the sending
+// graph's own object).
+using UnityEngine;
+
+[NodePathAttribute("Actions/Events")]
+[FriendlyNameAttribute("Send Signal (Quaternion)", "Sends a signal carrying a Quaternion to the Receive Signal (Quaternion) events of a GameObject, or of the graph's own object when none is given.")]
+public class uScriptAct_SendSignalQuaternion : uScriptLogic
+{
+    GameObject m_Parent;
+
+    public bool Out { get { return true; } }
+
+    public override void SetParent(GameObject g) { m_Parent = g; }
+
+    public void SendSignal(
+        [FriendlyNameAttribute("Target", "The GameObject to signal; none: the graph's own object.")] GameObject objectToSignal,
+        [FriendlyNameAttribute("Signal", "The name of the signal.")] string signalName,
+        [FriendlyNameAttribute("Data", "The value sent with the signal.")] Quaternion signalData)
+    {
+        foreach (GameObject go in uScriptAct_SendSignal.Targets(m_Parent, objectToSignal, signalName, signalData))
+            foreach (uScript_ReceiveSignalQuaternion receiver in go.GetComponents<uScript_ReceiveSignalQuaternion>()) receiver.Receive(signalName, signalData);
+    }
+}
