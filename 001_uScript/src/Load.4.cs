@@ -305,7 +305,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_SetString_Value_19 = Screen1280;
-			logic_uScriptAct_SetString_uScriptAct_SetString_19.In(logic_uScriptAct_SetString_Value_19, logic_uScriptAct_SetString_ToUpperCase_19, logic_uScriptAct_SetString_ToLowerCase_19, logic_uScriptAct_SetString_TrimWhitespace_19, ref logic_uScriptAct_SetString_Target_19);
+			logic_uScriptAct_SetString_uScriptAct_SetString_19.In(logic_uScriptAct_SetString_Value_19, logic_uScriptAct_SetString_ToUpperCase_19, logic_uScriptAct_SetString_ToLowerCase_19, logic_uScriptAct_SetString_TrimWhitespace_19, out logic_uScriptAct_SetString_Target_19);
 			local_ScreenToLoad_System_String = logic_uScriptAct_SetString_Target_19;
 		}
 		{
@@ -343,7 +343,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_SetString_Value_22 = Screen0480;
-			logic_uScriptAct_SetString_uScriptAct_SetString_22.In(logic_uScriptAct_SetString_Value_22, logic_uScriptAct_SetString_ToUpperCase_22, logic_uScriptAct_SetString_ToLowerCase_22, logic_uScriptAct_SetString_TrimWhitespace_22, ref logic_uScriptAct_SetString_Target_22);
+			logic_uScriptAct_SetString_uScriptAct_SetString_22.In(logic_uScriptAct_SetString_Value_22, logic_uScriptAct_SetString_ToUpperCase_22, logic_uScriptAct_SetString_ToLowerCase_22, logic_uScriptAct_SetString_TrimWhitespace_22, out logic_uScriptAct_SetString_Target_22);
 			local_ScreenToLoad_System_String = logic_uScriptAct_SetString_Target_22;
 		}
 		{
@@ -377,7 +377,7 @@ public partial class Load : uScriptLogic
 	void Relay_In_29()
 	{
 		{
-			logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_29.In(ref logic_uScriptAct_GetScreenResolution_width_29, ref logic_uScriptAct_GetScreenResolution_height_29, ref logic_uScriptAct_GetScreenResolution_refreshRate_29);
+			logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_29.In(out logic_uScriptAct_GetScreenResolution_width_29, out logic_uScriptAct_GetScreenResolution_height_29, out logic_uScriptAct_GetScreenResolution_refreshRate_29);
 			local_ScreenWidth_System_Int32 = logic_uScriptAct_GetScreenResolution_width_29;
 			local_ScreenHeight_System_Int32 = logic_uScriptAct_GetScreenResolution_height_29;
 		}
@@ -450,7 +450,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_LoadTexture2D_name_37 = local_ScreenToLoad_System_String;
-			logic_uScriptAct_LoadTexture2D_uScriptAct_LoadTexture2D_37.In(logic_uScriptAct_LoadTexture2D_name_37, ref logic_uScriptAct_LoadTexture2D_textureFile_37);
+			logic_uScriptAct_LoadTexture2D_uScriptAct_LoadTexture2D_37.In(logic_uScriptAct_LoadTexture2D_name_37, out logic_uScriptAct_LoadTexture2D_textureFile_37);
 			local_ScreenTexture_UnityEngine_Texture2D = logic_uScriptAct_LoadTexture2D_textureFile_37;
 		}
 		{
@@ -468,7 +468,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_SetString_Value_38 = ScreenMax;
-			logic_uScriptAct_SetString_uScriptAct_SetString_38.In(logic_uScriptAct_SetString_Value_38, logic_uScriptAct_SetString_ToUpperCase_38, logic_uScriptAct_SetString_ToLowerCase_38, logic_uScriptAct_SetString_TrimWhitespace_38, ref logic_uScriptAct_SetString_Target_38);
+			logic_uScriptAct_SetString_uScriptAct_SetString_38.In(logic_uScriptAct_SetString_Value_38, logic_uScriptAct_SetString_ToUpperCase_38, logic_uScriptAct_SetString_ToLowerCase_38, logic_uScriptAct_SetString_TrimWhitespace_38, out logic_uScriptAct_SetString_Target_38);
 			local_ScreenToLoad_System_String = logic_uScriptAct_SetString_Target_38;
 		}
 		{
@@ -629,7 +629,9 @@ public partial class Load : uScriptLogic
 		{
 			logic_uScriptAct_GetPersistentDataString_keyName_49 = local_48_System_String;
 			logic_uScriptAct_GetPersistentDataString_collection_49 = local_Settings_System_String;
-			logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.In(logic_uScriptAct_GetPersistentDataString_keyName_49, logic_uScriptAct_GetPersistentDataString_collection_49, logic_uScriptAct_GetPersistentDataString_type_49, logic_uScriptAct_GetPersistentDataString_defaultValue_49, ref logic_uScriptAct_GetPersistentDataString_valueData_49);
+			// With no stored setting the scene set on DestinationScene is kept.
+			logic_uScriptAct_GetPersistentDataString_defaultValue_49 = DestinationScene;
+			logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.In(logic_uScriptAct_GetPersistentDataString_keyName_49, logic_uScriptAct_GetPersistentDataString_collection_49, logic_uScriptAct_GetPersistentDataString_type_49, logic_uScriptAct_GetPersistentDataString_defaultValue_49, out logic_uScriptAct_GetPersistentDataString_valueData_49);
 			DestinationScene = logic_uScriptAct_GetPersistentDataString_valueData_49;
 		}
 		{
@@ -670,7 +672,7 @@ public partial class Load : uScriptLogic
 	void Relay_In_55()
 	{
 		{
-			logic_uScriptAct_Delay_uScriptAct_Delay_55.In(logic_uScriptAct_Delay_Duration_55, ref logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
+			logic_uScriptAct_Delay_uScriptAct_Delay_55.In(logic_uScriptAct_Delay_Duration_55, out logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
 			// Setting this flag makes the per-frame driver keep calling Relay_DrivenDelay_55. The
 			// store setup in Relay_In_88 starts only after the delay has run out.
 			logic_uScriptAct_Delay_DrivenDelay_55 = true;
@@ -688,7 +690,7 @@ public partial class Load : uScriptLogic
 	void Relay_Stop_55()
 	{
 		{
-			logic_uScriptAct_Delay_uScriptAct_Delay_55.Stop(logic_uScriptAct_Delay_Duration_55, ref logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
+			logic_uScriptAct_Delay_uScriptAct_Delay_55.Stop(logic_uScriptAct_Delay_Duration_55, out logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
 			logic_uScriptAct_Delay_DrivenDelay_55 = true;
 		}
 		{
@@ -704,7 +706,7 @@ public partial class Load : uScriptLogic
 	void Relay_Remaining_55()
 	{
 		{
-			logic_uScriptAct_Delay_uScriptAct_Delay_55.Remaining(logic_uScriptAct_Delay_Duration_55, ref logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
+			logic_uScriptAct_Delay_uScriptAct_Delay_55.Remaining(logic_uScriptAct_Delay_Duration_55, out logic_uScriptAct_Delay_TimeRemaining_55, logic_uScriptAct_Delay_SingleFrame_55);
 			logic_uScriptAct_Delay_DrivenDelay_55 = true;
 		}
 		{
@@ -721,7 +723,7 @@ public partial class Load : uScriptLogic
 	{
 		// DrivenDelay returns false once the delay needs no more polling, so this method stops
 		// being called after that.
-		logic_uScriptAct_Delay_DrivenDelay_55 = logic_uScriptAct_Delay_uScriptAct_Delay_55.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_55);
+		logic_uScriptAct_Delay_DrivenDelay_55 = logic_uScriptAct_Delay_uScriptAct_Delay_55.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_55);
 
 		if( logic_uScriptAct_Delay_DrivenDelay_55 )
 		{
@@ -741,7 +743,7 @@ public partial class Load : uScriptLogic
 	void Relay_True_56()
 	{
 		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_56.True(ref logic_uScriptAct_SetBool_Target_56);
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_56.True(out logic_uScriptAct_SetBool_Target_56);
 			local_LoadComplete_System_Boolean = logic_uScriptAct_SetBool_Target_56;
 		}
 		{
@@ -758,7 +760,7 @@ public partial class Load : uScriptLogic
 	void Relay_False_56()
 	{
 		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_56.False(ref logic_uScriptAct_SetBool_Target_56);
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_56.False(out logic_uScriptAct_SetBool_Target_56);
 			local_LoadComplete_System_Boolean = logic_uScriptAct_SetBool_Target_56;
 		}
 		{
@@ -809,7 +811,7 @@ public partial class Load : uScriptLogic
 	void Relay_True_63()
 	{
 		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_63.True(ref logic_uScriptAct_SetBool_Target_63);
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_63.True(out logic_uScriptAct_SetBool_Target_63);
 			local_LoadComplete_System_Boolean = logic_uScriptAct_SetBool_Target_63;
 		}
 		{
@@ -826,7 +828,7 @@ public partial class Load : uScriptLogic
 	void Relay_False_63()
 	{
 		{
-			logic_uScriptAct_SetBool_uScriptAct_SetBool_63.False(ref logic_uScriptAct_SetBool_Target_63);
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_63.False(out logic_uScriptAct_SetBool_Target_63);
 			local_LoadComplete_System_Boolean = logic_uScriptAct_SetBool_Target_63;
 		}
 		{
@@ -844,7 +846,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_ConvertIntToFloat_value_64 = local_WidgetWidth_System_Int32;
-			logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_64.In(logic_uScriptAct_ConvertIntToFloat_value_64, ref logic_uScriptAct_ConvertIntToFloat_result_64);
+			logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_64.In(logic_uScriptAct_ConvertIntToFloat_value_64, out logic_uScriptAct_ConvertIntToFloat_result_64);
 			local_74_System_Single = logic_uScriptAct_ConvertIntToFloat_result_64;
 		}
 		{
@@ -920,7 +922,7 @@ public partial class Load : uScriptLogic
 	{
 		{
 			logic_uScriptAct_ConvertIntToFloat_value_80 = local_WidgetHeight_System_Int32;
-			logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_80.In(logic_uScriptAct_ConvertIntToFloat_value_80, ref logic_uScriptAct_ConvertIntToFloat_result_80);
+			logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_80.In(logic_uScriptAct_ConvertIntToFloat_value_80, out logic_uScriptAct_ConvertIntToFloat_result_80);
 			local_84_System_Single = logic_uScriptAct_ConvertIntToFloat_result_80;
 		}
 		{
@@ -942,7 +944,7 @@ public partial class Load : uScriptLogic
 		}
 		{
 			logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_targetWidget_81 = ScreenWidget;
-			logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_uScriptAct_NGUI_Get_UIWidgetWidthHeight_81.In(logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_targetWidget_81, ref logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_width_81, ref logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_height_81);
+			logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_uScriptAct_NGUI_Get_UIWidgetWidthHeight_81.In(logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_targetWidget_81, out logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_width_81, out logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_height_81);
 			local_WidgetWidth_System_Int32 = logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_width_81;
 			local_WidgetHeight_System_Int32 = logic_uScriptAct_NGUI_Get_UIWidgetWidthHeight_height_81;
 		}

@@ -679,4 +679,57 @@ public partial class Load : uScriptLogic
             Relay_SendSignal_186();
         }
     }
+
+    private void Relay_In_544()
+    {
+        // First stage (the modeling voxels have reported): the gameplay root is looked up by name.
+        // It is the sender of the projectile and traffic load events of the later stages.
+        logic_uScriptAct_FindGameObject_targetName_544 = (string)local_125_System_String;
+        logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_544.In(logic_uScriptAct_FindGameObject_targetName_544, out logic_uScriptAct_FindGameObject_targetObject_544);
+        local_GameplayRoot_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_FindGameObject_targetObject_544;
+        if (local_GameplayRoot_UnityEngine_GameObject_previous != local_GameplayRoot_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_GameplayRoot_UnityEngine_GameObject_previous = local_GameplayRoot_UnityEngine_GameObject;
+        }
+        bool local_545_System_Boolean = logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_544.Out;
+        if ((bool)local_545_System_Boolean == true)
+        {
+            Relay_In_553();
+        }
+    }
+
+    private void Relay_In_553()
+    {
+        logic_uScriptAct_FindGameObject_targetName_553 = (string)local_236_System_String;
+        logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_553.In(logic_uScriptAct_FindGameObject_targetName_553, out logic_uScriptAct_FindGameObject_targetObject_553);
+        local_ModelingRoot_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_FindGameObject_targetObject_553;
+        if (local_ModelingRoot_UnityEngine_GameObject_previous != local_ModelingRoot_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_ModelingRoot_UnityEngine_GameObject_previous = local_ModelingRoot_UnityEngine_GameObject;
+        }
+        bool local_554_System_Boolean = logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_553.Out;
+        if ((bool)local_554_System_Boolean == true)
+        {
+            // The modeling voxels are loaded; the modeling root is put away until modeling is opened.
+            Relay_SetInActive_127();
+        }
+    }
+
+    private void Relay_In_549()
+    {
+        logic_uScriptAct_FindGameObject_targetName_549 = (string)local_195_System_String;
+        // The gameplay voxel manager is found here; it is the signal data and the event sender of
+        // the gameplay counterparts of Relay_SendSignal_186 and Relay_SendCustomEvent_203.
+        logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_549.In(logic_uScriptAct_FindGameObject_targetName_549, out logic_uScriptAct_FindGameObject_targetObject_549);
+        local_GameplayVoxelManager_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_FindGameObject_targetObject_549;
+        if (local_GameplayVoxelManager_UnityEngine_GameObject_previous != local_GameplayVoxelManager_UnityEngine_GameObject || false == m_RegisteredForEvents)
+        {
+            local_GameplayVoxelManager_UnityEngine_GameObject_previous = local_GameplayVoxelManager_UnityEngine_GameObject;
+        }
+        bool local_550_System_Boolean = logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_549.Out;
+        if ((bool)local_550_System_Boolean == true)
+        {
+            Relay_SendSignal_194();
+        }
+    }
 }
