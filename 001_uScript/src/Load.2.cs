@@ -4,7 +4,6 @@ using UnityEngine.Serialization;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using UnityEngine;
-using Parse = uScriptRuntime.Parse;
 
 public partial class Load : uScriptLogic
 {
