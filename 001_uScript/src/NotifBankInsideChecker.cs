@@ -730,7 +730,7 @@ public class NotifBankInsideChecker : uScriptLogic
             System.Array.Resize(ref logic_uScriptAct_Concatenate_B_3, indexB + 1);
         }
         logic_uScriptAct_Concatenate_B_3[indexB++] = local_5_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_3.In(logic_uScriptAct_Concatenate_A_3, logic_uScriptAct_Concatenate_B_3, logic_uScriptAct_Concatenate_Separator_3, ref logic_uScriptAct_Concatenate_Result_3);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_3.In(logic_uScriptAct_Concatenate_A_3, logic_uScriptAct_Concatenate_B_3, logic_uScriptAct_Concatenate_Separator_3, out logic_uScriptAct_Concatenate_Result_3);
         local_PackString_System_String = logic_uScriptAct_Concatenate_Result_3;
         if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_3.Out)
         {
@@ -931,7 +931,7 @@ public class NotifBankInsideChecker : uScriptLogic
             System.Array.Resize(ref logic_uScriptAct_Concatenate_B_28, indexB + 1);
         }
         logic_uScriptAct_Concatenate_B_28[indexB++] = PackNumber;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.In(logic_uScriptAct_Concatenate_A_28, logic_uScriptAct_Concatenate_B_28, logic_uScriptAct_Concatenate_Separator_28, ref logic_uScriptAct_Concatenate_Result_28);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.In(logic_uScriptAct_Concatenate_A_28, logic_uScriptAct_Concatenate_B_28, logic_uScriptAct_Concatenate_Separator_28, out logic_uScriptAct_Concatenate_Result_28);
         local_14_System_String = logic_uScriptAct_Concatenate_Result_28;
         if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.Out)
         {
@@ -999,13 +999,13 @@ public class NotifBankInsideChecker : uScriptLogic
     /// </summary>
     private void Relay_True_38()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_38.True(ref logic_uScriptAct_SetBool_Target_38);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_38.True(out logic_uScriptAct_SetBool_Target_38);
         local_BlockCheck_System_Boolean = logic_uScriptAct_SetBool_Target_38;
     }
 
     private void Relay_False_38()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_38.False(ref logic_uScriptAct_SetBool_Target_38);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_38.False(out logic_uScriptAct_SetBool_Target_38);
         local_BlockCheck_System_Boolean = logic_uScriptAct_SetBool_Target_38;
     }
 
@@ -1080,7 +1080,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_44()
     {
         // Duration is never assigned and stays 0, and SingleFrame is true.
-        logic_uScriptAct_Delay_uScriptAct_Delay_44.In(logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+        logic_uScriptAct_Delay_uScriptAct_Delay_44.In(logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
         // Setting this flag makes Update poll DrivenDelay until the delay reports it is done.
         logic_uScriptAct_Delay_DrivenDelay_44 = true;
         // If the delay finishes during In, the coin chain runs right away instead of waiting for
@@ -1093,7 +1093,7 @@ public class NotifBankInsideChecker : uScriptLogic
 
     private void Relay_Stop_44()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_44.Stop(logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+        logic_uScriptAct_Delay_uScriptAct_Delay_44.Stop(logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
         logic_uScriptAct_Delay_DrivenDelay_44 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_44.AfterDelay)
         {
@@ -1103,7 +1103,7 @@ public class NotifBankInsideChecker : uScriptLogic
 
     private void Relay_Remaining_44()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_44.Remaining(logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+        logic_uScriptAct_Delay_uScriptAct_Delay_44.Remaining(logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
         logic_uScriptAct_Delay_DrivenDelay_44 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_44.AfterDelay)
         {
@@ -1115,7 +1115,7 @@ public class NotifBankInsideChecker : uScriptLogic
     {
         // Returning false stops the polling in Update. The coin chain runs only on a poll that is
         // still driven and reports AfterDelay.
-        logic_uScriptAct_Delay_DrivenDelay_44 = logic_uScriptAct_Delay_uScriptAct_Delay_44.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_44);
+        logic_uScriptAct_Delay_DrivenDelay_44 = logic_uScriptAct_Delay_uScriptAct_Delay_44.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_44);
         if (logic_uScriptAct_Delay_DrivenDelay_44 && logic_uScriptAct_Delay_uScriptAct_Delay_44.AfterDelay)
         {
             Relay_In_22();
@@ -1264,7 +1264,7 @@ public class NotifBankInsideChecker : uScriptLogic
     /// </summary>
     private void Relay_In_149()
     {
-        logic_uScriptAct_SetString_uScriptAct_SetString_149.In(logic_uScriptAct_SetString_Value_149, logic_uScriptAct_SetString_ToUpperCase_149, logic_uScriptAct_SetString_ToLowerCase_149, logic_uScriptAct_SetString_TrimWhitespace_149, ref logic_uScriptAct_SetString_Target_149);
+        logic_uScriptAct_SetString_uScriptAct_SetString_149.In(logic_uScriptAct_SetString_Value_149, logic_uScriptAct_SetString_ToUpperCase_149, logic_uScriptAct_SetString_ToLowerCase_149, logic_uScriptAct_SetString_TrimWhitespace_149, out logic_uScriptAct_SetString_Target_149);
         local_GotEpicString_System_String = logic_uScriptAct_SetString_Target_149;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_149.Out)
         {
@@ -1309,7 +1309,7 @@ public class NotifBankInsideChecker : uScriptLogic
     private void Relay_In_160()
     {
         logic_uScriptAct_ConvertIntToString_value_160 = local_GotEpic_System_Int32;
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_160.In(logic_uScriptAct_ConvertIntToString_value_160, ref logic_uScriptAct_ConvertIntToString_result_160);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_160.In(logic_uScriptAct_ConvertIntToString_value_160, out logic_uScriptAct_ConvertIntToString_result_160);
         local_GotEpicString_System_String = logic_uScriptAct_ConvertIntToString_result_160;
         if (logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_160.Out)
         {

@@ -2,7 +2,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptCode;
 /// <summary>
 /// Shop entry for a level-up reward pack. On enable it shows the XP-to-go text, the pack cost and
 /// the free or buy button. PurchaseFree spends one LevelReward, Purchase spends coins, and both
@@ -871,7 +870,7 @@ public class ShopItemLevelReward : uScriptLogic
 
     void Relay_OnReceiveSignal_63()
     {
-        local_Sginal_System_String = (System.String)event_UnityEngine_GameObject_Signal_63;
+        local_Signal_System_String = (System.String)event_UnityEngine_GameObject_Signal_63;
     // The string compared against PopUp Positive is the one In_117 reads.
     Relay_In_117();
     }
