@@ -45,7 +45,7 @@ public partial class XPSystem : uScriptLogic
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_173 = this.local_StartFlt_System_Single; 
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_173 = this.local_ProgFlt_System_Single; 
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_173 = this.local_176_System_Single; 
-        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_173 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_173.Driven( ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_173 );
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_173 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_173.Driven( out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_173 );
         if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_173 == true )
         {
             this.local_Slide_System_Single = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_173;
@@ -231,7 +231,7 @@ public partial class XPSystem : uScriptLogic
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_192 = this.local_191_System_Single; 
         // The Driven flag is replaced by each Driven() result, so it drops once the interpolator
         // stops asking for updates.
-        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_192 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_192.Driven( ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_192 );
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_192 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_192.Driven( out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_192 );
         if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_192 == true )
         {
             this.local_Slide_System_Single = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_192;

@@ -437,7 +437,7 @@ public partial class XPSystem : uScriptLogic
         logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432 = local_SliderColorEmpty_UnityEngine_Color;
         logic_uScriptAct_InterpolateColorLinearSmooth_time_432 = (float)local_435_System_Single;
 
-        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Begin(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, ref logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
+        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Begin(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, out logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
         // Marks the interpolation as driven. Stop and Resume set the same flag, and
         // Relay_Driven_432 stores the node's own answer into it.
         logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432 = true;
@@ -481,7 +481,7 @@ public partial class XPSystem : uScriptLogic
         logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432 = local_SliderColorEmpty_UnityEngine_Color;
         logic_uScriptAct_InterpolateColorLinearSmooth_time_432 = (float)local_435_System_Single;
 
-        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Stop(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, ref logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
+        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Stop(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, out logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
         logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432 = true;
         local_CurrentColor_UnityEngine_Color = (Color)logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432;
 
@@ -520,7 +520,7 @@ public partial class XPSystem : uScriptLogic
         logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432 = local_SliderColorEmpty_UnityEngine_Color;
         logic_uScriptAct_InterpolateColorLinearSmooth_time_432 = (float)local_435_System_Single;
 
-        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Resume(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, ref logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
+        logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Resume(logic_uScriptAct_InterpolateColorLinearSmooth_startValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_endValue_432, logic_uScriptAct_InterpolateColorLinearSmooth_time_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopType_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_432, logic_uScriptAct_InterpolateColorLinearSmooth_smooth_432, logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_432, out logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
         logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432 = true;
         local_CurrentColor_UnityEngine_Color = (Color)logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432;
 
@@ -564,7 +564,7 @@ public partial class XPSystem : uScriptLogic
 
         // Driven advances the interpolation through the ref value and reports whether it is still
         // driven. When it reports false, nothing is written to the slider on this step.
-        logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Driven(ref logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
+        logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_432.Driven(out logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432);
         if (logic_uScriptAct_InterpolateColorLinearSmooth_Driven_432)
         {
             local_CurrentColor_UnityEngine_Color = (Color)logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_432;
@@ -778,7 +778,7 @@ public partial class XPSystem : uScriptLogic
         // local_XPCurrent, which here holds the earned amount.
         logic_uScriptAct_ConvertIntToString_value_470 = (int)local_XPEarned_System_Int32;
 
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_470.In(logic_uScriptAct_ConvertIntToString_value_470, ref logic_uScriptAct_ConvertIntToString_result_470);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_470.In(logic_uScriptAct_ConvertIntToString_value_470, out logic_uScriptAct_ConvertIntToString_result_470);
 
         local_XPCurrent_System_String = (string)logic_uScriptAct_ConvertIntToString_result_470;
 
@@ -815,7 +815,7 @@ public partial class XPSystem : uScriptLogic
 
         // Same conversion as 470, but on Out it continues to 480 instead of writing XPDisplay
         // here.
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_476.In(logic_uScriptAct_ConvertIntToString_value_476, ref logic_uScriptAct_ConvertIntToString_result_476);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_476.In(logic_uScriptAct_ConvertIntToString_value_476, out logic_uScriptAct_ConvertIntToString_result_476);
 
         local_XPCurrent_System_String = (string)logic_uScriptAct_ConvertIntToString_result_476;
 

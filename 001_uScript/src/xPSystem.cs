@@ -8,7 +8,7 @@ using System;
 
 [FriendlyName("XP System","")]
 [System.Serializable]
-public class XPSystem : uScriptLogic
+public partial class XPSystem : uScriptLogic
 {
 	private UnityEngine.GameObject parentGameObject;
 	private uScript_GUI thisScriptsOnGuiListener;
@@ -328,12 +328,12 @@ public class XPSystem : uScriptLogic
 	private bool logic_uScriptCon_CompareBool_Bool_352 = (bool) false;
 	private bool logic_uScriptAct_SetBool_Target_354 = (bool)false;
 	private int logic_uScriptCon_CompareInt_A_357 = (int)0;
-	private int logic_uScriptCon_CompareInt_B_357 = int.MinValue;
+	private int logic_uScriptCon_CompareInt_B_357 = (int)0;
 	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_360 = (PersistentData.DataType)0;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_360 = (int)0;
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_360 = (int)0;
 	private int logic_uScriptCon_CompareInt_A_363 = (int)0;
-	private int logic_uScriptCon_CompareInt_B_363 = int.MinValue;
+	private int logic_uScriptCon_CompareInt_B_363 = (int)0;
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_364 = default(UnityEngine.GameObject);
 	private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_368 = default(UnityEngine.GameObject);
 	private bool logic_uScriptAct_NGUI_Set_ButtonEnabled_enabledState_368 = (bool)false;
