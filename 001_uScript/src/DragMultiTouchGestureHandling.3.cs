@@ -1,5 +1,4 @@
 using System;
-using uScript.MathLibrary;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Hover Camera Control", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class HoverCameraControl : uScriptLogic
 {
     private void Relay_In_147()

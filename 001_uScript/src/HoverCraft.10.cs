@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Runtime = uScriptRuntime;
 using UnityEngine;
 
 public partial class HoverCraft : uScriptLogic

@@ -1,5 +1,4 @@
 using System;
-using MarchingCubesProject;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-namespace uScript
-{
    public partial class ForceControlHovering : uScriptLogic
    {
       private void Relay_Read_Input_227()
@@ -775,4 +773,3 @@ namespace uScript
          }
       }
    }
-}
