@@ -102,7 +102,7 @@ public partial class HoverCraft : uScriptLogic
 
       // The node works on a copy passed by ref, so the write-back on the next line is what
       // actually changes the local.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_346.True( ref logic_uScriptAct_SetBool_Target_346 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_346.True( out logic_uScriptAct_SetBool_Target_346 );
 
       local_RecalculateProperties_System_Boolean = logic_uScriptAct_SetBool_Target_346;
 
@@ -119,7 +119,7 @@ public partial class HoverCraft : uScriptLogic
 
       // This is the same copy-and-write-back as the True path. Both paths continue to
       // Relay_In_865.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_346.False( ref logic_uScriptAct_SetBool_Target_346 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_346.False( out logic_uScriptAct_SetBool_Target_346 );
 
       local_RecalculateProperties_System_Boolean = logic_uScriptAct_SetBool_Target_346;
 
@@ -167,7 +167,7 @@ public partial class HoverCraft : uScriptLogic
    {
       logic_uScriptAct_NormalizeVector3_Target_354 = local_ModelSize_UnityEngine_Vector3;
 
-      logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_354.In(logic_uScriptAct_NormalizeVector3_Target_354, ref logic_uScriptAct_NormalizeVector3_NormalizedVector_354);
+      logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_354.In(logic_uScriptAct_NormalizeVector3_Target_354, out logic_uScriptAct_NormalizeVector3_NormalizedVector_354);
       local_InertiaUnit_UnityEngine_Vector3 = logic_uScriptAct_NormalizeVector3_NormalizedVector_354;
 
 
@@ -185,7 +185,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_357 = InertiaScale;
 
-      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_357.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_357, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_357, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_357);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_357.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_357, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_357, out logic_uScriptAct_MultiplyVector3WithFloat_Result_357);
       local_Inertia_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_357;
 
 
@@ -202,7 +202,7 @@ public partial class HoverCraft : uScriptLogic
 
 
 
-      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_362.In(logic_uScriptAct_GetComponentsVector3_InputVector3_362, ref logic_uScriptAct_GetComponentsVector3_X_362, ref logic_uScriptAct_GetComponentsVector3_Y_362, ref logic_uScriptAct_GetComponentsVector3_Z_362);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_362.In(logic_uScriptAct_GetComponentsVector3_InputVector3_362, out logic_uScriptAct_GetComponentsVector3_X_362, out logic_uScriptAct_GetComponentsVector3_Y_362, out logic_uScriptAct_GetComponentsVector3_Z_362);
       local_InertiaY_System_Single = logic_uScriptAct_GetComponentsVector3_Y_362;
 
 
@@ -223,7 +223,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyTwoFloats_B_367 = local_InertiaY_System_Single;
 
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_367.In(logic_uScriptAct_MultiplyTwoFloats_A_367, logic_uScriptAct_MultiplyTwoFloats_B_367, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_367);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_367.In(logic_uScriptAct_MultiplyTwoFloats_A_367, logic_uScriptAct_MultiplyTwoFloats_B_367, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_367);
       local_YawScale_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_367;
 
 
@@ -241,7 +241,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyTwoFloats_B_369 = local_InertiaZ_System_Single;
 
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_369.In(logic_uScriptAct_MultiplyTwoFloats_A_369, logic_uScriptAct_MultiplyTwoFloats_B_369, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_369);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_369.In(logic_uScriptAct_MultiplyTwoFloats_A_369, logic_uScriptAct_MultiplyTwoFloats_B_369, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_369);
       local_RollScale_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_369;
 
 
@@ -255,7 +255,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_In_371()
    {
 
-      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_371.In(logic_uScriptAct_SetVector3_Value_371, ref logic_uScriptAct_SetVector3_TargetVector3_371);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_371.In(logic_uScriptAct_SetVector3_Value_371, out logic_uScriptAct_SetVector3_TargetVector3_371);
       local_StripImpulse_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_371 ;
 
       local_StripForce_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_371 ;
@@ -320,7 +320,7 @@ public partial class HoverCraft : uScriptLogic
 
 
 
-      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_375.In(logic_uScriptAct_GetComponentsVector3_InputVector3_375, ref logic_uScriptAct_GetComponentsVector3_X_375, ref logic_uScriptAct_GetComponentsVector3_Y_375, ref logic_uScriptAct_GetComponentsVector3_Z_375);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_375.In(logic_uScriptAct_GetComponentsVector3_InputVector3_375, out logic_uScriptAct_GetComponentsVector3_X_375, out logic_uScriptAct_GetComponentsVector3_Y_375, out logic_uScriptAct_GetComponentsVector3_Z_375);
       local_InertiaX_System_Single = logic_uScriptAct_GetComponentsVector3_X_375;
 
 
@@ -348,7 +348,7 @@ public partial class HoverCraft : uScriptLogic
       logic_uScriptAct_DivideFloat_B_381 = local_InertiaMax_System_Single;
 
       // The flow only reaches Relay_In_51 after both forces have been applied.
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_381.In(logic_uScriptAct_DivideFloat_A_381, logic_uScriptAct_DivideFloat_B_381, ref logic_uScriptAct_DivideFloat_FloatResult_381, ref logic_uScriptAct_DivideFloat_IntResult_381 );
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_381.In(logic_uScriptAct_DivideFloat_A_381, logic_uScriptAct_DivideFloat_B_381, out logic_uScriptAct_DivideFloat_FloatResult_381, out logic_uScriptAct_DivideFloat_IntResult_381 );
       // A child count equal to B_342 clears RecalculateProperties. Any other count goes to
       // Relay_First_509 and leaves the flag as it is. This check never sets the flag to true.
       local_InertiaX_System_Single = logic_uScriptAct_DivideFloat_FloatResult_381;
@@ -376,7 +376,7 @@ public partial class HoverCraft : uScriptLogic
       // local_Inertia, which Relay_In_348 also reads.
       logic_uScriptAct_DivideFloat_B_382 = local_InertiaMax_System_Single;
 
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_382.In(logic_uScriptAct_DivideFloat_A_382, logic_uScriptAct_DivideFloat_B_382, ref logic_uScriptAct_DivideFloat_FloatResult_382, ref logic_uScriptAct_DivideFloat_IntResult_382 );
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_382.In(logic_uScriptAct_DivideFloat_A_382, logic_uScriptAct_DivideFloat_B_382, out logic_uScriptAct_DivideFloat_FloatResult_382, out logic_uScriptAct_DivideFloat_IntResult_382 );
       local_InertiaY_System_Single = logic_uScriptAct_DivideFloat_FloatResult_382;
 
 
@@ -394,7 +394,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_DivideFloat_B_383 = local_InertiaMax_System_Single;
 
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_383.In(logic_uScriptAct_DivideFloat_A_383, logic_uScriptAct_DivideFloat_B_383, ref logic_uScriptAct_DivideFloat_FloatResult_383, ref logic_uScriptAct_DivideFloat_IntResult_383 );
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_383.In(logic_uScriptAct_DivideFloat_A_383, logic_uScriptAct_DivideFloat_B_383, out logic_uScriptAct_DivideFloat_FloatResult_383, out logic_uScriptAct_DivideFloat_IntResult_383 );
       local_InertiaZ_System_Single = logic_uScriptAct_DivideFloat_FloatResult_383;
 
 
@@ -421,7 +421,7 @@ public partial class HoverCraft : uScriptLogic
       // A max equal to the comparison value B_398 skips the three divisions, so the clamp then
       // gets the normalized vector as it is. Any other max goes through Relay_In_381, which
       // divides every axis by it.
-      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_393.In(logic_uScriptAct_SetComponentsVector3_X_393, logic_uScriptAct_SetComponentsVector3_Y_393, logic_uScriptAct_SetComponentsVector3_Z_393, ref logic_uScriptAct_SetComponentsVector3_OutputVector3_393);
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_393.In(logic_uScriptAct_SetComponentsVector3_X_393, logic_uScriptAct_SetComponentsVector3_Y_393, logic_uScriptAct_SetComponentsVector3_Z_393, out logic_uScriptAct_SetComponentsVector3_OutputVector3_393);
       local_InertiaUnit_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_393;
 
 
@@ -482,7 +482,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_ClampVector3_ZMax_400 = InertiaClampZMax;
 
-      logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_400.In(logic_uScriptAct_ClampVector3_Target_400, logic_uScriptAct_ClampVector3_ClampX_400, logic_uScriptAct_ClampVector3_XMin_400, logic_uScriptAct_ClampVector3_XMax_400, logic_uScriptAct_ClampVector3_ClampY_400, logic_uScriptAct_ClampVector3_YMin_400, logic_uScriptAct_ClampVector3_YMax_400, logic_uScriptAct_ClampVector3_ClampZ_400, logic_uScriptAct_ClampVector3_ZMin_400, logic_uScriptAct_ClampVector3_ZMax_400, ref logic_uScriptAct_ClampVector3_Result_400 );
+      logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_400.In(logic_uScriptAct_ClampVector3_Target_400, logic_uScriptAct_ClampVector3_ClampX_400, logic_uScriptAct_ClampVector3_XMin_400, logic_uScriptAct_ClampVector3_XMax_400, logic_uScriptAct_ClampVector3_ClampY_400, logic_uScriptAct_ClampVector3_YMin_400, logic_uScriptAct_ClampVector3_YMax_400, logic_uScriptAct_ClampVector3_ClampZ_400, logic_uScriptAct_ClampVector3_ZMin_400, logic_uScriptAct_ClampVector3_ZMax_400, out logic_uScriptAct_ClampVector3_Result_400 );
       local_InertiaUnit_UnityEngine_Vector3 = logic_uScriptAct_ClampVector3_Result_400;
 
 
@@ -566,7 +566,7 @@ public partial class HoverCraft : uScriptLogic
       }
       logic_uScriptAct_GetGameObjectScale_Target_408 = local_ChildObject_UnityEngine_GameObject;
 
-      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_408.In(logic_uScriptAct_GetGameObjectScale_Target_408, ref logic_uScriptAct_GetGameObjectScale_Scale_408, ref logic_uScriptAct_GetGameObjectScale_X_408, ref logic_uScriptAct_GetGameObjectScale_Y_408, ref logic_uScriptAct_GetGameObjectScale_Z_408);
+      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_408.In(logic_uScriptAct_GetGameObjectScale_Target_408, out logic_uScriptAct_GetGameObjectScale_Scale_408, out logic_uScriptAct_GetGameObjectScale_X_408, out logic_uScriptAct_GetGameObjectScale_Y_408, out logic_uScriptAct_GetGameObjectScale_Z_408);
       local_410_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectScale_Scale_408;
 
 
@@ -584,7 +584,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyTwoVector3s_B_411 = local_412_UnityEngine_Vector3;
 
-      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_411.In(logic_uScriptAct_MultiplyTwoVector3s_A_411, logic_uScriptAct_MultiplyTwoVector3s_B_411, ref logic_uScriptAct_MultiplyTwoVector3s_Result_411);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_411.In(logic_uScriptAct_MultiplyTwoVector3s_A_411, logic_uScriptAct_MultiplyTwoVector3s_B_411, out logic_uScriptAct_MultiplyTwoVector3s_Result_411);
       local_BoundsPadding_UnityEngine_Vector3 = logic_uScriptAct_MultiplyTwoVector3s_Result_411;
 
 
@@ -603,7 +603,7 @@ public partial class HoverCraft : uScriptLogic
 
 
 
-      logic_uScriptAct_Delay_uScriptAct_Delay_417.In(logic_uScriptAct_Delay_Duration_417, ref logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
+      logic_uScriptAct_Delay_uScriptAct_Delay_417.In(logic_uScriptAct_Delay_Duration_417, out logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
       // This flag stays true, so the driven tick keeps polling the delay after In, Stop or
       // Remaining.
       logic_uScriptAct_Delay_DrivenDelay_417 = true;
@@ -625,7 +625,7 @@ public partial class HoverCraft : uScriptLogic
 
       // Stop checks Immediate and AfterDelay just as In does, so stopping still continues along
       // any output the node reports.
-      logic_uScriptAct_Delay_uScriptAct_Delay_417.Stop(logic_uScriptAct_Delay_Duration_417, ref logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
+      logic_uScriptAct_Delay_uScriptAct_Delay_417.Stop(logic_uScriptAct_Delay_Duration_417, out logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
       logic_uScriptAct_Delay_DrivenDelay_417 = true;
       if(logic_uScriptAct_Delay_uScriptAct_Delay_417.Immediate)
       {
@@ -643,7 +643,7 @@ public partial class HoverCraft : uScriptLogic
 
 
 
-      logic_uScriptAct_Delay_uScriptAct_Delay_417.Remaining(logic_uScriptAct_Delay_Duration_417, ref logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
+      logic_uScriptAct_Delay_uScriptAct_Delay_417.Remaining(logic_uScriptAct_Delay_Duration_417, out logic_uScriptAct_Delay_TimeRemaining_417, logic_uScriptAct_Delay_SingleFrame_417);
       logic_uScriptAct_Delay_DrivenDelay_417 = true;
       if(logic_uScriptAct_Delay_uScriptAct_Delay_417.Immediate)
       {
@@ -663,7 +663,7 @@ public partial class HoverCraft : uScriptLogic
 
       // Outputs fire only while the driven poll returns true. After it returns false, nothing
       // reaches Relay_In_812 from here until the delay is entered again.
-      logic_uScriptAct_Delay_DrivenDelay_417 = logic_uScriptAct_Delay_uScriptAct_Delay_417.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_417);
+      logic_uScriptAct_Delay_DrivenDelay_417 = logic_uScriptAct_Delay_uScriptAct_Delay_417.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_417);
       if(logic_uScriptAct_Delay_DrivenDelay_417)
       {
          if(logic_uScriptAct_Delay_uScriptAct_Delay_417.Immediate)
@@ -707,7 +707,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_421 = BoxColliderScale;
 
-      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_421.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_421, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_421, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_421);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_421.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_421, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_421, out logic_uScriptAct_MultiplyVector3WithFloat_Result_421);
       local_ModelSize_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_421;
 
 
@@ -724,7 +724,7 @@ public partial class HoverCraft : uScriptLogic
 
 
 
-      logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_426.In(logic_uScriptAct_GetBoundsInfo_target_426, ref logic_uScriptAct_GetBoundsInfo_center_426, ref logic_uScriptAct_GetBoundsInfo_extents_426, ref logic_uScriptAct_GetBoundsInfo_min_426, ref logic_uScriptAct_GetBoundsInfo_max_426, ref logic_uScriptAct_GetBoundsInfo_size_426);
+      logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_426.In(logic_uScriptAct_GetBoundsInfo_target_426, out logic_uScriptAct_GetBoundsInfo_center_426, out logic_uScriptAct_GetBoundsInfo_extents_426, out logic_uScriptAct_GetBoundsInfo_min_426, out logic_uScriptAct_GetBoundsInfo_max_426, out logic_uScriptAct_GetBoundsInfo_size_426);
       local_CenterForCollision_UnityEngine_Vector3 = logic_uScriptAct_GetBoundsInfo_center_426;
 
 
@@ -745,7 +745,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyTwoVector3s_B_432 = local_CenterForCollision_UnityEngine_Vector3;
 
-      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_432.In(logic_uScriptAct_MultiplyTwoVector3s_A_432, logic_uScriptAct_MultiplyTwoVector3s_B_432, ref logic_uScriptAct_MultiplyTwoVector3s_Result_432);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_432.In(logic_uScriptAct_MultiplyTwoVector3s_A_432, logic_uScriptAct_MultiplyTwoVector3s_B_432, out logic_uScriptAct_MultiplyTwoVector3s_Result_432);
       local_CenterForCollision_UnityEngine_Vector3 = logic_uScriptAct_MultiplyTwoVector3s_Result_432;
 
 
@@ -763,7 +763,7 @@ public partial class HoverCraft : uScriptLogic
 
       logic_uScriptAct_MultiplyTwoVector3s_B_434 = local_ExtentForCollision_UnityEngine_Vector3;
 
-      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_434.In(logic_uScriptAct_MultiplyTwoVector3s_A_434, logic_uScriptAct_MultiplyTwoVector3s_B_434, ref logic_uScriptAct_MultiplyTwoVector3s_Result_434);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_434.In(logic_uScriptAct_MultiplyTwoVector3s_A_434, logic_uScriptAct_MultiplyTwoVector3s_B_434, out logic_uScriptAct_MultiplyTwoVector3s_Result_434);
       local_ExtentForCollision_UnityEngine_Vector3 = logic_uScriptAct_MultiplyTwoVector3s_Result_434;
 
 

@@ -51,7 +51,7 @@ public partial class HoverCraft : uScriptLogic
 		}
 		System.Array.Copy(sourceList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_509, offset, sourceList.Length);
 		offset += sourceList.Length;
-		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.First(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, ref logic_uScriptAct_AccessListGameObject_GameObj_509);
+		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.First(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, out logic_uScriptAct_AccessListGameObject_GameObj_509);
 		local_ChildObject_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_509;
 		// The _previous fields only remember the last value seen. Nothing is registered on
 		// ChildObject, so this never hooks events.
@@ -76,7 +76,7 @@ public partial class HoverCraft : uScriptLogic
 		}
 		System.Array.Copy(sourceList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_509, offset, sourceList.Length);
 		offset += sourceList.Length;
-		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, ref logic_uScriptAct_AccessListGameObject_GameObj_509);
+		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, out logic_uScriptAct_AccessListGameObject_GameObj_509);
 		// The picked object replaces local_ChildObject before Relay_In_529 reads its position,
 		// which then becomes the bounds center.
 		local_ChildObject_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_509;
@@ -101,7 +101,7 @@ public partial class HoverCraft : uScriptLogic
 		}
 		System.Array.Copy(sourceList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_509, offset, sourceList.Length);
 		offset += sourceList.Length;
-		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, ref logic_uScriptAct_AccessListGameObject_GameObj_509);
+		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, out logic_uScriptAct_AccessListGameObject_GameObj_509);
 		local_ChildObject_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_509;
 		if (local_ChildObject_UnityEngine_GameObject_previous != local_ChildObject_UnityEngine_GameObject || !m_RegisteredForEvents)
 		{
@@ -126,7 +126,7 @@ public partial class HoverCraft : uScriptLogic
 		offset += sourceList.Length;
 		// AtIndex reads Index_509, which this method never sets, so it uses whatever the field
 		// already holds. First, Last and Random pass the same field.
-		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, ref logic_uScriptAct_AccessListGameObject_GameObj_509);
+		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_509.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_509, logic_uScriptAct_AccessListGameObject_Index_509, out logic_uScriptAct_AccessListGameObject_GameObj_509);
 		local_ChildObject_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_509;
 		if (local_ChildObject_UnityEngine_GameObject_previous != local_ChildObject_UnityEngine_GameObject || !m_RegisteredForEvents)
 		{
@@ -155,7 +155,7 @@ public partial class HoverCraft : uScriptLogic
 	private void Relay_In_518()
 	{
 		logic_uScriptAct_GetTransformChildCount_targetTransform_518 = local_521_UnityEngine_Transform;
-		logic_uScriptAct_GetTransformChildCount_uScriptAct_GetTransformChildCount_518.In(logic_uScriptAct_GetTransformChildCount_targetTransform_518, logic_uScriptAct_GetTransformChildCount_activeChildrenOnly_518, ref logic_uScriptAct_GetTransformChildCount_childCount_518);
+		logic_uScriptAct_GetTransformChildCount_uScriptAct_GetTransformChildCount_518.In(logic_uScriptAct_GetTransformChildCount_targetTransform_518, logic_uScriptAct_GetTransformChildCount_activeChildrenOnly_518, out logic_uScriptAct_GetTransformChildCount_childCount_518);
 		// The count depends on activeChildrenOnly, so whether inactive parts are counted is
 		// decided by that field, not here.
 		local_ChildCount_System_Int32 = logic_uScriptAct_GetTransformChildCount_childCount_518;
@@ -172,7 +172,7 @@ public partial class HoverCraft : uScriptLogic
 			ModelObject_previous = ModelObject;
 		}
 		logic_uScriptAct_GetTransform_Target_519 = ModelObject;
-		logic_uScriptAct_GetTransform_uScriptAct_GetTransform_519.In(logic_uScriptAct_GetTransform_Target_519, ref logic_uScriptAct_GetTransform_targetTransform_519);
+		logic_uScriptAct_GetTransform_uScriptAct_GetTransform_519.In(logic_uScriptAct_GetTransform_Target_519, out logic_uScriptAct_GetTransform_targetTransform_519);
 		local_521_UnityEngine_Transform = logic_uScriptAct_GetTransform_targetTransform_519;
 		if (logic_uScriptAct_GetTransform_uScriptAct_GetTransform_519.Out)
 		{
@@ -259,7 +259,7 @@ public partial class HoverCraft : uScriptLogic
 		// are kept.
 		System.Array.Copy(sourceList, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_527, offset, sourceList.Length);
 		offset += sourceList.Length;
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_527.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_527, logic_uScriptAct_AddToListGameObject_Index_527, ref logic_uScriptAct_AddToListGameObject_GameObjectList_527, ref logic_uScriptAct_AddToListGameObject_ListCount_527);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_527.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_527, logic_uScriptAct_AddToListGameObject_Index_527, ref logic_uScriptAct_AddToListGameObject_GameObjectList_527, out logic_uScriptAct_AddToListGameObject_ListCount_527);
 		// The longer list replaces local_VoxelPowerCores, so each registration grows the stored
 		// array by one: 3 cores become 4.
 		local_VoxelPowerCores_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_527;
@@ -287,7 +287,7 @@ public partial class HoverCraft : uScriptLogic
 		offset += sourceList.Length;
 		// AddAtIndex places the core at Index_527, which is not set here. It keeps whatever value
 		// it already had.
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_527.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_527, logic_uScriptAct_AddToListGameObject_Index_527, ref logic_uScriptAct_AddToListGameObject_GameObjectList_527, ref logic_uScriptAct_AddToListGameObject_ListCount_527);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_527.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_527, logic_uScriptAct_AddToListGameObject_Index_527, ref logic_uScriptAct_AddToListGameObject_GameObjectList_527, out logic_uScriptAct_AddToListGameObject_ListCount_527);
 		local_VoxelPowerCores_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_527;
 		if (logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_527.Out)
 		{
@@ -302,7 +302,7 @@ public partial class HoverCraft : uScriptLogic
 			local_ChildObject_UnityEngine_GameObject_previous = local_ChildObject_UnityEngine_GameObject;
 		}
 		logic_uScriptAct_GetGameObjectPosition_target_528 = local_ChildObject_UnityEngine_GameObject;
-		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_528.In(logic_uScriptAct_GetGameObjectPosition_target_528, ref logic_uScriptAct_GetGameObjectPosition_position_528, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_528);
+		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_528.In(logic_uScriptAct_GetGameObjectPosition_target_528, out logic_uScriptAct_GetGameObjectPosition_position_528, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_528);
 		local_ChildPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_528;
 		if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_528.Out)
 		{
@@ -317,7 +317,7 @@ public partial class HoverCraft : uScriptLogic
 			local_ChildObject_UnityEngine_GameObject_previous = local_ChildObject_UnityEngine_GameObject;
 		}
 		logic_uScriptAct_GetGameObjectPosition_target_529 = local_ChildObject_UnityEngine_GameObject;
-		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_529.In(logic_uScriptAct_GetGameObjectPosition_target_529, ref logic_uScriptAct_GetGameObjectPosition_position_529, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_529);
+		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_529.In(logic_uScriptAct_GetGameObjectPosition_target_529, out logic_uScriptAct_GetGameObjectPosition_position_529, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_529);
 		local_ChildPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_529;
 		if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_529.Out)
 		{
@@ -328,7 +328,7 @@ public partial class HoverCraft : uScriptLogic
 	private void Relay_In_530()
 	{
 		logic_uScriptAct_GetGameObjectPosition_target_530 = owner_Connection_110;
-		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_530.In(logic_uScriptAct_GetGameObjectPosition_target_530, ref logic_uScriptAct_GetGameObjectPosition_position_530, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_530);
+		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_530.In(logic_uScriptAct_GetGameObjectPosition_target_530, out logic_uScriptAct_GetGameObjectPosition_position_530, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_530);
 		// local_ForcePosition has two writers before Relay_In_119: this one from
 		// owner_Connection_110, and Relay_In_531 from ConstantForceObj. The one that ran last is
 		// the position used.
@@ -346,7 +346,7 @@ public partial class HoverCraft : uScriptLogic
 			ConstantForceObj_previous = ConstantForceObj;
 		}
 		logic_uScriptAct_GetGameObjectPosition_target_531 = ConstantForceObj;
-		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_531.In(logic_uScriptAct_GetGameObjectPosition_target_531, ref logic_uScriptAct_GetGameObjectPosition_position_531, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_531);
+		logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_531.In(logic_uScriptAct_GetGameObjectPosition_target_531, out logic_uScriptAct_GetGameObjectPosition_position_531, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_531);
 		local_ForcePosition_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_531;
 		if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_531.Out)
 		{
@@ -519,7 +519,7 @@ public partial class HoverCraft : uScriptLogic
 	private void Relay_In_557()
 	{
 		logic_uScriptAct_Base64StringEncode_streamData_557 = local_PhysicsInfoStream_System_Object;
-		logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_557.In(logic_uScriptAct_Base64StringEncode_streamData_557, ref logic_uScriptAct_Base64StringEncode_encodedString_557);
+		logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_557.In(logic_uScriptAct_Base64StringEncode_streamData_557, out logic_uScriptAct_Base64StringEncode_encodedString_557);
 		// Each flush replaces local_PhysicsRecording with fresh Base64 text. Earlier text is
 		// overwritten, not appended.
 		local_PhysicsRecording_System_String = logic_uScriptAct_Base64StringEncode_encodedString_557;
@@ -536,7 +536,7 @@ public partial class HoverCraft : uScriptLogic
 		// held.
 		logic_uScriptAct_MemoryStreamWriter_floatData_564 = local_HeightRatio_System_Single;
 		logic_uScriptAct_MemoryStreamWriter_vector3Data_564 = local_PhyiscsInfo_UnityEngine_Vector3;
-		logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_564.WriteByte(logic_uScriptAct_MemoryStreamWriter_byteData_564, logic_uScriptAct_MemoryStreamWriter_intData_564, logic_uScriptAct_MemoryStreamWriter_floatData_564, logic_uScriptAct_MemoryStreamWriter_vector3Data_564, logic_uScriptAct_MemoryStreamWriter_vector4Data_564, logic_uScriptAct_MemoryStreamWriter_colorData_564, ref logic_uScriptAct_MemoryStreamWriter_streamData_564);
+		logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_564.WriteByte(logic_uScriptAct_MemoryStreamWriter_byteData_564, logic_uScriptAct_MemoryStreamWriter_intData_564, logic_uScriptAct_MemoryStreamWriter_floatData_564, logic_uScriptAct_MemoryStreamWriter_vector3Data_564, logic_uScriptAct_MemoryStreamWriter_vector4Data_564, logic_uScriptAct_MemoryStreamWriter_colorData_564, out logic_uScriptAct_MemoryStreamWriter_streamData_564);
 		// The stream is stored back after every write, flushed or not, so the next write continues
 		// the same data.
 		local_PhysicsInfoStream_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_564;
@@ -552,7 +552,7 @@ public partial class HoverCraft : uScriptLogic
 	{
 		logic_uScriptAct_MemoryStreamWriter_floatData_564 = local_HeightRatio_System_Single;
 		logic_uScriptAct_MemoryStreamWriter_vector3Data_564 = local_PhyiscsInfo_UnityEngine_Vector3;
-		logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_564.WriteInt(logic_uScriptAct_MemoryStreamWriter_byteData_564, logic_uScriptAct_MemoryStreamWriter_intData_564, logic_uScriptAct_MemoryStreamWriter_floatData_564, logic_uScriptAct_MemoryStreamWriter_vector3Data_564, logic_uScriptAct_MemoryStreamWriter_vector4Data_564, logic_uScriptAct_MemoryStreamWriter_colorData_564, ref logic_uScriptAct_MemoryStreamWriter_streamData_564);
+		logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_564.WriteInt(logic_uScriptAct_MemoryStreamWriter_byteData_564, logic_uScriptAct_MemoryStreamWriter_intData_564, logic_uScriptAct_MemoryStreamWriter_floatData_564, logic_uScriptAct_MemoryStreamWriter_vector3Data_564, logic_uScriptAct_MemoryStreamWriter_vector4Data_564, logic_uScriptAct_MemoryStreamWriter_colorData_564, out logic_uScriptAct_MemoryStreamWriter_streamData_564);
 		local_PhysicsInfoStream_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_564;
 		if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_564.FlushedToData)
 		{
