@@ -11,57 +11,83 @@ public class uScriptAct_Delay : uScriptCode.uScriptActionProvider {
 
     private bool mAfterDelay = false;
     private bool mOneFrameOnly = false;
-    private bool Stopped = false;
+    private bool mStopped = false;
+    private bool mImmediate = false;
+    private bool mRunning = false;
+    private float mRemainingTime = 0f;
 
     public bool AfterDelay { get {return mAfterDelay;} }
+    public bool Immediate { get {return mImmediate;} }
+    public bool Stopped { get {return mStopped;} }
+    public bool Out { get {return true;} }
 
     /// <summary>
-    /// Calling In again restarts the wait from the full duration and clears AfterDelay.
+    /// Calling In again restarts the wait from the full duration and clears AfterDelay. Immediate is set until the next drive.
     /// </summary>
-    public void In( float duration , ref float RemainingTime , bool oneFrameOnly )
+    public void In( float duration , out float RemainingTime , bool oneFrameOnly )
     {
      mAfterDelay = false;
-     RemainingTime = duration;
+     RemainingTime = mRemainingTime = duration;
      mOneFrameOnly = oneFrameOnly;
-    Stopped = false;
+    mStopped = false;
+    mImmediate = true;
+    mRunning = true;
     }
 
 	/// <summary>
-	/// Stop sets AfterDelay at once but still resets RemainingTime to the full duration.
+	/// Stop ends the wait without AfterDelay and resets RemainingTime to the full duration.
 	/// </summary>
-	public void Stop( float duration , ref float RemainingTime , bool oneFrameOnly  ) 
+	public void Stop( float duration , out float RemainingTime , bool oneFrameOnly  ) 
     {
-     mAfterDelay = true;
-     RemainingTime = duration;
+     mAfterDelay = false;
+     RemainingTime = mRemainingTime = duration;
      mOneFrameOnly = oneFrameOnly;
-    Stopped = true;
+    mStopped = true;
+    mImmediate = false;
+    mRunning = false;
     }
 
 
-    public void Remaining(float duration, ref float RemainingTime, bool oneFrameOnly)
+    public void Remaining(float duration, out float RemainingTime, bool oneFrameOnly)
     {
         mAfterDelay = false;
-        RemainingTime = duration;
+        RemainingTime = mRemainingTime = duration;
         mOneFrameOnly = oneFrameOnly;
+        mRunning = true;
     }
 
 
     /// <summary>
-    /// This returns true one call after RemainingTime drops to zero or below. A duration of zero or
-    /// less finishes on the first call.
+    /// The graph calls this each frame while it returns true. It counts RemainingTime down and sets
+    /// AfterDelay on the call after it drops to zero or below (a single-frame delay on the first call;
+    /// a duration of zero or less finishes on the first call); the call after that returns false.
     /// </summary>
-    public bool DrivenDelay( ref float RemainingTime  )
+    public bool DrivenDelay( out float RemainingTime  )
     {
-      if ( RemainingTime > 0 ) 
+      mImmediate = false;
+      mStopped = false;
+      mAfterDelay = false;
+      if ( !mRunning )
       {
-        RemainingTime -= Time.deltaTime;
+        RemainingTime = mRemainingTime;
         return false;
+      }
+      if ( mRemainingTime > 0 && !mOneFrameOnly ) 
+      {
+        mRemainingTime -= Time.deltaTime;
       }
       else
       {
         mAfterDelay = true;
-        return true;
+        mRunning = false;
       }
+      RemainingTime = mRemainingTime;
+      return true;
     }
+
+    /// <summary>
+    /// The wait keeps its state while the graph is disabled; polling resumes on enable.
+    /// </summary>
+    public void OnDisable() { }
     
 }

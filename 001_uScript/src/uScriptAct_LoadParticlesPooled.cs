@@ -41,9 +41,9 @@ public class uScriptAct_LoadParticlesPooled : uScriptLogic
          // check to see if this object has already been preloaded
          if (particlePrefab.GetComponent<uScript_ParticlePooler>() == null)
          {
-            // When a prefab has no pooler, it is instantiated and the copy is destroyed at once.
+            // When a prefab has no pooler, its pool of maxInstances_p copies is made.
             effectsLoaded_p++;
-            Object.Destroy(Object.Instantiate(particlePrefab));
+            uScript_ParticlePooler.CreatePool(particlePrefab, maxInstances_p, allowPoolGrowth_p);
          }
          else
          {

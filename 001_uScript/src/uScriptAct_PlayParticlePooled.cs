@@ -34,7 +34,7 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
    #endregion
 
    /// <summary>
-   /// The two trailing arguments to AddParticlePlayRequest are always null here. The returned
+   /// The pool calls RaiseFinished when the played effect ends. The returned
    /// instance goes back through effectInstanceObject_p.
    /// </summary>
    public void In(GameObject effectObject_p,
@@ -42,22 +42,30 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
                      bool worldSpace_p,
                      Transform parent_p,
                      bool singleInstance_p,
-                     ref GameObject effectInstanceObject_p)
+                     out GameObject effectInstanceObject_p)
    {
-      effectInstanceObject_p = uScript_ParticlePooler.AddParticlePlayRequest(effectObject_p, position_p, worldSpace_p, parent_p, singleInstance_p, null, null);
+      effectInstanceObject_p = effectInstanceObject = uScript_ParticlePooler.AddParticlePlayRequest(effectObject_p, position_p, worldSpace_p, parent_p, singleInstance_p, RaiseFinished, this);
    }
+
+   private void RaiseFinished(object sender, System.EventArgs args)
+   {
+      if (Finished != null) Finished(this, args);
+   }
+
+   public void OnDisable() { }
 
    /// <summary>
    /// Only effectObject_p is read, and every pooled instance of that prefab is stopped.
-   /// effectInstanceObject_p is not touched, so callers still read the instance from the last play.
+   /// effectInstanceObject_p gets the instance from the last play again.
    /// </summary>
    public void Stop(GameObject effectObject_p,
                     Vector3 position_p,
                     bool worldSpace_p,
                     Transform parent_p,
                     bool singleInstance_p,
-                    ref GameObject effectInstanceObject_p)
+                    out GameObject effectInstanceObject_p)
    {
+      effectInstanceObject_p = effectInstanceObject;
       // will stop any particle effect played by this action.
 
       uScript_ParticlePooler.StopParticles(effectObject_p);
