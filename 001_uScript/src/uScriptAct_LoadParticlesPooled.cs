@@ -3,7 +3,7 @@ using UnityEngine;
 
 
 [NodePath("Actions/Particles")]
-[FriendlyName("Load Particles Pooled","Creates one or more particle object pools to use with the actions 'Destroy Particle', 'Set Particle', and 'Play Particle".Replace(",", ",\n"))]
+[FriendlyName("Load Particles Pooled","Creates one or more particle object pools to use with the actions 'Destroy Particle',\n 'Set Particle',\n and 'Play Particle")]
 public class uScriptAct_LoadParticlesPooled : uScriptLogic
 {
    private static int DEFAULT_POOL_SIZE = 4;
