@@ -21,6 +21,18 @@ namespace UnityEngine
             AddTorque(Vector3.Cross(position - transform.position, force), mode);
         }
 
+        /// <summary>A push away from the explosion, weaker with distance, none beyond the radius.</summary>
+        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier, ForceMode mode)
+        {
+            Vector3 centre = transform.position;
+            float distance = Vector3.Distance(centre, explosionPosition);
+            if (explosionRadius > 0f && distance > explosionRadius) return;
+            float scale = explosionRadius > 0f ? 1f - distance / explosionRadius : 1f;
+            Vector3 direction = (centre - (explosionPosition - new Vector3(0f, upwardsModifier, 0f))).normalized;
+            if (direction == Vector3.zero) direction = Vector3.up;
+            AddForce(direction * (explosionForce * scale), mode);
+        }
+
         Vector3 Change(Vector3 f, ForceMode mode)
         {
             switch (mode)
