@@ -27,7 +27,8 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
    /// Out is always true, so anything wired after this node always runs.
    /// </summary>
    public bool Out { get { return true; } }
-   public event System.EventHandler<System.EventArgs> Finished;
+   public delegate void uScriptEventHandler(object sender, System.EventArgs args);
+   public event uScriptEventHandler Finished;
    #endregion
 
    #region Constructors
