@@ -5,7 +5,7 @@ using UnityEngine;
 public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
 {
     private string m_Path;
-    private bool m_Pending, m_Loaded, m_Failed, m_Compress;
+    private bool m_Pending, m_Loaded, m_Failed, m_Compress, m_MipMap;
     private Texture2D m_Texture;
 
     public bool Out { get { return true; } }
@@ -18,6 +18,7 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
     {
         m_Path = loadPath;
         m_Compress = compress;
+        m_MipMap = mipMap;
         m_Pending = true;
         m_Loaded = m_Failed = false;
         m_Texture = null;
@@ -32,7 +33,7 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
         if (!m_Pending) return false;
         m_Pending = false;
         string path = m_Path != null && m_Path.StartsWith("file://") ? m_Path.Substring(7) : m_Path;
-        Texture2D tex = new Texture2D(2, 2);
+        Texture2D tex = new Texture2D(2, 2, TextureFormat.RGBA32, m_MipMap);
         if (!string.IsNullOrEmpty(path) && System.IO.File.Exists(path) && tex.LoadImage(System.IO.File.ReadAllBytes(path)))
         {
             if (m_Compress) tex.Compress(false);

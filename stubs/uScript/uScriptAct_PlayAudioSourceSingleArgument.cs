@@ -1,4 +1,5 @@
-// Stand-in for the uScript node uScriptAct_PlayAudioSourceSingleArgument: plays a clip on a GameObject's AudioSource; Update, called by the graph, raises Finished when it ends.
+// Stand-in for the uScript node uScriptAct_PlayAudioSourceSingleArgument: plays a clip on a GameObject's AudioSource (Stop stops it
+// if it plays that clip); Update, called by the graph, raises Finished when it ends.
 using System;
 using UnityEngine;
 
@@ -21,7 +22,7 @@ public class uScriptAct_PlayAudioSourceSingleArgument : uScriptLogic
     public void Stop(GameObject target, AudioClip audioClip)
     {
         AudioSource source = target != null ? target.GetComponent<AudioSource>() : null;
-        if (source != null) source.Stop();
+        if (source != null && (audioClip == null || source.clip == audioClip)) source.Stop();
     }
 
     public void Update()
