@@ -48,6 +48,8 @@ namespace UnityEngine
         public static float GetAxis(string axisName) { return s_Axes.TryGetValue(axisName, out float v) ? v : 0f; }
         public static float GetAxisRaw(string axisName) { float v = GetAxis(axisName); return v > 0 ? 1f : v < 0 ? -1f : 0f; }
         public static void ResetInputAxes() { s_Axes.Clear(); }
+        /// <summary>No game controller is attached to this stand-in.</summary>
+        public static string[] GetJoystickNames() { return new string[0]; }
 
         internal static void EndFrame()
         {

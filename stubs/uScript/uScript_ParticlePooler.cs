@@ -1,6 +1,7 @@
 // Stand-in for the uScript runtime's uScript_ParticlePooler: the pool of copies of one particle-effect prefab (the component
-// sits on the prefab). Playing takes a free copy (or a new one, or the oldest), places and activates it for the pool's
-// duration, then deactivates it and calls the finished handler given with the request.
+// sits on the prefab). Playing takes a free copy (or a new one, or the oldest), places and activates it and plays its
+// particle systems; when they have died out (or, without any, after the pool's duration) it deactivates the copy and
+// calls the finished handler given with the request. A copy can also be taken out of the pool and given back.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -9,14 +10,14 @@ public class uScript_ParticlePooler : MonoBehaviour
 {
     public int maxInstances = 4;
     public bool allowPoolGrowth = false;
-    /// <summary>How long one play of the effect lasts, in seconds.</summary>
+    /// <summary>How long one play of an effect without particle systems lasts, in seconds.</summary>
     public float duration = 1f;
 
     private class Play
     {
         public GameObject instance;
         public float endTime;
-        public bool playing;
+        public bool playing, taken;
         public EventHandler<EventArgs> finished;
         public object sender;
     }
@@ -45,6 +46,7 @@ public class uScript_ParticlePooler : MonoBehaviour
         t.SetParent(parent, false);
         if (worldSpace || parent == null) t.position = position; else t.localPosition = position;
         play.instance.SetActive(true);
+        foreach (ParticleSystem ps in play.instance.GetComponentsInChildren<ParticleSystem>()) ps.Play(false);
         play.endTime = Time.time + pooler.duration;
         play.playing = true;
         play.finished = finished;
@@ -60,16 +62,38 @@ public class uScript_ParticlePooler : MonoBehaviour
         if (pooler != null) foreach (Play p in pooler.m_Pool.ToArray()) if (p.playing) pooler.End(p);
     }
 
+    /// <summary>A free copy of the effect, not played; with manageAvailability it stays out of the pool until FreeParticle.</summary>
+    public static GameObject GetParticle(GameObject effectObject, bool manageAvailability)
+    {
+        if (effectObject == null) return null;
+        uScript_ParticlePooler pooler = effectObject.GetComponent<uScript_ParticlePooler>() ?? CreatePool(effectObject, 4, false);
+        Play play = pooler.Take(true);
+        if (play == null) return null;
+        play.taken = manageAvailability;
+        return play.instance;
+    }
+
+    /// <summary>Gives a copy back to the effect's pool, stopped and inactive.</summary>
+    public static void FreeParticle(GameObject effectObject, GameObject instance)
+    {
+        uScript_ParticlePooler pooler = effectObject != null ? effectObject.GetComponent<uScript_ParticlePooler>() : null;
+        Play play = pooler != null ? pooler.m_Pool.Find(p => p.instance == instance) : null;
+        if (play == null) return;
+        play.taken = false;
+        if (play.playing) pooler.End(play);
+        else if (instance != null) instance.SetActive(false);
+    }
+
     private Play Take(bool singleInstance)
     {
         m_Pool.RemoveAll(p => p.instance == null);
-        Play free = m_Pool.Find(p => !p.playing);
+        Play free = m_Pool.Find(p => !p.playing && !p.taken);
         if (free != null) { m_Pool.Remove(free); m_Pool.Add(free); return free; }
         if (m_Pool.Count < maxInstances || allowPoolGrowth) { free = new Play { instance = NewCopy() }; m_Pool.Add(free); return free; }
-        if (singleInstance || m_Pool.Count == 0) return null;
-        Play oldest = m_Pool[0];
+        Play oldest = m_Pool.Find(p => !p.taken);
+        if (singleInstance || oldest == null) return null;
         End(oldest);
-        m_Pool.RemoveAt(0);
+        m_Pool.Remove(oldest);
         m_Pool.Add(oldest);
         return oldest;
     }
@@ -87,7 +111,11 @@ public class uScript_ParticlePooler : MonoBehaviour
     private void End(Play p)
     {
         p.playing = false;
-        if (p.instance != null) p.instance.SetActive(false);
+        if (p.instance != null)
+        {
+            foreach (ParticleSystem ps in p.instance.GetComponentsInChildren<ParticleSystem>()) ps.Stop(false);
+            p.instance.SetActive(false);
+        }
         EventHandler<EventArgs> finished = p.finished;
         p.finished = null;
         if (finished != null) finished(p.sender, EventArgs.Empty);
@@ -104,12 +132,19 @@ public class uScript_ParticlePooler : MonoBehaviour
         }
     }
 
-    /// <summary>Each frame: ends the plays whose time is up or whose copy was turned off.</summary>
+    /// <summary>Each frame: ends the plays whose particles have died out (or time is up) or whose copy was turned off.</summary>
     private static void TickAll()
     {
         s_Poolers.RemoveAll(p => p == null);
         foreach (uScript_ParticlePooler pooler in s_Poolers.ToArray())
             foreach (Play p in pooler.m_Pool.ToArray())
-                if (p.playing && (p.instance == null || Time.time >= p.endTime || !p.instance.activeSelf)) pooler.End(p);
+                if (p.playing && (p.instance == null || !p.instance.activeSelf || !Alive(p))) pooler.End(p);
+    }
+
+    private static bool Alive(Play p)
+    {
+        ParticleSystem[] systems = p.instance.GetComponentsInChildren<ParticleSystem>();
+        if (systems.Length == 0) return Time.time < p.endTime;
+        return Array.Exists(systems, ps => ps.IsAlive(false));
     }
 }

@@ -1,0 +1,17 @@
+// Stand-in for the uScript node uScriptAct_LogWarning: writes Prefix, the Target values and Postfix to the log as one warning line.
+using System;
+using UnityEngine;
+
+public class uScriptAct_LogWarning : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(object Prefix, object[] Target, object Postfix)
+    {
+        var line = new System.Text.StringBuilder();
+        if (Prefix != null) line.Append(Prefix);
+        if (Target != null) foreach (object t in Target) line.Append(t);
+        if (Postfix != null) line.Append(Postfix);
+        Debug.LogWarning(line.ToString());
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the uScript node uScriptAct_ModifyListByIndexFloat: inserts the Target floats into a list at an index, or removes as many from there.
+using System;
+using UnityEngine;
+
+public class uScriptAct_ModifyListByIndexFloat : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void InsertIntoList(ref float[] VariableList, int Index, float[] Target, out int ListCount)
+    {
+        var list = new System.Collections.Generic.List<float>(VariableList);
+        list.InsertRange(Mathf.Clamp(Index, 0, list.Count), Target);
+        VariableList = list.ToArray();
+        ListCount = VariableList.Length;
+    }
+
+    public void RemoveFromList(ref float[] VariableList, int Index, float[] Target, out int ListCount)
+    {
+        var list = new System.Collections.Generic.List<float>(VariableList);
+        if (Index >= 0 && Index < list.Count) list.RemoveRange(Index, Mathf.Min(Mathf.Max(Target.Length, 1), list.Count - Index));
+        VariableList = list.ToArray();
+        ListCount = VariableList.Length;
+    }
+}
