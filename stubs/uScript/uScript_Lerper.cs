@@ -1,10 +1,11 @@
-// Stand-in for the uScript runtime's uScript_Lerper: the timing of the interpolation nodes (once, repeat or ping-pong loops, optional smoothing), advanced by the frame time.
-using System;
+// Stand-in for the uScript runtime's uScript_Lerper: the graphs and interpolation nodes use its LoopType, how an
+// interpolation repeats (None and once: play once; pingpong: back and forth; porpetual: restart from the start), and the
+// interpolation nodes share its timing (optional smoothing, a delay between loops, a loop count), advanced by the frame time.
 using UnityEngine;
 
 public class uScript_Lerper
 {
-    public enum LoopType { none, once, repeat, pingPong }
+    public enum LoopType { None, once, pingpong, porpetual }
 
     private float m_Time, m_LoopDelay, m_Elapsed, m_Wait;
     private LoopType m_Type;
@@ -36,7 +37,8 @@ public class uScript_Lerper
         if (m_LoopsDone == 0 || m_Elapsed < m_Time) m_Running = true;
     }
 
-    /// <summary>Advances one frame; true while there is something to report (the last report is Finished).</summary>
+    /// <summary>Advances one frame; true while there is something to report (the last report is Finished).
+    /// A loop count of zero or less repeats pingpong and porpetual loops until Stop.</summary>
     public bool Drive()
     {
         Started = Interpolating = Finished = Stopped = false;
@@ -48,7 +50,7 @@ public class uScript_Lerper
         Fraction = m_Smooth ? Mathf.SmoothStep(0f, 1f, f) : f;
         if (t < 1f) { Interpolating = true; return true; }
         m_LoopsDone++;
-        if (m_Type == LoopType.none || m_Type == LoopType.once || (m_Loops > 0 && m_LoopsDone >= m_Loops))
+        if (m_Type == LoopType.None || m_Type == LoopType.once || (m_Loops > 0 && m_LoopsDone >= m_Loops))
         {
             m_Running = false;
             Finished = true;
@@ -56,7 +58,7 @@ public class uScript_Lerper
         }
         m_Elapsed = 0f;
         m_Wait = m_LoopDelay;
-        if (m_Type == LoopType.pingPong) m_Forward = !m_Forward;
+        if (m_Type == LoopType.pingpong) m_Forward = !m_Forward;
         Interpolating = true;
         return true;
     }
