@@ -3,7 +3,7 @@ using UnityEngine;
 
 
 [NodePath("Actions/Particles")]
-[FriendlyName("Load Particles Pooled","Creates one or more particle object pools to use with the actions 'Destroy Particle', 'Set Particle', and 'Play Particle".Replace(",", ",\n"))]
+[FriendlyName("Load Particles Pooled","Creates one or more particle object pools to use with the actions 'Destroy Particle',\n 'Set Particle',\n and 'Play Particle")]
 public class uScriptAct_LoadParticlesPooled : uScriptLogic
 {
    private static int DEFAULT_POOL_SIZE = 4;
@@ -41,9 +41,9 @@ public class uScriptAct_LoadParticlesPooled : uScriptLogic
          // check to see if this object has already been preloaded
          if (particlePrefab.GetComponent<uScript_ParticlePooler>() == null)
          {
-            // When a prefab has no pooler, it is instantiated and the copy is destroyed at once.
+            // When a prefab has no pooler, its pool of maxInstances_p copies is made.
             effectsLoaded_p++;
-            Object.Destroy(Object.Instantiate(particlePrefab));
+            uScript_ParticlePooler.CreatePool(particlePrefab, maxInstances_p, allowPoolGrowth_p);
          }
          else
          {
