@@ -283,7 +283,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_202, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.AddToList(logic_uScriptAct_ModifyListGameObject_Target_202, out logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.AddToList(logic_uScriptAct_ModifyListGameObject_Target_202, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
         // The write-back must follow the call. Reading ForceNodes before it would give the old
         // list.
         ForceNodes = logic_uScriptAct_ModifyListGameObject_GameObjectList_202;
@@ -325,7 +325,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_202, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_202, out logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_202, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
         ForceNodes = logic_uScriptAct_ModifyListGameObject_GameObjectList_202;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_202;
         
@@ -364,7 +364,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_202, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_202, out logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_202, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_202, out logic_uScriptAct_ModifyListGameObject_ListCount_202);
         ForceNodes = logic_uScriptAct_ModifyListGameObject_GameObjectList_202;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_202;
         
@@ -526,7 +526,7 @@ public partial class MultiNodeHovering : uScriptLogic
     void Relay_In_231()
     {
         logic_uScriptAct_SetPersistentDataFloat_keyName_231 = (System.String)local_206_System_String;
-        logic_uScriptAct_SetPersistentDataFloat_collection_231 = (System.Int32)DataCollection;
+        logic_uScriptAct_SetPersistentDataFloat_collection_231 = (System.String)DataCollection;
         logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_231.In(logic_uScriptAct_SetPersistentDataFloat_keyName_231, logic_uScriptAct_SetPersistentDataFloat_collection_231, logic_uScriptAct_SetPersistentDataFloat_type_231, logic_uScriptAct_SetPersistentDataFloat_valueData_231);
         
         if ( logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_231.Out == true )
@@ -560,7 +560,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_235, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_235, logic_uScriptAct_AddToListGameObject_Index_235, out logic_uScriptAct_AddToListGameObject_GameObjectList_235, out logic_uScriptAct_AddToListGameObject_ListCount_235);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_235, logic_uScriptAct_AddToListGameObject_Index_235, ref logic_uScriptAct_AddToListGameObject_GameObjectList_235, out logic_uScriptAct_AddToListGameObject_ListCount_235);
         ForceNodes = logic_uScriptAct_AddToListGameObject_GameObjectList_235;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_AddToListGameObject_ListCount_235;
         
@@ -595,7 +595,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_235, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_235, logic_uScriptAct_AddToListGameObject_Index_235, out logic_uScriptAct_AddToListGameObject_GameObjectList_235, out logic_uScriptAct_AddToListGameObject_ListCount_235);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_235, logic_uScriptAct_AddToListGameObject_Index_235, ref logic_uScriptAct_AddToListGameObject_GameObjectList_235, out logic_uScriptAct_AddToListGameObject_ListCount_235);
         ForceNodes = logic_uScriptAct_AddToListGameObject_GameObjectList_235;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_AddToListGameObject_ListCount_235;
         
@@ -630,7 +630,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
         ForceNodes = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_236;
         
@@ -661,7 +661,7 @@ public partial class MultiNodeHovering : uScriptLogic
             System.Array.Copy(copyFrom, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, copyToIndex, copyFrom.Length);
             copyToIndex += copyFrom.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
         ForceNodes = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
         local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_236;
         

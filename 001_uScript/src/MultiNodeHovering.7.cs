@@ -30,7 +30,7 @@ public partial class MultiNodeHovering : uScriptLogic
     }
     // ForceNodes is replaced by the list the action returns through its out parameter, and
     // local_NodeCount takes the count it reports.
-    logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236 );{
+    logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_236, logic_uScriptAct_RemoveFromListGameObject_Index_236, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out logic_uScriptAct_RemoveFromListGameObject_ListCount_236 );{
       System.Array loc_system_Array_0;
       int loc_system_Int32_0 = (int)0;
       loc_system_Array_0 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
@@ -52,7 +52,7 @@ public partial class MultiNodeHovering : uScriptLogic
       local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
     }
     logic_uScriptCon_IsSplineActive_splineObject_237 = local_PlatformCollider_UnityEngine_GameObject;
-    logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_237.In(logic_uScriptCon_IsSplineActive_splineObject_237);
+    logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_237.In(logic_uScriptCon_IsSplineActive_splineObject_237, out logic_uScriptCon_IsSplineActive_splineObject_237);
     bool test_0 = logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_237.True;
     bool test_1 = logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_237.False;
     if ( test_0 == true )

@@ -14,7 +14,7 @@ public partial class MultiNodeHovering : uScriptLogic
             // NodeInfoStream.
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadByte( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadByte( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             // NodePos has to be set before AtIndex_328 runs, because Relay_In_336 places the
             // fetched node at NodePos.
@@ -44,7 +44,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadInt( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadInt( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -68,7 +68,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadFloat( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadFloat( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -93,7 +93,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadVector3( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadVector3( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -117,7 +117,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadVector4( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadVector4( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -141,7 +141,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadColor( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ReadColor( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -166,7 +166,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_MemoryStreamReader_streamData_296 = local_NodeInfoStream_System_Object;
         }
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ResetRead( logic_uScriptAct_MemoryStreamReader_streamData_296, ref logic_uScriptAct_MemoryStreamReader_byteData_296, ref logic_uScriptAct_MemoryStreamReader_intData_296, ref logic_uScriptAct_MemoryStreamReader_floatData_296, ref logic_uScriptAct_MemoryStreamReader_vector3Data_296, ref logic_uScriptAct_MemoryStreamReader_vector4Data_296, ref logic_uScriptAct_MemoryStreamReader_colorData_296 );
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_296.ResetRead( logic_uScriptAct_MemoryStreamReader_streamData_296, out logic_uScriptAct_MemoryStreamReader_byteData_296, out logic_uScriptAct_MemoryStreamReader_intData_296, out logic_uScriptAct_MemoryStreamReader_floatData_296, out logic_uScriptAct_MemoryStreamReader_vector3Data_296, out logic_uScriptAct_MemoryStreamReader_vector4Data_296, out logic_uScriptAct_MemoryStreamReader_colorData_296 );
         {
             local_NodePos_UnityEngine_Vector3 = logic_uScriptAct_MemoryStreamReader_vector3Data_296;
         }
@@ -272,7 +272,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_CreateGameObject_Name_308 = local_307_System_String;
         }
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_308.In( logic_uScriptAct_CreateGameObject_Name_308, logic_uScriptAct_CreateGameObject_Location_308, ref logic_uScriptAct_CreateGameObject_newGameObject_308 );
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_308.In( logic_uScriptAct_CreateGameObject_Name_308, logic_uScriptAct_CreateGameObject_Location_308, out logic_uScriptAct_CreateGameObject_newGameObject_308 );
         {
             local_RecordNodeIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_308;
             // Handlers are moved only when the created object changes, or when events are not yet
@@ -324,7 +324,7 @@ public partial class MultiNodeHovering : uScriptLogic
             // passed as its field holds it.
             logic_uScriptAct_CreateGameObject_Name_310 = local_ThrustNode_System_String;
         }
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_310.In( logic_uScriptAct_CreateGameObject_Name_310, logic_uScriptAct_CreateGameObject_Location_310, ref logic_uScriptAct_CreateGameObject_newGameObject_310 );
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_310.In( logic_uScriptAct_CreateGameObject_Name_310, logic_uScriptAct_CreateGameObject_Location_310, out logic_uScriptAct_CreateGameObject_newGameObject_310 );
         {
             // Node now refers to the new object, and the parent, position and list steps that
             // follow all act on it.
@@ -418,7 +418,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 count += value.Length;
             }
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_316.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_316, logic_uScriptAct_AddToListGameObject_Index_316, ref logic_uScriptAct_AddToListGameObject_GameObjectList_316, ref logic_uScriptAct_AddToListGameObject_ListCount_316 );
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_316.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_316, logic_uScriptAct_AddToListGameObject_Index_316, ref logic_uScriptAct_AddToListGameObject_GameObjectList_316, out logic_uScriptAct_AddToListGameObject_ListCount_316 );
         {
             // The list is passed by ref and may come back as a different array. Writing it back
             // keeps InternalNodes as the grown list for later reads.
@@ -452,7 +452,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 count += value.Length;
             }
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_316.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_316, logic_uScriptAct_AddToListGameObject_Index_316, ref logic_uScriptAct_AddToListGameObject_GameObjectList_316, ref logic_uScriptAct_AddToListGameObject_ListCount_316 );
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_316.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_316, logic_uScriptAct_AddToListGameObject_Index_316, ref logic_uScriptAct_AddToListGameObject_GameObjectList_316, out logic_uScriptAct_AddToListGameObject_ListCount_316 );
         {
             local_InternalNodes_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_316;
         }
@@ -497,7 +497,7 @@ public partial class MultiNodeHovering : uScriptLogic
     {
         // Adds 1 to NodeIndex; int.Parse of the literal always yields 1.
         logic_uScriptAct_SetInt_Value_324 = (int) ( ((int)local_NodeIndex_System_Int32) + ((int)int.Parse( @"1" )) );
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_324.In( logic_uScriptAct_SetInt_Value_324, ref logic_uScriptAct_SetInt_Target_324 );
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_324.In( logic_uScriptAct_SetInt_Value_324, out logic_uScriptAct_SetInt_Target_324 );
         {
             local_NodeIndex_System_Int32 = logic_uScriptAct_SetInt_Target_324;
         }
@@ -538,7 +538,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_AccessListGameObject_Index_328 = local_NodeIndex_System_Int32;
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.First( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, ref logic_uScriptAct_AccessListGameObject_GameObj_328 );
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.First( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, out logic_uScriptAct_AccessListGameObject_GameObj_328 );
         {
             // Node is replaced by the fetched object, so Relay_In_336 moves this node rather than
             // the last one created.
@@ -571,7 +571,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_AccessListGameObject_Index_328 = local_NodeIndex_System_Int32;
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, ref logic_uScriptAct_AccessListGameObject_GameObj_328 );
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, out logic_uScriptAct_AccessListGameObject_GameObj_328 );
         {
             local_Node_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_328;
             if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -602,7 +602,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_AccessListGameObject_Index_328 = local_NodeIndex_System_Int32;
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, ref logic_uScriptAct_AccessListGameObject_GameObj_328 );
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, out logic_uScriptAct_AccessListGameObject_GameObj_328 );
         {
             local_Node_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_328;
             if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -639,7 +639,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_AccessListGameObject_Index_328 = local_NodeIndex_System_Int32;
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, ref logic_uScriptAct_AccessListGameObject_GameObj_328 );
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_328.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_328, logic_uScriptAct_AccessListGameObject_Index_328, out logic_uScriptAct_AccessListGameObject_GameObj_328 );
         {
             local_Node_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_328;
             if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -664,7 +664,7 @@ public partial class MultiNodeHovering : uScriptLogic
         {
             logic_uScriptAct_AddTwoInts_A_330 = local_NodeIndex_System_Int32;
         }
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_330.In( logic_uScriptAct_AddTwoInts_A_330, logic_uScriptAct_AddTwoInts_B_330, ref logic_uScriptAct_AddTwoInts_IntResult_330 );
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_330.In( logic_uScriptAct_AddTwoInts_A_330, logic_uScriptAct_AddTwoInts_B_330, out logic_uScriptAct_AddTwoInts_IntResult_330 );
         {
             local_NodeIndex_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_330;
         }
@@ -718,7 +718,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 count += value.Length;
             }
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_340, logic_uScriptAct_AddToListGameObject_Index_340, ref logic_uScriptAct_AddToListGameObject_GameObjectList_340, ref logic_uScriptAct_AddToListGameObject_ListCount_340 );
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_340, logic_uScriptAct_AddToListGameObject_Index_340, ref logic_uScriptAct_AddToListGameObject_GameObjectList_340, out logic_uScriptAct_AddToListGameObject_ListCount_340 );
         {
             // The grown array is written back so ForceNodes includes the node just placed.
             ForceNodes = logic_uScriptAct_AddToListGameObject_GameObjectList_340;

@@ -38,7 +38,7 @@ Array.Copy(sourceArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_3
 index += length;
 }
 }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_340, logic_uScriptAct_AddToListGameObject_Index_340, out logic_uScriptAct_AddToListGameObject_GameObjectList_340, out logic_uScriptAct_AddToListGameObject_ListCount_340 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_340, logic_uScriptAct_AddToListGameObject_Index_340, ref logic_uScriptAct_AddToListGameObject_GameObjectList_340, out logic_uScriptAct_AddToListGameObject_ListCount_340 );
 {
 // The list and count returned by AddAtIndex replace ForceNodes and the node count. Later relays
 // see only this result.
