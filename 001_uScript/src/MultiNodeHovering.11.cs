@@ -128,7 +128,7 @@ public partial class MultiNodeHovering : uScriptLogic
    private float logic_uScriptAct_MultiplyTwoFloats_A_93;
    private float logic_uScriptAct_MultiplyTwoFloats_B_93;
    private float logic_uScriptAct_MultiplyTwoFloats_FloatResult_93;
-   private float logic_uScriptAct_AddForce_Scale_109;
+   private float logic_uScriptAct_AddForce_Scale_109 = 1f;
    private ForceMode logic_uScriptAct_AddForce_ForceModeType_109;
    private GameObject logic_uScriptAct_AddForce_Target_109;
    private float logic_uScriptAct_InvertFloat_Target_113;
@@ -138,7 +138,7 @@ public partial class MultiNodeHovering : uScriptLogic
    private float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_122;
    private Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_122;
    private GameObject logic_uScriptAct_AddForce_Target_125;
-   private float logic_uScriptAct_AddForce_Scale_125;
+   private float logic_uScriptAct_AddForce_Scale_125 = 1f;
    private ForceMode logic_uScriptAct_AddForce_ForceModeType_125;
    private float logic_uScriptAct_MultiplyTwoFloats_A_129;
    private float logic_uScriptAct_MultiplyTwoFloats_B_129;

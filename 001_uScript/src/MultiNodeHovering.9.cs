@@ -396,7 +396,7 @@ local_NodeCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_34
       logic_uScriptAct_SetBool_uScriptAct_SetBool_420.True( out logic_uScriptAct_SetBool_Target_420 );
       {
       SessionActive = logic_uScriptAct_SetBool_Target_420;}
-      bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_420.SetFalse; 
+      bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_420.SetTrue; 
       if ( test == true )
       {
          // Both the signal name and its float payload are stored before the name is compared.
@@ -598,6 +598,7 @@ local_NodeCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_34
 
    private void Relay_In_448()			
 {
+      logic_uScriptAct_SetGameObject_Value_448 = owner_Connection_452;
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_448.In(logic_uScriptAct_SetGameObject_Value_448, out logic_uScriptAct_SetGameObject_TargetGameObject_448 );
       {
       local_NodeUpdate_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_448;}

@@ -1,7 +1,7 @@
 // The game's own nested graph "Node Hovering" (used by MultiNodeHovering #34): casts the hover ray from one thrust
 // node along Platform_Ray on Platform_Layers and, over a platform, pushes the craft's rigidbody up at that node:
-// the node's share of gravity (Anti_Gravity, reversed) scaled by Height_Target / height, plus Height_Offset_Force
-// weighted by Offset_Force_Falloff at height / Height_Target.
+// the node's share of the force that holds the craft against gravity (Anti_Gravity) scaled by Height_Target / height,
+// plus Height_Offset_Force weighted by Offset_Force_Falloff at height / Height_Target.
 using UnityEngine;
 
 [NodePath("Graphs")]
@@ -36,7 +36,7 @@ public class NodeHovering : uScriptLogic {
       if ( null != body && null != Node && Platform_Ray.magnitude > 0f
          && Physics.Raycast(Node.transform.position, Platform_Ray.normalized, out hit, Platform_Ray.magnitude, Platform_Layers.value) ) {
          float height = Mathf.Max(hit.distance, 0.01f);
-         Vector3 force = -Anti_Gravity * (Height_Target / height);
+         Vector3 force = Anti_Gravity * (Height_Target / height);
          float falloff = null != Offset_Force_Falloff ? Offset_Force_Falloff.Evaluate(height / Height_Target) : 1f;
          force += Height_Offset_Force * falloff * Anti_Gravity.magnitude;
          body.AddForceAtPosition(force, Node.transform.position);

@@ -33,4 +33,38 @@ public class HovercraftTests
         playback.Read_Input(stream, 3f);
         Assert.Equal(new[] { "1:True", "1:False", "2:True" }, played);
     }
+
+    // MultiNodeHovering: once HoverStart arrives, each force node over a platform pushes the craft up
+    // (NodeHovering), against the gravity the graph adds itself; without it the craft only falls.
+    [Fact]
+    public void HoverNodesLiftTheCraftOverAPlatform()
+    {
+        EngineLoop.Reset();
+        GameObject ground = new GameObject("Ground");
+        ground.layer = 8;
+        ground.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 50f);
+        ground.transform.position = new Vector3(0f, -0.5f, 0f);
+        GameObject craft = new GameObject("Craft");
+        craft.transform.position = new Vector3(0f, 1.5f, 0f);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        GameObject left = new GameObject("NodeL"), right = new GameObject("NodeR");
+        left.transform.SetParent(craft.transform);
+        left.transform.localPosition = new Vector3(-1f, 0f, 0f);
+        right.transform.SetParent(craft.transform);
+        right.transform.localPosition = new Vector3(1f, 0f, 0f);
+        craft.SetActive(false);
+        var hovering = craft.AddComponent<MultiNodeHovering_Component>();
+        hovering.ForceNodes = new[] { left, right };
+        hovering.PlatformLayers = 1 << 8;
+        hovering.GameplayEventRoot = new GameObject("GameplayEvents");
+        craft.SetActive(true);
+
+        EngineLoop.Run(5);
+        Assert.True(body.velocity.y < 0f);
+        new uScriptAct_SendSignalFloat().SendSignal(craft, "ModelHeightOffset", 0.5f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(10);
+        Assert.True(body.velocity.y > 0f);
+        Assert.True(craft.transform.position.y > 1.5f);
+    }
 }
