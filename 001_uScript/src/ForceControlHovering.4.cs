@@ -732,6 +732,45 @@ public partial class ForceControlHovering : uScriptLogic
       logic_uScriptAct_StringFormat_uScriptAct_StringFormat_347.SetParent(g);
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_351.SetParent(g);
       logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_353.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_369.SetParent(g);
+      logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_370.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_374.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_375.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.SetParent(g);
+      logic_uScriptCon_IsDebugBuild_uScriptCon_IsDebugBuild_386.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_387.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_389.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_391.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_392.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_395.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_396.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_355.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_401.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_402.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_407.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_409.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_411.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_416.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_418.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_420.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_423.SetParent(g);
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_357.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_428.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_431.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_433.SetParent(g);
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.SetParent(g);
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.SetParent(g);
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_359.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_443.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_447.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_453.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_456.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_459.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_363.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_462.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_367.SetParent(g);
       owner_Connection_42 = parentGameObject;
       owner_Connection_51 = parentGameObject;
       owner_Connection_83 = parentGameObject;
@@ -740,6 +779,9 @@ public partial class ForceControlHovering : uScriptLogic
    {
       logic_GameplayInputRecording_GameplayInputRecording_182.Awake();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.Awake();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.Awake();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.Awake();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.Awake();
       logic_GameplayInputRecording_GameplayInputRecording_182.Record_Done += GameplayInputRecording_Record_Done_182;
       logic_GameplayInputRecording_GameplayInputRecording_182.Write_Done += GameplayInputRecording_Write_Done_182;
       logic_GameplayInputPlayback_GameplayInputPlayback_227.Done += GameplayInputPlayback_Done_227;
@@ -754,6 +796,9 @@ public partial class ForceControlHovering : uScriptLogic
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output1 += uScriptCon_SequentialGate3Way_Output1_292;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output2 += uScriptCon_SequentialGate3Way_Output2_292;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output3 += uScriptCon_SequentialGate3Way_Output3_292;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.Out += GetPlatformInputAxis_Out_435;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.Out += GetPlatformInputAxis_Out_438;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.Out += GetPlatformInputAxis_Out_440;
    }
    public void Start()
    {
@@ -761,6 +806,9 @@ public partial class ForceControlHovering : uScriptLogic
       m_RegisteredForEvents = true;
       logic_GameplayInputRecording_GameplayInputRecording_182.Start();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.Start();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.Start();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.Start();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.Start();
    }
    public void OnEnable()
    {
@@ -768,24 +816,37 @@ public partial class ForceControlHovering : uScriptLogic
       m_RegisteredForEvents = true;
       logic_GameplayInputRecording_GameplayInputRecording_182.OnEnable();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.OnEnable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.OnEnable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.OnEnable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.OnEnable();
    }
    public void OnDisable()
    {
       logic_GameplayInputRecording_GameplayInputRecording_182.OnDisable();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.OnDisable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.OnDisable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.OnDisable();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.OnDisable();
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
    public void Update()
    {
       SyncEventListeners();
+      Relay_Driven_442();
       logic_GameplayInputRecording_GameplayInputRecording_182.Update();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.Update();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.Update();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.Update();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.Update();
    }
    public void OnDestroy()
    {
       logic_GameplayInputRecording_GameplayInputRecording_182.OnDestroy();
       logic_GameplayInputPlayback_GameplayInputPlayback_227.OnDestroy();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.OnDestroy();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.OnDestroy();
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.OnDestroy();
       logic_GameplayInputRecording_GameplayInputRecording_182.Record_Done -= GameplayInputRecording_Record_Done_182;
       logic_GameplayInputRecording_GameplayInputRecording_182.Write_Done -= GameplayInputRecording_Write_Done_182;
       logic_GameplayInputPlayback_GameplayInputPlayback_227.Done -= GameplayInputPlayback_Done_227;
@@ -800,6 +861,9 @@ public partial class ForceControlHovering : uScriptLogic
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output1 -= uScriptCon_SequentialGate3Way_Output1_292;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output2 -= uScriptCon_SequentialGate3Way_Output2_292;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_292.Output3 -= uScriptCon_SequentialGate3Way_Output3_292;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_435.Out -= GetPlatformInputAxis_Out_435;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_438.Out -= GetPlatformInputAxis_Out_438;
+      logic_GetPlatformInputAxis_GetPlatformInputAxis_440.Out -= GetPlatformInputAxis_Out_440;
    }
    void Instance_SelectEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
    {
