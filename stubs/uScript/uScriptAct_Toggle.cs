@@ -1,14 +1,13 @@
-// Stand-in for the uScript node uScriptAct_Toggle: turns each Target on, off or the other way (with all its children unless IgnoreChildren); OnOut, OffOut or ToggleOut tells which was done.
+// Stand-in for the uScript node uScriptAct_Toggle: turns each Target on, off or the other way (with all its children unless IgnoreChildren); then raises OnOut, OffOut or ToggleOut.
 using UnityEngine;
 
 public class uScriptAct_Toggle : uScriptLogic
 {
-    private int m_Done;
+    public event System.EventHandler OnOut;
+    public event System.EventHandler OffOut;
+    public event System.EventHandler ToggleOut;
 
     public bool Out { get { return true; } }
-    public bool OnOut { get { return m_Done == 1; } }
-    public bool OffOut { get { return m_Done == 0; } }
-    public bool ToggleOut { get { return m_Done == 2; } }
 
     public void TurnOn(GameObject[] Target, bool IgnoreChildren) { Run(Target, IgnoreChildren, 1); }
 
@@ -18,14 +17,19 @@ public class uScriptAct_Toggle : uScriptLogic
 
     void Run(GameObject[] targets, bool ignoreChildren, int mode)
     {
-        m_Done = mode;
-        if (targets == null) return;
-        foreach (GameObject go in targets) if (go != null) Set(go, ignoreChildren, mode);
+        if (targets != null) foreach (GameObject go in targets) if (go != null) Set(go, ignoreChildren, mode);
+        Raise(mode);
     }
 
     static void Set(GameObject go, bool ignoreChildren, int mode)
     {
         go.SetActive(mode == 2 ? !go.activeSelf : mode == 1);
         if (!ignoreChildren) foreach (Transform child in go.transform) Set(child.gameObject, false, mode);
+    }
+
+    void Raise(int mode)
+    {
+        System.EventHandler output = mode == 1 ? OnOut : mode == 0 ? OffOut : ToggleOut;
+        if (output != null) output(this, System.EventArgs.Empty);
     }
 }

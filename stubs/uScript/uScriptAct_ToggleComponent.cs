@@ -1,14 +1,11 @@
-// Stand-in for the uScript node uScriptAct_ToggleComponent: enables, disables or flips the components named in ComponentName on each Target; OnOut, OffOut or ToggleOut tells which was done.
+// Stand-in for the uScript node uScriptAct_ToggleComponent: enables, disables or flips the components named in ComponentName on each Target; then raises OnOut, OffOut or ToggleOut.
 using UnityEngine;
 
 public class uScriptAct_ToggleComponent : uScriptLogic
 {
-    private int m_Done;
-
-    public bool Out { get { return true; } }
-    public bool OnOut { get { return m_Done == 1; } }
-    public bool OffOut { get { return m_Done == 0; } }
-    public bool ToggleOut { get { return m_Done == 2; } }
+    public event System.EventHandler OnOut;
+    public event System.EventHandler OffOut;
+    public event System.EventHandler ToggleOut;
 
     public void TurnOn(GameObject[] Target, string[] ComponentName) { Run(Target, ComponentName, 1); }
 
@@ -18,9 +15,7 @@ public class uScriptAct_ToggleComponent : uScriptLogic
 
     void Run(GameObject[] targets, string[] names, int mode)
     {
-        m_Done = mode;
-        if (targets == null || names == null) return;
-        foreach (GameObject go in targets)
+        if (targets != null && names != null) foreach (GameObject go in targets)
         {
             if (go == null) continue;
             foreach (string name in names)
@@ -31,5 +26,12 @@ public class uScriptAct_ToggleComponent : uScriptLogic
                 else if (c is Renderer) ((Renderer)c).enabled = mode == 2 ? !((Renderer)c).enabled : mode == 1;
             }
         }
+        Raise(mode);
+    }
+
+    void Raise(int mode)
+    {
+        System.EventHandler output = mode == 1 ? OnOut : mode == 0 ? OffOut : ToggleOut;
+        if (output != null) output(this, System.EventArgs.Empty);
     }
 }
