@@ -2137,7 +2137,7 @@ public class MultiPlayerPosition : uScriptLogic
    /// </summary>
    private void Relay_DrivenDelay_126()
    {
-      this.logic_uScriptAct_Delay_DrivenDelay_126 = this.logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_126 );
+      this.logic_uScriptAct_Delay_DrivenDelay_126 = this.logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_126 );
       if ( this.logic_uScriptAct_Delay_DrivenDelay_126 && this.logic_uScriptAct_Delay_uScriptAct_Delay_126.AfterDelay)
       {
          Relay_In_125();

@@ -462,7 +462,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     private void Relay_In_10()
     {
         logic_uScriptAct_Delay_Duration_10 = local_11_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.In(logic_uScriptAct_Delay_Duration_10, ref logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.In(logic_uScriptAct_Delay_Duration_10, out logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
         // The flag is set after In returns, so Update starts polling this delay on a later frame,
         // not the one that started it.
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
@@ -485,7 +485,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         logic_uScriptAct_Delay_Duration_10 = local_11_System_Single;
         // Stop also sets the driven flag, so Update still calls DrivenDelay for node 10 at least
         // once after a stop.
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.Stop(logic_uScriptAct_Delay_Duration_10, ref logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.Stop(logic_uScriptAct_Delay_Duration_10, out logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
         
         if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -504,7 +504,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         logic_uScriptAct_Delay_Duration_10 = local_11_System_Single;
         // Remaining reuses the stored duration and time left, then re-arms polling like In and
         // Stop do.
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.Remaining(logic_uScriptAct_Delay_Duration_10, ref logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.Remaining(logic_uScriptAct_Delay_Duration_10, out logic_uScriptAct_Delay_TimeRemaining_10, logic_uScriptAct_Delay_SingleFrame_10);
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
         
         if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -525,7 +525,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     private void Relay_DrivenDelay_10()
     {
         logic_uScriptAct_Delay_Duration_10 = local_11_System_Single;
-        logic_uScriptAct_Delay_DrivenDelay_10 = logic_uScriptAct_Delay_uScriptAct_Delay_10.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_10);
+        logic_uScriptAct_Delay_DrivenDelay_10 = logic_uScriptAct_Delay_uScriptAct_Delay_10.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_10);
         
         if (logic_uScriptAct_Delay_DrivenDelay_10)
         {
@@ -543,7 +543,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     
     private void Relay_True_12()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(ref logic_uScriptAct_SetBool_Target_12);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(out logic_uScriptAct_SetBool_Target_12);
         // The local flag is copied from the SetBool target after every call; any check that reads
         // local_GameplayShotAvailable sees only this copied value.
         local_GameplayShotAvailable_System_Boolean = logic_uScriptAct_SetBool_Target_12;
@@ -559,7 +559,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
         // Clearing GameplayShotAvailable while SetFalse is reported stops both timers 425 and 10,
         // so no pending delay can reopen a shot.
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(ref logic_uScriptAct_SetBool_Target_12);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(out logic_uScriptAct_SetBool_Target_12);
         local_GameplayShotAvailable_System_Boolean = logic_uScriptAct_SetBool_Target_12;
         
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetFalse)
@@ -630,7 +630,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     private void Relay_In_22()
     {
         logic_uScriptAct_SetFloat_Value_22 = ImpactMagnitudeMin;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.In(logic_uScriptAct_SetFloat_Value_22, ref logic_uScriptAct_SetFloat_Target_22);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.In(logic_uScriptAct_SetFloat_Value_22, out logic_uScriptAct_SetFloat_Target_22);
         ImpactMag = logic_uScriptAct_SetFloat_Target_22;
         
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.Out)
@@ -641,7 +641,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     
     private void Relay_In_25()
     {
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_25.In(logic_uScriptAct_SetInt_Value_25, ref logic_uScriptAct_SetInt_Target_25);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_25.In(logic_uScriptAct_SetInt_Value_25, out logic_uScriptAct_SetInt_Target_25);
         local_ComboMax_System_Int32 = logic_uScriptAct_SetInt_Target_25;
         
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_25.Out)

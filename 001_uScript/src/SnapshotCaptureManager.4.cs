@@ -268,7 +268,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
         // DrivenDelay returns whether the delay is still being driven. Outputs fire only while it
         // is true, so once it returns false nothing runs from here.
-        logic_uScriptAct_Delay_DrivenDelay_78 = logic_uScriptAct_Delay_uScriptAct_Delay_78.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_78);
+        logic_uScriptAct_Delay_DrivenDelay_78 = logic_uScriptAct_Delay_uScriptAct_Delay_78.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_78);
         if (logic_uScriptAct_Delay_DrivenDelay_78 == true)
         {
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_78.Immediate )
@@ -392,7 +392,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
 
     private void Relay_DrivenDelay_90()
     {
-        logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_90);
+        logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_90);
         if (logic_uScriptAct_Delay_DrivenDelay_90 == true)
         {
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_90.AfterDelay )
@@ -558,7 +558,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
 
     private void Relay_DrivenDelay_111()
     {
-        logic_uScriptAct_Delay_DrivenDelay_111 = logic_uScriptAct_Delay_uScriptAct_Delay_111.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_111);
+        logic_uScriptAct_Delay_DrivenDelay_111 = logic_uScriptAct_Delay_uScriptAct_Delay_111.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_111);
         if (logic_uScriptAct_Delay_DrivenDelay_111 == true)
         {
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_111.AfterDelay )

@@ -454,7 +454,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     /// </summary>
     private void Relay_In_448()
     {
-        logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_448.In(logic_uScriptAct_SetSeededRandomInt_Min_448, logic_uScriptAct_SetSeededRandomInt_Max_448, logic_uScriptAct_SetSeededRandomInt_Seed_448, out logic_uScriptAct_SetSeededRandomInt_TargetInt_448);
+        logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_448.In(logic_uScriptAct_SetSeededRandomInt_Min_448, logic_uScriptAct_SetSeededRandomInt_Max_448, logic_uScriptAct_SetSeededRandomInt_Seed_448, ref logic_uScriptAct_SetSeededRandomInt_TargetInt_448);
         local_450_System_Int32 = logic_uScriptAct_SetSeededRandomInt_TargetInt_448;
         {
             bool Out = logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_448.Out;

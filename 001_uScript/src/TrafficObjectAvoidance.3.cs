@@ -175,7 +175,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
     private void Relay_In_16()
     {
         logic_uScriptAct_CreateGameObject_Name_16 = local_12_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_16.In(logic_uScriptAct_CreateGameObject_Name_16, logic_uScriptAct_CreateGameObject_Location_16, ref logic_uScriptAct_CreateGameObject_newGameObject_16);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_16.In(logic_uScriptAct_CreateGameObject_Name_16, logic_uScriptAct_CreateGameObject_Location_16, out logic_uScriptAct_CreateGameObject_newGameObject_16);
         // The new object becomes the avoidance iterator and is hooked at once, before the chain
         // continues at Relay_In_286.
         local_AvoidanceIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_16;
@@ -349,7 +349,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // All four closest distances restart from ProximityRange on every pass, so results from
         // the previous scan don't carry over. This must happen before Relay_In_35 starts the loop.
         logic_uScriptAct_SetFloat_Value_28 = ProximityRange;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_28.In(logic_uScriptAct_SetFloat_Value_28, ref logic_uScriptAct_SetFloat_Target_28);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_28.In(logic_uScriptAct_SetFloat_Value_28, out logic_uScriptAct_SetFloat_Target_28);
         local_ClosestDistRight_System_Single = logic_uScriptAct_SetFloat_Target_28;
         local_ClosestDistLeft_System_Single = logic_uScriptAct_SetFloat_Target_28;
         local_ClosestDistFront_System_Single = logic_uScriptAct_SetFloat_Target_28;
@@ -366,7 +366,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // vehicle at (1,0,1), the result is (2,0,4).
         logic_uScriptAct_SubtractVector3_A_32 = local_CloseObjPos_UnityEngine_Vector3;
         logic_uScriptAct_SubtractVector3_B_32 = local_Position_UnityEngine_Vector3;
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_32.In(logic_uScriptAct_SubtractVector3_A_32, logic_uScriptAct_SubtractVector3_B_32, ref logic_uScriptAct_SubtractVector3_Result_32);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_32.In(logic_uScriptAct_SubtractVector3_A_32, logic_uScriptAct_SubtractVector3_B_32, out logic_uScriptAct_SubtractVector3_Result_32);
         local_DeltaToClose_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_Result_32;
         if (logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_32.Out == true)
         {
@@ -378,7 +378,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
     {
         // One SetGameObject result resets all four closest-object slots at once. This comes after
         // the distances are reset and before the loop in Relay_In_22 fills the slots.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_35.In(logic_uScriptAct_SetGameObject_Value_35, ref logic_uScriptAct_SetGameObject_TargetGameObject_35);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_35.In(logic_uScriptAct_SetGameObject_Value_35, out logic_uScriptAct_SetGameObject_TargetGameObject_35);
         local_CloseLeft_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_35;
         if (local_CloseLeft_UnityEngine_GameObject_previous != local_CloseLeft_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -502,7 +502,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // pass is measured against the same pose. Rotation, euler angles and right are fetched but
         // not kept.
         logic_uScriptAct_GetPositionAndRotation_Target_38 = Owner;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_38.In(logic_uScriptAct_GetPositionAndRotation_Target_38, logic_uScriptAct_GetPositionAndRotation_GetLocal_38, ref logic_uScriptAct_GetPositionAndRotation_Position_38, ref logic_uScriptAct_GetPositionAndRotation_Rotation_38, ref logic_uScriptAct_GetPositionAndRotation_EulerAngles_38, ref logic_uScriptAct_GetPositionAndRotation_Forward_38, ref logic_uScriptAct_GetPositionAndRotation_Up_38, ref logic_uScriptAct_GetPositionAndRotation_Right_38);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_38.In(logic_uScriptAct_GetPositionAndRotation_Target_38, logic_uScriptAct_GetPositionAndRotation_GetLocal_38, out logic_uScriptAct_GetPositionAndRotation_Position_38, out logic_uScriptAct_GetPositionAndRotation_Rotation_38, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_38, out logic_uScriptAct_GetPositionAndRotation_Forward_38, out logic_uScriptAct_GetPositionAndRotation_Up_38, out logic_uScriptAct_GetPositionAndRotation_Right_38);
         local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_38;
         local_Forward_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Forward_38;
         local_Up_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Up_38;
@@ -518,7 +518,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         logic_uScriptAct_GetAngleVector3_B_44 = local_DeltaToClose_UnityEngine_Vector3;
         // This angle alone does not tell which side of forward the object is on, so the cross and
         // dot steps follow before the range test.
-        logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_44.In(logic_uScriptAct_GetAngleVector3_A_44, logic_uScriptAct_GetAngleVector3_B_44, ref logic_uScriptAct_GetAngleVector3_Angle_44);
+        logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_44.In(logic_uScriptAct_GetAngleVector3_A_44, logic_uScriptAct_GetAngleVector3_B_44, out logic_uScriptAct_GetAngleVector3_Angle_44);
         local_Angle_System_Single = logic_uScriptAct_GetAngleVector3_Angle_44;
         if (logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_44.Out == true)
         {
@@ -551,7 +551,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // The cross product here and the dot with up in Relay_In_54 give which side the object is
         // on. With forward (0,0,1) and up (0,1,0), delta (1,0,0) gives cross (0,1,0) and dot 1,
         // and delta (-1,0,0) gives dot -1.
-        logic_uScriptAct_CrossVector3_uScriptAct_CrossVector3_51.In(logic_uScriptAct_CrossVector3_A_51, logic_uScriptAct_CrossVector3_B_51, ref logic_uScriptAct_CrossVector3_Result_51);
+        logic_uScriptAct_CrossVector3_uScriptAct_CrossVector3_51.In(logic_uScriptAct_CrossVector3_A_51, logic_uScriptAct_CrossVector3_B_51, out logic_uScriptAct_CrossVector3_Result_51);
         local_55_UnityEngine_Vector3 = logic_uScriptAct_CrossVector3_Result_51;
         if (logic_uScriptAct_CrossVector3_uScriptAct_CrossVector3_51.Out == true)
         {
@@ -564,7 +564,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // Only the LessThan side passes through InvertFloat, so objects on either side of forward
         // reach the range test with distinct angle values.
         logic_uScriptAct_InvertFloat_Target_52 = local_Angle_System_Single;
-        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_52.In(logic_uScriptAct_InvertFloat_Target_52, ref logic_uScriptAct_InvertFloat_Value_52);
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_52.In(logic_uScriptAct_InvertFloat_Target_52, out logic_uScriptAct_InvertFloat_Value_52);
         local_Angle_System_Single = logic_uScriptAct_InvertFloat_Value_52;
         if (logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_52.Out == true)
         {
@@ -576,7 +576,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
     {
         logic_uScriptAct_DotVector3_A_54 = local_55_UnityEngine_Vector3;
         logic_uScriptAct_DotVector3_B_54 = local_Up_UnityEngine_Vector3;
-        logic_uScriptAct_DotVector3_uScriptAct_DotVector3_54.In(logic_uScriptAct_DotVector3_A_54, logic_uScriptAct_DotVector3_B_54, ref logic_uScriptAct_DotVector3_Result_54);
+        logic_uScriptAct_DotVector3_uScriptAct_DotVector3_54.In(logic_uScriptAct_DotVector3_A_54, logic_uScriptAct_DotVector3_B_54, out logic_uScriptAct_DotVector3_Result_54);
         local_46_System_Single = logic_uScriptAct_DotVector3_Result_54;
         if (logic_uScriptAct_DotVector3_uScriptAct_DotVector3_54.Out == true)
         {

@@ -78,7 +78,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // Relay_In_180. For example, HalfLaneCount 3 and LaneIndex -1 give 2.
         logic_uScriptAct_AddTwoInts_A_171 = local_HalfLaneCount_System_Int32;
         logic_uScriptAct_AddTwoInts_B_171 = local_LaneIndex_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_171.In(logic_uScriptAct_AddTwoInts_A_171, logic_uScriptAct_AddTwoInts_B_171, ref logic_uScriptAct_AddTwoInts_IntResult_171);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_171.In(logic_uScriptAct_AddTwoInts_A_171, logic_uScriptAct_AddTwoInts_B_171, out logic_uScriptAct_AddTwoInts_IntResult_171);
         local_178_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_171;
         if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_171.Out == true) 
         {
@@ -95,7 +95,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // LaneIndex 2 give 1.
         logic_uScriptAct_SubtractInt_A_172 = local_HalfLaneCount_System_Int32;
         logic_uScriptAct_SubtractInt_B_172 = local_LaneIndex_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_172.In(logic_uScriptAct_SubtractInt_A_172, logic_uScriptAct_SubtractInt_B_172, ref logic_uScriptAct_SubtractInt_IntResult_172, ref logic_uScriptAct_SubtractInt_FloatResult_172);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_172.In(logic_uScriptAct_SubtractInt_A_172, logic_uScriptAct_SubtractInt_B_172, out logic_uScriptAct_SubtractInt_IntResult_172, out logic_uScriptAct_SubtractInt_FloatResult_172);
         local_177_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_172;
         if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_172.Out == true) 
         {
@@ -152,7 +152,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
     void Relay_In_181()
     {
         logic_uScriptAct_SubtractInt_A_181 = local_LaneIndex_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_181.In(logic_uScriptAct_SubtractInt_A_181, logic_uScriptAct_SubtractInt_B_181, ref logic_uScriptAct_SubtractInt_IntResult_181, ref logic_uScriptAct_SubtractInt_FloatResult_181);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_181.In(logic_uScriptAct_SubtractInt_A_181, logic_uScriptAct_SubtractInt_B_181, out logic_uScriptAct_SubtractInt_IntResult_181, out logic_uScriptAct_SubtractInt_FloatResult_181);
         // NewLane is LaneIndex minus the step value. Relay_In_199 may still adjust it once before
         // it is sent.
         local_NewLane_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_181;
@@ -168,7 +168,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
     void Relay_In_183()
     {
         logic_uScriptAct_AddTwoInts_A_183 = local_LaneIndex_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_183.In(logic_uScriptAct_AddTwoInts_A_183, logic_uScriptAct_AddTwoInts_B_183, ref logic_uScriptAct_AddTwoInts_IntResult_183);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_183.In(logic_uScriptAct_AddTwoInts_A_183, logic_uScriptAct_AddTwoInts_B_183, out logic_uScriptAct_AddTwoInts_IntResult_183);
         // NewLane is LaneIndex plus the step value. Relay_In_206 may still adjust it once before
         // it is sent.
         local_NewLane_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_183;
@@ -427,7 +427,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // The result overwrites NewLane in place, so this second subtraction stacks on the value
         // from Relay_In_181.
         logic_uScriptAct_SubtractInt_A_202 = local_NewLane_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_202.In(logic_uScriptAct_SubtractInt_A_202, logic_uScriptAct_SubtractInt_B_202, ref logic_uScriptAct_SubtractInt_IntResult_202, ref logic_uScriptAct_SubtractInt_FloatResult_202);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_202.In(logic_uScriptAct_SubtractInt_A_202, logic_uScriptAct_SubtractInt_B_202, out logic_uScriptAct_SubtractInt_IntResult_202, out logic_uScriptAct_SubtractInt_FloatResult_202);
         local_NewLane_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_202;
         if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_202.Out == true) 
         {
@@ -483,7 +483,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // The result overwrites NewLane in place, so this second addition stacks on the value from
         // Relay_In_183.
         logic_uScriptAct_AddTwoInts_A_207 = local_NewLane_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_207.In(logic_uScriptAct_AddTwoInts_A_207, logic_uScriptAct_AddTwoInts_B_207, ref logic_uScriptAct_AddTwoInts_IntResult_207);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_207.In(logic_uScriptAct_AddTwoInts_A_207, logic_uScriptAct_AddTwoInts_B_207, out logic_uScriptAct_AddTwoInts_IntResult_207);
         local_NewLane_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_207;
         if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_207.Out == true) 
         {
@@ -515,7 +515,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
             System.Array.Copy(properties, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, tempint, properties.Length);
             tempint += properties.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, out logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
         // CloseObjects and CloseCount both come from the same removal call and are written back
         // together.
         local_CloseObjects_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215;
@@ -549,7 +549,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
             System.Array.Copy(properties, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, tempint, properties.Length);
             tempint += properties.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, out logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
         local_CloseObjects_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215;
         local_CloseCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_215;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.Out == true) 
@@ -581,7 +581,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
             System.Array.Copy(properties, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, tempint, properties.Length);
             tempint += properties.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_215, logic_uScriptAct_RemoveFromListGameObject_Index_215, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215, out logic_uScriptAct_RemoveFromListGameObject_ListCount_215);
         local_CloseObjects_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_215;
         local_CloseCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_215;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.Out == true) 
@@ -603,7 +603,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
         // The position is read in the coordinate system set on the node. It is stored in
         // CloseObjPos before Relay_In_32 runs.
         logic_uScriptAct_GetGameObjectPosition_target_216 = local_CloseObj_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_216.In(logic_uScriptAct_GetGameObjectPosition_target_216, ref logic_uScriptAct_GetGameObjectPosition_position_216, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_216);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_216.In(logic_uScriptAct_GetGameObjectPosition_target_216, out logic_uScriptAct_GetGameObjectPosition_position_216, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_216);
         local_CloseObjPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_216;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_216.Out == true) 
         {

@@ -35,7 +35,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
            System.Array.Copy(CachedlocalCloseObjects_UnityEngine_GameObjectArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_310, index, CachedlocalCloseObjects_UnityEngine_GameObjectArray.Length);
        }
        index += CachedlocalCloseObjects_UnityEngine_GameObjectArray.Length;
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_310.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_310, logic_uScriptAct_AddToListGameObject_Index_310, ref logic_uScriptAct_AddToListGameObject_GameObjectList_310, ref logic_uScriptAct_AddToListGameObject_ListCount_310 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_310.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_310, logic_uScriptAct_AddToListGameObject_Index_310, ref logic_uScriptAct_AddToListGameObject_GameObjectList_310, out logic_uScriptAct_AddToListGameObject_ListCount_310 );
       // After this assignment, CloseObjects refers to the action's own array, so the next call
       // copies that array onto itself. Array.Copy allows the same array as source and destination.
       local_CloseObjects_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_310;
@@ -58,19 +58,19 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_True_317()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_317.True( ref logic_uScriptAct_SetBool_Target_317 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_317.True( out logic_uScriptAct_SetBool_Target_317 );
       local_AttemptLaneChange_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_317;
    }
    
    private void Relay_False_317()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_317.False( ref logic_uScriptAct_SetBool_Target_317 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_317.False( out logic_uScriptAct_SetBool_Target_317 );
       local_AttemptLaneChange_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_317;
    }
    
    private void Relay_True_318()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_318.True( ref logic_uScriptAct_SetBool_Target_318 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_318.True( out logic_uScriptAct_SetBool_Target_318 );
       local_AttemptLaneChange_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_318;
       // Relay_In_169 follows only when the SetBool action reports SetFalse, both here and in
       // Relay_False_318.
@@ -82,7 +82,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_False_318()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_318.False( ref logic_uScriptAct_SetBool_Target_318 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_318.False( out logic_uScriptAct_SetBool_Target_318 );
       local_AttemptLaneChange_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_318;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_318.SetFalse)
       {
@@ -107,7 +107,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    {
       logic_uScriptAct_SubtractFloat_A_323 = (float)local_ClosestDistFront_System_Single;
       logic_uScriptAct_SubtractFloat_B_323 = (float)local_ColliderExt_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_323.In(logic_uScriptAct_SubtractFloat_A_323, logic_uScriptAct_SubtractFloat_B_323, ref logic_uScriptAct_SubtractFloat_FloatResult_323, ref logic_uScriptAct_SubtractFloat_IntResult_323 );
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_323.In(logic_uScriptAct_SubtractFloat_A_323, logic_uScriptAct_SubtractFloat_B_323, out logic_uScriptAct_SubtractFloat_FloatResult_323, out logic_uScriptAct_SubtractFloat_IntResult_323 );
       local_FollowDist_System_Single = (float)logic_uScriptAct_SubtractFloat_FloatResult_323;
       if (true == logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_323.Out)
       {
@@ -152,7 +152,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_331()
    {
       logic_uScriptAct_GetComponentsVector3_InputVector3_331 = (Vector3)local_332_UnityEngine_Vector3;
-      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_331.In(logic_uScriptAct_GetComponentsVector3_InputVector3_331, ref logic_uScriptAct_GetComponentsVector3_X_331, ref logic_uScriptAct_GetComponentsVector3_Y_331, ref logic_uScriptAct_GetComponentsVector3_Z_331 );
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_331.In(logic_uScriptAct_GetComponentsVector3_InputVector3_331, out logic_uScriptAct_GetComponentsVector3_X_331, out logic_uScriptAct_GetComponentsVector3_Y_331, out logic_uScriptAct_GetComponentsVector3_Z_331 );
       // Only the Z size of the box collider is kept as the close object's extent; X and Y are
       // dropped.
       local_CloseObjExt_System_Single = (float)logic_uScriptAct_GetComponentsVector3_Z_331;
@@ -170,7 +170,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
             local_CloseObj_UnityEngine_GameObject_previous = local_CloseObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_GetBoxColliderDimensions_colliderObject_333 = (GameObject)local_CloseObj_UnityEngine_GameObject;
-      logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.In(logic_uScriptAct_GetBoxColliderDimensions_colliderObject_333, ref logic_uScriptAct_GetBoxColliderDimensions_center_333, ref logic_uScriptAct_GetBoxColliderDimensions_size_333, logic_uScriptAct_GetBoxColliderDimensions_scaleValues_333 );
+      logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.In(logic_uScriptAct_GetBoxColliderDimensions_colliderObject_333, out logic_uScriptAct_GetBoxColliderDimensions_center_333, out logic_uScriptAct_GetBoxColliderDimensions_size_333, logic_uScriptAct_GetBoxColliderDimensions_scaleValues_333 );
       local_332_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_GetBoxColliderDimensions_size_333;
       if (true == logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.Out)
       {
@@ -243,7 +243,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_344()
    {
       logic_uScriptAct_ModulusInt_A_344 = (int)local_LaneIndex_System_Int32;
-      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_344.In(logic_uScriptAct_ModulusInt_A_344, logic_uScriptAct_ModulusInt_B_344, ref logic_uScriptAct_ModulusInt_IntResult_344 );
+      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_344.In(logic_uScriptAct_ModulusInt_A_344, logic_uScriptAct_ModulusInt_B_344, out logic_uScriptAct_ModulusInt_IntResult_344 );
       local_347_System_Int32 = (int)logic_uScriptAct_ModulusInt_IntResult_344;
       if (true == logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_344.Out)
       {
@@ -287,7 +287,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_True_351()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_351.True( ref logic_uScriptAct_SetBool_Target_351 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_351.True( out logic_uScriptAct_SetBool_Target_351 );
       local_LaneChangeFailed_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_351;
       // The follow-up steps depend on the SetBool outputs, not on which entry ran. SetTrue clears
       // Obstructed, and SetFalse sets AttemptLaneChange.
@@ -303,7 +303,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_False_351()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_351.False( ref logic_uScriptAct_SetBool_Target_351 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_351.False( out logic_uScriptAct_SetBool_Target_351 );
       local_LaneChangeFailed_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_351;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_351.SetTrue)
       {
@@ -397,7 +397,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
       }
       // The owner position is read on every call, not only when Owner changes.
       logic_uScriptAct_GetGameObjectPosition_target_356 = (GameObject)Owner;
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_356.In(logic_uScriptAct_GetGameObjectPosition_target_356, ref logic_uScriptAct_GetGameObjectPosition_position_356, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_356 );
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_356.In(logic_uScriptAct_GetGameObjectPosition_target_356, out logic_uScriptAct_GetGameObjectPosition_position_356, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_356 );
       local_357_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_GetGameObjectPosition_position_356;
       if (true == logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_356.Out)
       {
@@ -418,7 +418,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_True_361()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_361.True( ref logic_uScriptAct_SetBool_Target_361 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_361.True( out logic_uScriptAct_SetBool_Target_361 );
       local_AllowLaneChanges_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_361;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_361.Out)
       {
@@ -433,7 +433,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    /// </summary>
    private void Relay_False_361()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_361.False( ref logic_uScriptAct_SetBool_Target_361 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_361.False( out logic_uScriptAct_SetBool_Target_361 );
       // CurrentDist is the length of DeltaToClose; the close object's collider size is read next.
       local_AllowLaneChanges_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_361;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_361.Out)
@@ -473,7 +473,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_367()
    {
       logic_uScriptAct_MagnitudeVector3_A_367 = (Vector3)local_DeltaToClose_UnityEngine_Vector3;
-      logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_367.In(logic_uScriptAct_MagnitudeVector3_A_367, ref logic_uScriptAct_MagnitudeVector3_Result_367 );
+      logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_367.In(logic_uScriptAct_MagnitudeVector3_A_367, out logic_uScriptAct_MagnitudeVector3_Result_367 );
       local_CurrentDist_System_Single = (float)logic_uScriptAct_MagnitudeVector3_Result_367;
       if (true == logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_367.Out)
       {
@@ -501,7 +501,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_375()
    {
       logic_uScriptAct_ClampFloat_Target_375 = (float)local_NewSpeedScale_System_Single;
-      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_375.In(logic_uScriptAct_ClampFloat_Target_375, logic_uScriptAct_ClampFloat_Min_375, logic_uScriptAct_ClampFloat_Max_375, ref logic_uScriptAct_ClampFloat_FloatResult_375, ref logic_uScriptAct_ClampFloat_IntResult_375 );
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_375.In(logic_uScriptAct_ClampFloat_Target_375, logic_uScriptAct_ClampFloat_Min_375, logic_uScriptAct_ClampFloat_Max_375, out logic_uScriptAct_ClampFloat_FloatResult_375, out logic_uScriptAct_ClampFloat_IntResult_375 );
       local_NewSpeedScale_System_Single = (float)logic_uScriptAct_ClampFloat_FloatResult_375;
       if (true == logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_375.Out)
       {
@@ -514,7 +514,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    /// </summary>
    private void Relay_In_377()
    {
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_377.In( logic_uScriptAct_SetFloat_Value_377, ref logic_uScriptAct_SetFloat_Target_377 );
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_377.In( logic_uScriptAct_SetFloat_Value_377, out logic_uScriptAct_SetFloat_Target_377 );
       local_SpeedScale_System_Single = (float)logic_uScriptAct_SetFloat_Target_377;
    }
    
@@ -526,7 +526,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    {
       logic_uScriptAct_SubtractFloat_A_380 = (float)local_SpeedScale_System_Single;
       logic_uScriptAct_SubtractFloat_B_380 = (float)local_FrameAccel_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_380.In(logic_uScriptAct_SubtractFloat_A_380, logic_uScriptAct_SubtractFloat_B_380, ref logic_uScriptAct_SubtractFloat_FloatResult_380, ref logic_uScriptAct_SubtractFloat_IntResult_380 );
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_380.In(logic_uScriptAct_SubtractFloat_A_380, logic_uScriptAct_SubtractFloat_B_380, out logic_uScriptAct_SubtractFloat_FloatResult_380, out logic_uScriptAct_SubtractFloat_IntResult_380 );
       local_NewSpeedScale_System_Single = (float)logic_uScriptAct_SubtractFloat_FloatResult_380;
       if (true == logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_380.Out)
       {
@@ -542,7 +542,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    {
       logic_uScriptAct_AddTwoFloats_A_383 = (float)local_FrameAccel_System_Single;
       logic_uScriptAct_AddTwoFloats_B_383 = (float)local_SpeedScale_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_383.In(logic_uScriptAct_AddTwoFloats_A_383, logic_uScriptAct_AddTwoFloats_B_383, ref logic_uScriptAct_AddTwoFloats_FloatResult_383 );
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_383.In(logic_uScriptAct_AddTwoFloats_A_383, logic_uScriptAct_AddTwoFloats_B_383, out logic_uScriptAct_AddTwoFloats_FloatResult_383 );
       local_NewSpeedScale_System_Single = (float)logic_uScriptAct_AddTwoFloats_FloatResult_383;
       if (true == logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_383.Out)
       {
@@ -558,7 +558,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_388()
    {
       logic_uScriptAct_DivideFloat_A_388 = (float)local_ColliderExt_System_Single;
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_388.In(logic_uScriptAct_DivideFloat_A_388, logic_uScriptAct_DivideFloat_B_388, ref logic_uScriptAct_DivideFloat_FloatResult_388, ref logic_uScriptAct_DivideFloat_IntResult_388 );
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_388.In(logic_uScriptAct_DivideFloat_A_388, logic_uScriptAct_DivideFloat_B_388, out logic_uScriptAct_DivideFloat_FloatResult_388, out logic_uScriptAct_DivideFloat_IntResult_388 );
       local_ColliderExt_System_Single = (float)logic_uScriptAct_DivideFloat_FloatResult_388;
       if (true == logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_388.Out)
       {
@@ -573,7 +573,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_390()
    {
       logic_uScriptAct_DivideFloat_A_390 = (float)local_CloseObjExt_System_Single;
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_390.In(logic_uScriptAct_DivideFloat_A_390, logic_uScriptAct_DivideFloat_B_390, ref logic_uScriptAct_DivideFloat_FloatResult_390, ref logic_uScriptAct_DivideFloat_IntResult_390 );
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_390.In(logic_uScriptAct_DivideFloat_A_390, logic_uScriptAct_DivideFloat_B_390, out logic_uScriptAct_DivideFloat_FloatResult_390, out logic_uScriptAct_DivideFloat_IntResult_390 );
       local_CloseObjExt_System_Single = (float)logic_uScriptAct_DivideFloat_FloatResult_390;
       if (true == logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_390.Out)
       {
@@ -584,7 +584,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    private void Relay_In_392()
    {
       logic_uScriptAct_ClampFloat_Target_392 = (float)local_NewSpeedScale_System_Single;
-      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_392.In(logic_uScriptAct_ClampFloat_Target_392, logic_uScriptAct_ClampFloat_Min_392, logic_uScriptAct_ClampFloat_Max_392, ref logic_uScriptAct_ClampFloat_FloatResult_392, ref logic_uScriptAct_ClampFloat_IntResult_392 );
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_392.In(logic_uScriptAct_ClampFloat_Target_392, logic_uScriptAct_ClampFloat_Min_392, logic_uScriptAct_ClampFloat_Max_392, out logic_uScriptAct_ClampFloat_FloatResult_392, out logic_uScriptAct_ClampFloat_IntResult_392 );
       local_NewSpeedScale_System_Single = (float)logic_uScriptAct_ClampFloat_FloatResult_392;
       if (true == logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_392.Out)
       {
@@ -614,20 +614,20 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    
    private void Relay_True_397()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_397.True( ref logic_uScriptAct_SetBool_Target_397 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_397.True( out logic_uScriptAct_SetBool_Target_397 );
       local_Obstructed_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_397;
    }
    
    private void Relay_False_397()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_397.False( ref logic_uScriptAct_SetBool_Target_397 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_397.False( out logic_uScriptAct_SetBool_Target_397 );
       local_Obstructed_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_397;
    }
    
    private void Relay_In_400()
    {
       logic_uScriptAct_MagnitudeVector3_A_400 = (Vector3)local_SignalVector_UnityEngine_Vector3;
-      logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_400.In(logic_uScriptAct_MagnitudeVector3_A_400, ref logic_uScriptAct_MagnitudeVector3_Result_400 );
+      logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_400.In(logic_uScriptAct_MagnitudeVector3_A_400, out logic_uScriptAct_MagnitudeVector3_Result_400 );
       local_254_System_Single = (float)logic_uScriptAct_MagnitudeVector3_Result_400;
       if (true == logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_400.Out)
       {

@@ -355,7 +355,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // One collider group is instantiated from ColliderGroupPrefab each time this runs.
       // local_GroupObj always holds the newest instance, and earlier instances are no longer
       // referenced here.
-      logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_11.In(logic_uScriptAct_InstantiateGameObject_target_11, logic_uScriptAct_InstantiateGameObject_position_11, logic_uScriptAct_InstantiateGameObject_rotation_11, logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_11, ref logic_uScriptAct_InstantiateGameObject_instance_11);
+      logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_11.In(logic_uScriptAct_InstantiateGameObject_target_11, logic_uScriptAct_InstantiateGameObject_position_11, logic_uScriptAct_InstantiateGameObject_rotation_11, logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_11, out logic_uScriptAct_InstantiateGameObject_instance_11);
       local_GroupObj_UnityEngine_GameObject = logic_uScriptAct_InstantiateGameObject_instance_11;
       if (local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject ||
           !m_RegisteredForEvents)
@@ -405,7 +405,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // local_285 is split into the three extents, and from these the grid size is chosen per axis
       // pairing.
       logic_uScriptAct_GetComponentsVector3_InputVector3_18 = local_285_UnityEngine_Vector3;
-      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_18.In(logic_uScriptAct_GetComponentsVector3_InputVector3_18, ref logic_uScriptAct_GetComponentsVector3_X_18, ref logic_uScriptAct_GetComponentsVector3_Y_18, ref logic_uScriptAct_GetComponentsVector3_Z_18);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_18.In(logic_uScriptAct_GetComponentsVector3_InputVector3_18, out logic_uScriptAct_GetComponentsVector3_X_18, out logic_uScriptAct_GetComponentsVector3_Y_18, out logic_uScriptAct_GetComponentsVector3_Z_18);
       local_ExtX_System_Single = logic_uScriptAct_GetComponentsVector3_X_18;
       local_ExtY_System_Single = logic_uScriptAct_GetComponentsVector3_Y_18;
       local_ExtZ_System_Single = logic_uScriptAct_GetComponentsVector3_Z_18;
@@ -453,7 +453,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    {
       // Each of Relay_In_23, _25 and _27 overwrites local_Direction with its own stored value, so
       // the one that ran last sets the direction used later.
-      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_23.In(logic_uScriptAct_SetVector3_Value_23, ref logic_uScriptAct_SetVector3_TargetVector3_23);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_23.In(logic_uScriptAct_SetVector3_Value_23, out logic_uScriptAct_SetVector3_TargetVector3_23);
       local_Direction_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_23;
       //Pass Through Event
       bool logic_uScriptAct_SetVector3_out_23 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_23.Out;
@@ -466,7 +466,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    
    private void Relay_In_25()
    {
-      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_25.In(logic_uScriptAct_SetVector3_Value_25, ref logic_uScriptAct_SetVector3_TargetVector3_25);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_25.In(logic_uScriptAct_SetVector3_Value_25, out logic_uScriptAct_SetVector3_TargetVector3_25);
       local_Direction_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_25;
       //Pass Through Event
       bool logic_uScriptAct_SetVector3_out_25 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_25.Out;
@@ -479,7 +479,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    
    private void Relay_In_27()
    {
-      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_27.In(logic_uScriptAct_SetVector3_Value_27, ref logic_uScriptAct_SetVector3_TargetVector3_27);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_27.In(logic_uScriptAct_SetVector3_Value_27, out logic_uScriptAct_SetVector3_TargetVector3_27);
       local_Direction_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_27;
       //Pass Through Event
       bool logic_uScriptAct_SetVector3_out_27 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_27.Out;
@@ -584,7 +584,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // This pairing takes rows from ExtZ and columns from ExtY. For extents (4, 2, 6) with whole
       // values, that gives RowCount 6 and ColCount 2.
       logic_uScriptAct_ConvertFloatToInt_value_30 = local_ExtZ_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_30.In(logic_uScriptAct_ConvertFloatToInt_value_30, ref logic_uScriptAct_ConvertFloatToInt_result_30);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_30.In(logic_uScriptAct_ConvertFloatToInt_value_30, out logic_uScriptAct_ConvertFloatToInt_result_30);
       local_RowCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_30;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_30 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_30.Out;
@@ -600,7 +600,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // RowCount is already set by Relay_In_30, so only the column count is filled here before
       // Relay_In_70.
       logic_uScriptAct_ConvertFloatToInt_value_32 = local_ExtY_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_32.In(logic_uScriptAct_ConvertFloatToInt_value_32, ref logic_uScriptAct_ConvertFloatToInt_result_32);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_32.In(logic_uScriptAct_ConvertFloatToInt_value_32, out logic_uScriptAct_ConvertFloatToInt_result_32);
       local_ColCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_32;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_32 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_32.Out;
@@ -616,7 +616,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // This pairing takes rows from ExtX and columns from ExtZ. For extents (4, 2, 6) with whole
       // values, that gives RowCount 4 and ColCount 6.
       logic_uScriptAct_ConvertFloatToInt_value_36 = local_ExtX_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_36.In(logic_uScriptAct_ConvertFloatToInt_value_36, ref logic_uScriptAct_ConvertFloatToInt_result_36);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_36.In(logic_uScriptAct_ConvertFloatToInt_value_36, out logic_uScriptAct_ConvertFloatToInt_result_36);
       local_RowCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_36;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_36 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_36.Out;
@@ -631,7 +631,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    {
       // The column count for the X/Z pairing is filled before Relay_In_74.
       logic_uScriptAct_ConvertFloatToInt_value_37 = local_ExtZ_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_37.In(logic_uScriptAct_ConvertFloatToInt_value_37, ref logic_uScriptAct_ConvertFloatToInt_result_37);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_37.In(logic_uScriptAct_ConvertFloatToInt_value_37, out logic_uScriptAct_ConvertFloatToInt_result_37);
       local_ColCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_37;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_37 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_37.Out;
@@ -647,7 +647,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
       // This pairing takes rows from ExtX and columns from ExtY. For extents (4, 2, 6) with whole
       // values, that gives RowCount 4 and ColCount 2.
       logic_uScriptAct_ConvertFloatToInt_value_43 = local_ExtX_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_43.In(logic_uScriptAct_ConvertFloatToInt_value_43, ref logic_uScriptAct_ConvertFloatToInt_result_43);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_43.In(logic_uScriptAct_ConvertFloatToInt_value_43, out logic_uScriptAct_ConvertFloatToInt_result_43);
       local_RowCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_43;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_43 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_43.Out;
@@ -662,7 +662,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
    {
       // The column count for the X/Y pairing is filled before Relay_In_76.
       logic_uScriptAct_ConvertFloatToInt_value_45 = local_ExtY_System_Single;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_45.In(logic_uScriptAct_ConvertFloatToInt_value_45, ref logic_uScriptAct_ConvertFloatToInt_result_45);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_45.In(logic_uScriptAct_ConvertFloatToInt_value_45, out logic_uScriptAct_ConvertFloatToInt_result_45);
       local_ColCount_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_45;
       //Pass Through Event
       bool logic_uScriptAct_ConvertFloatToInt_out_45 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_45.Out;

@@ -87,7 +87,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_59() {
         logic_uScriptAct_CreateGameObject_Name_59 = local_63_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_59.In(logic_uScriptAct_CreateGameObject_Name_59, logic_uScriptAct_CreateGameObject_Location_59, ref logic_uScriptAct_CreateGameObject_newGameObject_59);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_59.In(logic_uScriptAct_CreateGameObject_Name_59, logic_uScriptAct_CreateGameObject_Location_59, out logic_uScriptAct_CreateGameObject_newGameObject_59);
         local_ColumnIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_59;
         BindForLoopEvents(local_ColumnIterator_UnityEngine_GameObject, ref local_ColumnIterator_UnityEngine_GameObject_previous, Instance_Iterate_50, Instance_Finally_50);
         bool outFired = logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_59.Out;
@@ -132,7 +132,7 @@ public partial class VoxelCollisionManagement {
     /// </summary>
     private void Relay_In_62() {
         logic_uScriptAct_CreateGameObject_Name_62 = local_60_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_62.In(logic_uScriptAct_CreateGameObject_Name_62, logic_uScriptAct_CreateGameObject_Location_62, ref logic_uScriptAct_CreateGameObject_newGameObject_62);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_62.In(logic_uScriptAct_CreateGameObject_Name_62, logic_uScriptAct_CreateGameObject_Location_62, out logic_uScriptAct_CreateGameObject_newGameObject_62);
         local_RowIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_62;
         BindForLoopEvents(local_RowIterator_UnityEngine_GameObject, ref local_RowIterator_UnityEngine_GameObject_previous, Instance_Iterate_56, Instance_Finally_56);
         // This chain pairs the row extent with X and the column extent with Z, and ends at 36.
@@ -158,7 +158,7 @@ public partial class VoxelCollisionManagement {
     /// </summary>
     private void Relay_In_70() {
         logic_uScriptAct_SetFloat_Value_70 = local_ExtX_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_70.In(logic_uScriptAct_SetFloat_Value_70, ref logic_uScriptAct_SetFloat_Target_70);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_70.In(logic_uScriptAct_SetFloat_Value_70, out logic_uScriptAct_SetFloat_Target_70);
         local_RayCastRange_System_Single = logic_uScriptAct_SetFloat_Target_70;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_70.Out;
         if (outFired) {
@@ -168,7 +168,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_74() {
         logic_uScriptAct_SetFloat_Value_74 = local_ExtY_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_74.In(logic_uScriptAct_SetFloat_Value_74, ref logic_uScriptAct_SetFloat_Target_74);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_74.In(logic_uScriptAct_SetFloat_Value_74, out logic_uScriptAct_SetFloat_Target_74);
         local_RayCastRange_System_Single = logic_uScriptAct_SetFloat_Target_74;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_74.Out;
         if (outFired) {
@@ -178,7 +178,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_76() {
         logic_uScriptAct_SetFloat_Value_76 = local_ExtZ_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.In(logic_uScriptAct_SetFloat_Value_76, ref logic_uScriptAct_SetFloat_Target_76);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.In(logic_uScriptAct_SetFloat_Value_76, out logic_uScriptAct_SetFloat_Target_76);
         local_RayCastRange_System_Single = logic_uScriptAct_SetFloat_Target_76;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.Out;
         if (outFired) {
@@ -229,7 +229,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_89() {
         logic_uScriptAct_SetVector3_Value_89 = local_SignalVector_UnityEngine_Vector3;
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_89.In(logic_uScriptAct_SetVector3_Value_89, ref logic_uScriptAct_SetVector3_TargetVector3_89);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_89.In(logic_uScriptAct_SetVector3_Value_89, out logic_uScriptAct_SetVector3_TargetVector3_89);
         local_Center_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_89;
     }
 
@@ -239,7 +239,7 @@ public partial class VoxelCollisionManagement {
     /// </summary>
     private void Relay_In_92() {
         logic_uScriptAct_MultiplyTwoFloats_A_92 = local_RayCastRange_System_Single;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_92.In(logic_uScriptAct_MultiplyTwoFloats_A_92, logic_uScriptAct_MultiplyTwoFloats_B_92, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_92);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_92.In(logic_uScriptAct_MultiplyTwoFloats_A_92, logic_uScriptAct_MultiplyTwoFloats_B_92, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_92);
         local_HalfRange_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_92;
         bool outFired = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_92.Out;
         if (outFired) {
@@ -254,7 +254,7 @@ public partial class VoxelCollisionManagement {
     private void Relay_In_95() {
         logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_95 = local_Direction_UnityEngine_Vector3;
         logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_95 = local_HalfRange_System_Single;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_95.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_95, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_95, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_95);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_95.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_95, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_95, out logic_uScriptAct_MultiplyVector3WithFloat_Result_95);
         local_HalfDirection_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_95;
         bool outFired = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_95.Out;
         if (outFired) {
@@ -269,7 +269,7 @@ public partial class VoxelCollisionManagement {
     private void Relay_In_98() {
         logic_uScriptAct_SubtractVector3_A_98 = local_Center_UnityEngine_Vector3;
         logic_uScriptAct_SubtractVector3_B_98 = local_HalfDirection_UnityEngine_Vector3;
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_98.In(logic_uScriptAct_SubtractVector3_A_98, logic_uScriptAct_SubtractVector3_B_98, ref logic_uScriptAct_SubtractVector3_Result_98);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_98.In(logic_uScriptAct_SubtractVector3_A_98, logic_uScriptAct_SubtractVector3_B_98, out logic_uScriptAct_SubtractVector3_Result_98);
         local_ColOrigin_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_Result_98;
         bool outFired = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_98.Out;
         if (outFired) {
@@ -278,7 +278,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_103() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_103.In(logic_uScriptAct_SetVector3_Value_103, ref logic_uScriptAct_SetVector3_TargetVector3_103);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_103.In(logic_uScriptAct_SetVector3_Value_103, out logic_uScriptAct_SetVector3_TargetVector3_103);
         local_RowInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_103;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_103.Out;
         if (outFired) {
@@ -287,7 +287,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_105() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_105.In(logic_uScriptAct_SetVector3_Value_105, ref logic_uScriptAct_SetVector3_TargetVector3_105);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_105.In(logic_uScriptAct_SetVector3_Value_105, out logic_uScriptAct_SetVector3_TargetVector3_105);
         local_ColInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_105;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_105.Out;
         if (outFired) {
@@ -296,7 +296,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_107() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_107.In(logic_uScriptAct_SetVector3_Value_107, ref logic_uScriptAct_SetVector3_TargetVector3_107);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_107.In(logic_uScriptAct_SetVector3_Value_107, out logic_uScriptAct_SetVector3_TargetVector3_107);
         local_ColInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_107;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_107.Out;
         if (outFired) {
@@ -305,7 +305,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_110() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_110.In(logic_uScriptAct_SetVector3_Value_110, ref logic_uScriptAct_SetVector3_TargetVector3_110);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_110.In(logic_uScriptAct_SetVector3_Value_110, out logic_uScriptAct_SetVector3_TargetVector3_110);
         local_RowInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_110;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_110.Out;
         if (outFired) {
@@ -314,7 +314,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_111() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_111.In(logic_uScriptAct_SetVector3_Value_111, ref logic_uScriptAct_SetVector3_TargetVector3_111);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_111.In(logic_uScriptAct_SetVector3_Value_111, out logic_uScriptAct_SetVector3_TargetVector3_111);
         local_ColInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_111;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_111.Out;
         if (outFired) {
@@ -323,7 +323,7 @@ public partial class VoxelCollisionManagement {
     }
 
     private void Relay_In_114() {
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_114.In(logic_uScriptAct_SetVector3_Value_114, ref logic_uScriptAct_SetVector3_TargetVector3_114);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_114.In(logic_uScriptAct_SetVector3_Value_114, out logic_uScriptAct_SetVector3_TargetVector3_114);
         local_RowInc_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_114;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_114.Out;
         if (outFired) {
@@ -333,7 +333,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_115() {
         logic_uScriptAct_SetFloat_Value_115 = local_ExtZ_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.In(logic_uScriptAct_SetFloat_Value_115, ref logic_uScriptAct_SetFloat_Target_115);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.In(logic_uScriptAct_SetFloat_Value_115, out logic_uScriptAct_SetFloat_Target_115);
         local_RowExt_System_Single = logic_uScriptAct_SetFloat_Target_115;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.Out;
         if (outFired) {
@@ -343,7 +343,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_120() {
         logic_uScriptAct_SetFloat_Value_120 = local_ExtY_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_120.In(logic_uScriptAct_SetFloat_Value_120, ref logic_uScriptAct_SetFloat_Target_120);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_120.In(logic_uScriptAct_SetFloat_Value_120, out logic_uScriptAct_SetFloat_Target_120);
         local_ColExt_System_Single = logic_uScriptAct_SetFloat_Target_120;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_120.Out;
         if (outFired) {
@@ -353,7 +353,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_124() {
         logic_uScriptAct_SetFloat_Value_124 = local_ExtX_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124.In(logic_uScriptAct_SetFloat_Value_124, ref logic_uScriptAct_SetFloat_Target_124);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124.In(logic_uScriptAct_SetFloat_Value_124, out logic_uScriptAct_SetFloat_Target_124);
         local_RowExt_System_Single = logic_uScriptAct_SetFloat_Target_124;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124.Out;
         if (outFired) {
@@ -363,7 +363,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_126() {
         logic_uScriptAct_SetFloat_Value_126 = local_ExtZ_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_126.In(logic_uScriptAct_SetFloat_Value_126, ref logic_uScriptAct_SetFloat_Target_126);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_126.In(logic_uScriptAct_SetFloat_Value_126, out logic_uScriptAct_SetFloat_Target_126);
         local_ColExt_System_Single = logic_uScriptAct_SetFloat_Target_126;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_126.Out;
         if (outFired) {
@@ -373,7 +373,7 @@ public partial class VoxelCollisionManagement {
 
     private void Relay_In_130() {
         logic_uScriptAct_SetFloat_Value_130 = local_ExtX_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_130.In(logic_uScriptAct_SetFloat_Value_130, ref logic_uScriptAct_SetFloat_Target_130);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_130.In(logic_uScriptAct_SetFloat_Value_130, out logic_uScriptAct_SetFloat_Target_130);
         local_RowExt_System_Single = logic_uScriptAct_SetFloat_Target_130;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_130.Out;
         if (outFired) {

@@ -290,7 +290,7 @@ public partial class WeaponLoadout : uScriptLogic
          Array.Copy(V_Array, 0, logic_WeaponLoadoutIO_Point_Variants_626, V_Int, V_Array.Length );
          V_Int += V_Array.Length ;
       }
-      logic_WeaponLoadoutIO_WeaponLoadoutIO_626.Save( (System.Object) logic_WeaponLoadoutIO_Load_Stream_626, out logic_WeaponLoadoutIO_Point_Positions_626, out logic_WeaponLoadoutIO_Point_Types_626, out logic_WeaponLoadoutIO_Point_Variants_626 );
+      logic_WeaponLoadoutIO_WeaponLoadoutIO_626.Save( (System.Object) logic_WeaponLoadoutIO_Load_Stream_626, ref logic_WeaponLoadoutIO_Point_Positions_626, ref logic_WeaponLoadoutIO_Point_Types_626, ref logic_WeaponLoadoutIO_Point_Variants_626 );
    }
 
    /// <summary>
@@ -332,7 +332,7 @@ public partial class WeaponLoadout : uScriptLogic
          Array.Copy(V_Array, 0, logic_WeaponLoadoutIO_Point_Variants_626, V_Int, V_Array.Length );
          V_Int += V_Array.Length ;
       }
-      logic_WeaponLoadoutIO_WeaponLoadoutIO_626.Load( (System.Object) logic_WeaponLoadoutIO_Load_Stream_626, out logic_WeaponLoadoutIO_Point_Positions_626, out logic_WeaponLoadoutIO_Point_Types_626, out logic_WeaponLoadoutIO_Point_Variants_626 );
+      logic_WeaponLoadoutIO_WeaponLoadoutIO_626.Load( (System.Object) logic_WeaponLoadoutIO_Load_Stream_626, ref logic_WeaponLoadoutIO_Point_Positions_626, ref logic_WeaponLoadoutIO_Point_Types_626, ref logic_WeaponLoadoutIO_Point_Variants_626 );
    }
 
    private void Relay_SendSignal_633()
