@@ -1,6 +1,6 @@
 // The engine's player loop (stand-in for what Unity does between frames): calls each component's Unity messages by
 // name whatever their access - Awake, OnEnable, Start before its first frame, then each frame FixedUpdate, Update,
-// LateUpdate, coroutines and Invoke, renderers' visibility messages, and the destruction of what Destroy marked, at
+// LateUpdate, coroutines and Invoke, the loopback network's deliveries, renderers' visibility messages, and the destruction of what Destroy marked, at
 // the end of the frame.
 using System;
 using System.Collections.Generic;
@@ -99,6 +99,7 @@ namespace UnityEngine
         public static void Step()
         {
             Time.Advance();
+            Networking.NetworkTransport.Pump();
             foreach (Component c in Running()) if (!c.m_Started && Runs(c)) { c.m_Started = true; Message(c, "Start"); }
             foreach (Component c in Running()) if (c.m_Started) Message(c, "FixedUpdate");
             Physics.Simulate(Time.fixedDeltaTime);
@@ -116,6 +117,7 @@ namespace UnityEngine
         /// <summary>Destroys every object and starts the clock again (a new play session, for the Player and tests).</summary>
         public static void Reset()
         {
+            Networking.NetworkTransport.Reset();
             foreach (GameObject go in GameObject.s_Live.ToArray()) if (go.transform.parent == null) go.DestroyNow();
             s_PendingDestroy.Clear();
             Time.Reset();
