@@ -850,7 +850,7 @@ public class ButtonSignalOpenNewClosePrev : uScriptLogic
         logic_uScriptCon_CompareBoolState_target_16 = local_AxisState_System_Boolean;
         // The ref argument is both read and written, so previousState_16 must not be reset
         // anywhere else between samples.
-        logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_16.In( logic_uScriptCon_CompareBoolState_target_16, ref logic_uScriptCon_CompareBoolState_previousState_16 );
+        logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_16.In( logic_uScriptCon_CompareBoolState_target_16, out logic_uScriptCon_CompareBoolState_previousState_16 );
         logic_uScriptCon_CompareBoolState_Out_16 = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_16.Out;
         logic_uScriptCon_CompareBoolState_IsTrue_16 = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_16.IsTrue;
         logic_uScriptCon_CompareBoolState_IsFalse_16 = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_16.IsFalse;
@@ -1100,7 +1100,7 @@ public class ButtonSignalOpenNewClosePrev : uScriptLogic
 
     void Relay_True_34()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_34.True( ref logic_uScriptAct_SetBool_Target_34 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_34.True( out logic_uScriptAct_SetBool_Target_34 );
         local_AxisState_System_Boolean = logic_uScriptAct_SetBool_Target_34;
         logic_uScriptAct_SetBool_SetFalse_34 = logic_uScriptAct_SetBool_uScriptAct_SetBool_34.SetFalse;
         if ( logic_uScriptAct_SetBool_SetFalse_34 == true )
@@ -1111,7 +1111,7 @@ public class ButtonSignalOpenNewClosePrev : uScriptLogic
 
     void Relay_False_34()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_34.False( ref logic_uScriptAct_SetBool_Target_34 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_34.False( out logic_uScriptAct_SetBool_Target_34 );
         local_AxisState_System_Boolean = logic_uScriptAct_SetBool_Target_34;
         logic_uScriptAct_SetBool_SetFalse_34 = logic_uScriptAct_SetBool_uScriptAct_SetBool_34.SetFalse;
         if ( logic_uScriptAct_SetBool_SetFalse_34 == true )

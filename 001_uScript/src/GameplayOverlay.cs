@@ -631,7 +631,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_ClampVector2_YMin_9 = this.externalTemp41;
             this.logic_uScriptAct_ClampVector2_YMax_9 = this.localScreenHeightSystem_Single;
         }
-        logic_uScriptAct_ClampVector2_uScriptAct_ClampVector2_9.In(logic_uScriptAct_ClampVector2_Target_9, logic_uScriptAct_ClampVector2_ClampX_9, logic_uScriptAct_ClampVector2_XMin_9, logic_uScriptAct_ClampVector2_XMax_9, logic_uScriptAct_ClampVector2_ClampY_9, logic_uScriptAct_ClampVector2_YMin_9, logic_uScriptAct_ClampVector2_YMax_9, ref logic_uScriptAct_ClampVector2_Result_9);
+        logic_uScriptAct_ClampVector2_uScriptAct_ClampVector2_9.In(logic_uScriptAct_ClampVector2_Target_9, logic_uScriptAct_ClampVector2_ClampX_9, logic_uScriptAct_ClampVector2_XMin_9, logic_uScriptAct_ClampVector2_XMax_9, logic_uScriptAct_ClampVector2_ClampY_9, logic_uScriptAct_ClampVector2_YMin_9, logic_uScriptAct_ClampVector2_YMax_9, out logic_uScriptAct_ClampVector2_Result_9);
         {
             this.localClampedPosUnityEngine_Vector2 = this.logic_uScriptAct_ClampVector2_Result_9;
         }
@@ -673,7 +673,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_GetComponentsVector3_InputVector3_12 = this.localScreenPos3DUnityEngine_Vector3;
         }
-        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_12.In(logic_uScriptAct_GetComponentsVector3_InputVector3_12, ref logic_uScriptAct_GetComponentsVector3_X_12, ref logic_uScriptAct_GetComponentsVector3_Y_12, ref logic_uScriptAct_GetComponentsVector3_Z_12);
+        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_12.In(logic_uScriptAct_GetComponentsVector3_InputVector3_12, out logic_uScriptAct_GetComponentsVector3_X_12, out logic_uScriptAct_GetComponentsVector3_Y_12, out logic_uScriptAct_GetComponentsVector3_Z_12);
         {
             this.localXSystem_Single = this.logic_uScriptAct_GetComponentsVector3_X_12;
             this.localYSystem_Single = this.logic_uScriptAct_GetComponentsVector3_Y_12;
@@ -698,7 +698,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SubtractFloat_A_13 = this.localScreenWidthSystem_Single;
             this.logic_uScriptAct_SubtractFloat_B_13 = this.externalTemp40;
         }
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_13.In(logic_uScriptAct_SubtractFloat_A_13, logic_uScriptAct_SubtractFloat_B_13, ref logic_uScriptAct_SubtractFloat_FloatResult_13, ref logic_uScriptAct_SubtractFloat_IntResult_13);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_13.In(logic_uScriptAct_SubtractFloat_A_13, logic_uScriptAct_SubtractFloat_B_13, out logic_uScriptAct_SubtractFloat_FloatResult_13, out logic_uScriptAct_SubtractFloat_IntResult_13);
         {
             this.localScreenWidthSystem_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_13;
         }
@@ -720,7 +720,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SetComponentsVector2_X_21 = this.localXSystem_Single;
             this.logic_uScriptAct_SetComponentsVector2_Y_21 = this.localYSystem_Single;
         }
-        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_21.In(logic_uScriptAct_SetComponentsVector2_X_21, logic_uScriptAct_SetComponentsVector2_Y_21, ref logic_uScriptAct_SetComponentsVector2_OutputVector2_21);
+        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_21.In(logic_uScriptAct_SetComponentsVector2_X_21, logic_uScriptAct_SetComponentsVector2_Y_21, out logic_uScriptAct_SetComponentsVector2_OutputVector2_21);
         {
             this.localScreenPos2DUnityEngine_Vector2 = this.logic_uScriptAct_SetComponentsVector2_OutputVector2_21;
         }
@@ -783,7 +783,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SubtractFloat_A_28 = this.localScreenHeightSystem_Single;
             this.logic_uScriptAct_SubtractFloat_B_28 = this.externalTemp41;
         }
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_28.In(logic_uScriptAct_SubtractFloat_A_28, logic_uScriptAct_SubtractFloat_B_28, ref logic_uScriptAct_SubtractFloat_FloatResult_28, ref logic_uScriptAct_SubtractFloat_IntResult_28);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_28.In(logic_uScriptAct_SubtractFloat_A_28, logic_uScriptAct_SubtractFloat_B_28, out logic_uScriptAct_SubtractFloat_FloatResult_28, out logic_uScriptAct_SubtractFloat_IntResult_28);
         {
             this.localScreenHeightSystem_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_28;
         }
@@ -870,7 +870,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_SetFloat_Value_42 = this.localZSystem_Single;
         }
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_42.In(logic_uScriptAct_SetFloat_Value_42, ref logic_uScriptAct_SetFloat_Target_42);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_42.In(logic_uScriptAct_SetFloat_Value_42, out logic_uScriptAct_SetFloat_Target_42);
         {
             this.externalTemp36 = logic_uScriptAct_SetFloat_Target_42;
         }
@@ -908,7 +908,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SubtractFloat_A_48 = this.localScreenWidthSystem_Single;
             this.logic_uScriptAct_SubtractFloat_B_48 = this.localXSystem_Single;
         }
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_48.In(logic_uScriptAct_SubtractFloat_A_48, logic_uScriptAct_SubtractFloat_B_48, ref logic_uScriptAct_SubtractFloat_FloatResult_48, ref logic_uScriptAct_SubtractFloat_IntResult_48);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_48.In(logic_uScriptAct_SubtractFloat_A_48, logic_uScriptAct_SubtractFloat_B_48, out logic_uScriptAct_SubtractFloat_FloatResult_48, out logic_uScriptAct_SubtractFloat_IntResult_48);
         {
             this.localXSystem_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_48;
         }
@@ -928,7 +928,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SubtractFloat_A_50 = this.localScreenHeightSystem_Single;
             this.logic_uScriptAct_SubtractFloat_B_50 = this.localYSystem_Single;
         }
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_50.In(logic_uScriptAct_SubtractFloat_A_50, logic_uScriptAct_SubtractFloat_B_50, ref logic_uScriptAct_SubtractFloat_FloatResult_50, ref logic_uScriptAct_SubtractFloat_IntResult_50);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_50.In(logic_uScriptAct_SubtractFloat_A_50, logic_uScriptAct_SubtractFloat_B_50, out logic_uScriptAct_SubtractFloat_FloatResult_50, out logic_uScriptAct_SubtractFloat_IntResult_50);
         {
             this.localYSystem_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_50;
         }
@@ -1041,7 +1041,7 @@ public class GameplayOverlay : uScriptLogic
     /// </summary>
     private void Relay_In_62()
     {
-        logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_62.In(ref logic_uScriptAct_GetScreenResolution_width_62, ref logic_uScriptAct_GetScreenResolution_height_62, ref logic_uScriptAct_GetScreenResolution_refreshRate_62);
+        logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_62.In(out logic_uScriptAct_GetScreenResolution_width_62, out logic_uScriptAct_GetScreenResolution_height_62, out logic_uScriptAct_GetScreenResolution_refreshRate_62);
         {
             this.localScreedWSystem_Int32 = this.logic_uScriptAct_GetScreenResolution_width_62;
             this.localScreenHSystem_Int32 = this.logic_uScriptAct_GetScreenResolution_height_62;
@@ -1063,7 +1063,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_ClampFloat_Target_63 = this.local68System_Single;
         }
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_63.In(logic_uScriptAct_ClampFloat_Target_63, logic_uScriptAct_ClampFloat_Min_63, logic_uScriptAct_ClampFloat_Max_63, ref logic_uScriptAct_ClampFloat_FloatResult_63, ref logic_uScriptAct_ClampFloat_IntResult_63);
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_63.In(logic_uScriptAct_ClampFloat_Target_63, logic_uScriptAct_ClampFloat_Min_63, logic_uScriptAct_ClampFloat_Max_63, out logic_uScriptAct_ClampFloat_FloatResult_63, out logic_uScriptAct_ClampFloat_IntResult_63);
         {
             this.localNormSystem_Single = this.logic_uScriptAct_ClampFloat_FloatResult_63;
         }
@@ -1083,7 +1083,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_MultiplyTwoFloats_A_70 = this.localHeightSystem_Single;
         }
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_70.In(logic_uScriptAct_MultiplyTwoFloats_A_70, logic_uScriptAct_MultiplyTwoFloats_B_70, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_70);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_70.In(logic_uScriptAct_MultiplyTwoFloats_A_70, logic_uScriptAct_MultiplyTwoFloats_B_70, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_70);
         {
             this.localHalfHeightSystem_Single = this.logic_uScriptAct_MultiplyTwoFloats_FloatResult_70;
         }
@@ -1102,7 +1102,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_MultiplyTwoFloats_A_72 = this.localWidthSystem_Single;
         }
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_72.In(logic_uScriptAct_MultiplyTwoFloats_A_72, logic_uScriptAct_MultiplyTwoFloats_B_72, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_72);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_72.In(logic_uScriptAct_MultiplyTwoFloats_A_72, logic_uScriptAct_MultiplyTwoFloats_B_72, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_72);
         {
             this.localHalfWidthSystem_Single = this.logic_uScriptAct_MultiplyTwoFloats_FloatResult_72;
         }
@@ -1122,7 +1122,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_SetComponentsVector2_X_81 = this.localXSystem_Single;
             this.logic_uScriptAct_SetComponentsVector2_Y_81 = this.localYSystem_Single;
         }
-        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_81.In(logic_uScriptAct_SetComponentsVector2_X_81, logic_uScriptAct_SetComponentsVector2_Y_81, ref logic_uScriptAct_SetComponentsVector2_OutputVector2_81);
+        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_81.In(logic_uScriptAct_SetComponentsVector2_X_81, logic_uScriptAct_SetComponentsVector2_Y_81, out logic_uScriptAct_SetComponentsVector2_OutputVector2_81);
         {
             this.localScreenPos2DUnityEngine_Vector2 = this.logic_uScriptAct_SetComponentsVector2_OutputVector2_81;
         }
@@ -1141,7 +1141,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_ConvertIntToFloat_value_86 = this.localScreedWSystem_Int32;
         }
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_86.In(logic_uScriptAct_ConvertIntToFloat_value_86, ref logic_uScriptAct_ConvertIntToFloat_result_86);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_86.In(logic_uScriptAct_ConvertIntToFloat_value_86, out logic_uScriptAct_ConvertIntToFloat_result_86);
         {
             this.localWidthSystem_Single = this.logic_uScriptAct_ConvertIntToFloat_result_86;
         }
@@ -1184,7 +1184,7 @@ public class GameplayOverlay : uScriptLogic
             this.logic_uScriptAct_DivideFloat_A_90 = this.localZSystem_Single;
             this.logic_uScriptAct_DivideFloat_B_90 = this.externalTemp97;
         }
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_90.In(logic_uScriptAct_DivideFloat_A_90, logic_uScriptAct_DivideFloat_B_90, ref logic_uScriptAct_DivideFloat_FloatResult_90, ref logic_uScriptAct_DivideFloat_IntResult_90);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_90.In(logic_uScriptAct_DivideFloat_A_90, logic_uScriptAct_DivideFloat_B_90, out logic_uScriptAct_DivideFloat_FloatResult_90, out logic_uScriptAct_DivideFloat_IntResult_90);
         {
             this.local68System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_90;
         }
@@ -1224,7 +1224,7 @@ public class GameplayOverlay : uScriptLogic
         {
             this.logic_uScriptAct_ConvertIntToFloat_value_96 = this.localScreenHSystem_Int32;
         }
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_96.In(logic_uScriptAct_ConvertIntToFloat_value_96, ref logic_uScriptAct_ConvertIntToFloat_result_96);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_96.In(logic_uScriptAct_ConvertIntToFloat_value_96, out logic_uScriptAct_ConvertIntToFloat_result_96);
         {
             this.localHeightSystem_Single = this.logic_uScriptAct_ConvertIntToFloat_result_96;
         }

@@ -10,7 +10,7 @@ public partial class MainMenu : uScriptLogic
 		// The duration is reloaded from LoadButtonBlinkTime on every entry, so a changed blink
 		// time applies from the next call on.
 		logic_uScriptAct_Delay_Duration_90 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_uScriptAct_Delay_90.Remaining(logic_uScriptAct_Delay_Duration_90, ref logic_uScriptAct_Delay_TimeRemaining_90, logic_uScriptAct_Delay_SingleFrame_90);
+		logic_uScriptAct_Delay_uScriptAct_Delay_90.Remaining(logic_uScriptAct_Delay_Duration_90, out logic_uScriptAct_Delay_TimeRemaining_90, logic_uScriptAct_Delay_SingleFrame_90);
 		// Set before AfterDelay is read. Relay_DrivenDelay_90 later replaces it with the node's
 		// own result.
 		logic_uScriptAct_Delay_DrivenDelay_90 = true;
@@ -28,7 +28,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_DrivenDelay_90()
 	{
 		logic_uScriptAct_Delay_Duration_90 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_90);
+		logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_90);
 		// Moves on only when the driven tick returns true and the delay has fully elapsed. A tick
 		// that is still counting does nothing.
 		if (logic_uScriptAct_Delay_DrivenDelay_90 == true && logic_uScriptAct_Delay_uScriptAct_Delay_90.AfterDelay == true)
@@ -41,7 +41,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_In_91()
 	{
 		logic_uScriptAct_Delay_Duration_91 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_uScriptAct_Delay_91.In(logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
+		logic_uScriptAct_Delay_uScriptAct_Delay_91.In(logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
 		logic_uScriptAct_Delay_DrivenDelay_91 = true;
 		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay;
 		if (test == true)
@@ -54,7 +54,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_Stop_91()
 	{
 		logic_uScriptAct_Delay_Duration_91 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_uScriptAct_Delay_91.Stop(logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
+		logic_uScriptAct_Delay_uScriptAct_Delay_91.Stop(logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
 		logic_uScriptAct_Delay_DrivenDelay_91 = true;
 		// Checked the same way as after In. If AfterDelay is true after Stop, the chain still goes
 		// on to the base color in 93.
@@ -69,7 +69,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_Remaining_91()
 	{
 		logic_uScriptAct_Delay_Duration_91 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_uScriptAct_Delay_91.Remaining(logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
+		logic_uScriptAct_Delay_uScriptAct_Delay_91.Remaining(logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91);
 		logic_uScriptAct_Delay_DrivenDelay_91 = true;
 		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay;
 		if (test == true)
@@ -82,7 +82,7 @@ public partial class MainMenu : uScriptLogic
 	private void Relay_DrivenDelay_91()
 	{
 		logic_uScriptAct_Delay_Duration_91 = LoadButtonBlinkTime; //transferred to uScript node property
-		logic_uScriptAct_Delay_DrivenDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_91);
+		logic_uScriptAct_Delay_DrivenDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_91);
 		if (logic_uScriptAct_Delay_DrivenDelay_91 == true && logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay == true)
 		{
 			Relay_In_93();

@@ -10,7 +10,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_In_271()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_271.In(logic_uScriptAct_Delay_Duration_271, ref logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
+        logic_uScriptAct_Delay_uScriptAct_Delay_271.In(logic_uScriptAct_Delay_Duration_271, out logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
         logic_uScriptAct_Delay_DrivenDelay_271 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_271.AfterDelay)
@@ -24,7 +24,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_Stop_271()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_271.Stop(logic_uScriptAct_Delay_Duration_271, ref logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
+        logic_uScriptAct_Delay_uScriptAct_Delay_271.Stop(logic_uScriptAct_Delay_Duration_271, out logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
         logic_uScriptAct_Delay_DrivenDelay_271 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_271.AfterDelay)
@@ -39,7 +39,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_Remaining_271()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_271.Remaining(logic_uScriptAct_Delay_Duration_271, ref logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
+        logic_uScriptAct_Delay_uScriptAct_Delay_271.Remaining(logic_uScriptAct_Delay_Duration_271, out logic_uScriptAct_Delay_TimeRemaining_271, logic_uScriptAct_Delay_SingleFrame_271);
         logic_uScriptAct_Delay_DrivenDelay_271 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_271.AfterDelay)
@@ -56,7 +56,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_271()
     {
-        logic_uScriptAct_Delay_DrivenDelay_271 = logic_uScriptAct_Delay_uScriptAct_Delay_271.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_271);
+        logic_uScriptAct_Delay_DrivenDelay_271 = logic_uScriptAct_Delay_uScriptAct_Delay_271.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_271);
 
         if (logic_uScriptAct_Delay_DrivenDelay_271 && logic_uScriptAct_Delay_uScriptAct_Delay_271.AfterDelay)
         {
@@ -116,7 +116,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_In_277()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_277.In(logic_uScriptAct_Delay_Duration_277, ref logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
+        logic_uScriptAct_Delay_uScriptAct_Delay_277.In(logic_uScriptAct_Delay_Duration_277, out logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
         logic_uScriptAct_Delay_DrivenDelay_277 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_277.AfterDelay)
@@ -127,7 +127,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_Stop_277()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_277.Stop(logic_uScriptAct_Delay_Duration_277, ref logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
+        logic_uScriptAct_Delay_uScriptAct_Delay_277.Stop(logic_uScriptAct_Delay_Duration_277, out logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
         logic_uScriptAct_Delay_DrivenDelay_277 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_277.AfterDelay)
@@ -138,7 +138,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_Remaining_277()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_277.Remaining(logic_uScriptAct_Delay_Duration_277, ref logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
+        logic_uScriptAct_Delay_uScriptAct_Delay_277.Remaining(logic_uScriptAct_Delay_Duration_277, out logic_uScriptAct_Delay_TimeRemaining_277, logic_uScriptAct_Delay_SingleFrame_277);
         logic_uScriptAct_Delay_DrivenDelay_277 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_277.AfterDelay)
@@ -149,7 +149,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_DrivenDelay_277()
     {
-        logic_uScriptAct_Delay_DrivenDelay_277 = logic_uScriptAct_Delay_uScriptAct_Delay_277.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_277);
+        logic_uScriptAct_Delay_DrivenDelay_277 = logic_uScriptAct_Delay_uScriptAct_Delay_277.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_277);
 
         if (logic_uScriptAct_Delay_DrivenDelay_277 && logic_uScriptAct_Delay_uScriptAct_Delay_277.AfterDelay)
         {
@@ -180,7 +180,7 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_In_280()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_280.In(logic_uScriptAct_Delay_Duration_280, ref logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
+        logic_uScriptAct_Delay_uScriptAct_Delay_280.In(logic_uScriptAct_Delay_Duration_280, out logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
         logic_uScriptAct_Delay_DrivenDelay_280 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_280.AfterDelay)
@@ -191,7 +191,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_Stop_280()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_280.Stop(logic_uScriptAct_Delay_Duration_280, ref logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
+        logic_uScriptAct_Delay_uScriptAct_Delay_280.Stop(logic_uScriptAct_Delay_Duration_280, out logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
         logic_uScriptAct_Delay_DrivenDelay_280 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_280.AfterDelay)
@@ -202,7 +202,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_Remaining_280()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_280.Remaining(logic_uScriptAct_Delay_Duration_280, ref logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
+        logic_uScriptAct_Delay_uScriptAct_Delay_280.Remaining(logic_uScriptAct_Delay_Duration_280, out logic_uScriptAct_Delay_TimeRemaining_280, logic_uScriptAct_Delay_SingleFrame_280);
         logic_uScriptAct_Delay_DrivenDelay_280 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_280.AfterDelay)
@@ -213,7 +213,7 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_DrivenDelay_280()
     {
-        logic_uScriptAct_Delay_DrivenDelay_280 = logic_uScriptAct_Delay_uScriptAct_Delay_280.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_280);
+        logic_uScriptAct_Delay_DrivenDelay_280 = logic_uScriptAct_Delay_uScriptAct_Delay_280.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_280);
 
         if (logic_uScriptAct_Delay_DrivenDelay_280 && logic_uScriptAct_Delay_uScriptAct_Delay_280.AfterDelay)
         {

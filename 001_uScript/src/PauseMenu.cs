@@ -1393,7 +1393,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_32()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_32.True( ref logic_uScriptAct_SetBool_Target_32 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_32.True( out logic_uScriptAct_SetBool_Target_32 );
             local_InGameplay_System_Boolean = logic_uScriptAct_SetBool_Target_32;
             // Like Relay_False_32, this clears TutorialActive whenever the node reports SetFalse.
             // A tutorial that stays enabled raises no new EnableEvent, so nothing sets the flag
@@ -1406,7 +1406,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_False_32()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_32.False( ref logic_uScriptAct_SetBool_Target_32 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_32.False( out logic_uScriptAct_SetBool_Target_32 );
             local_InGameplay_System_Boolean = logic_uScriptAct_SetBool_Target_32;
             // Leaving gameplay clears TutorialActive when the node reports SetFalse. A tutorial
             // still shown at GameOver then no longer blocks a later Pause.
@@ -1455,8 +1455,8 @@ public class PauseMenu : uScriptLogic
 
         void Relay_In_40()
         {
-            logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_40.In( ref logic_uScriptAct_ApplicationInfo_levelCount_40, ref logic_uScriptAct_ApplicationInfo_loadedLevel_40, ref logic_uScriptAct_ApplicationInfo_loadedLevelName_40, ref logic_uScriptAct_ApplicationInfo_isEditor_40, ref logic_uScriptAct_ApplicationInfo_isLoadingLevel_40, ref logic_uScriptAct_ApplicationInfo_isPlaying_40, ref logic_uScriptAct_ApplicationInfo_isWebPlayer_40, ref logic_uScriptAct_ApplicationInfo_streamedBytes_40, ref logic_uScriptAct_ApplicationInfo_platform_40, ref logic_uScriptAct_ApplicationInfo_dataPath_40, ref logic_uScriptAct_ApplicationInfo_persistentDataPath_40, ref logic_uScriptAct_ApplicationInfo_temporaryCachePath_40, ref logic_uScriptAct_ApplicationInfo_streamingAssetPath_40, ref logic_uScriptAct_ApplicationInfo_srcValue_40, ref logic_uScriptAct_ApplicationInfo_absoluteURL_40, ref logic_uScriptAct_ApplicationInfo_systemLanguage_40, ref logic_uScriptAct_ApplicationInfo_internetReachability_40, ref logic_uScriptAct_ApplicationInfo_webSecurityEnabled_40, ref logic_uScriptAct_ApplicationInfo_webSecurityHostUrl_40, ref logic_uScriptAct_ApplicationInfo_runInBackground_40, ref logic_uScriptAct_ApplicationInfo_targetFrameRate_40, ref logic_uScriptAct_ApplicationInfo_backgroundLoadingPriority_40, ref logic_uScriptAct_ApplicationInfo_unityVersion_40 );
-            // Only isEditor is kept. The other ref outputs are filled and not read.
+            logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_40.In( out logic_uScriptAct_ApplicationInfo_levelCount_40, out logic_uScriptAct_ApplicationInfo_loadedLevel_40, out logic_uScriptAct_ApplicationInfo_loadedLevelName_40, out logic_uScriptAct_ApplicationInfo_isEditor_40, out logic_uScriptAct_ApplicationInfo_isLoadingLevel_40, out logic_uScriptAct_ApplicationInfo_isPlaying_40, out logic_uScriptAct_ApplicationInfo_isWebPlayer_40, out logic_uScriptAct_ApplicationInfo_streamedBytes_40, out logic_uScriptAct_ApplicationInfo_platform_40, out logic_uScriptAct_ApplicationInfo_dataPath_40, out logic_uScriptAct_ApplicationInfo_persistentDataPath_40, out logic_uScriptAct_ApplicationInfo_temporaryCachePath_40, out logic_uScriptAct_ApplicationInfo_streamingAssetPath_40, out logic_uScriptAct_ApplicationInfo_srcValue_40, out logic_uScriptAct_ApplicationInfo_absoluteURL_40, out logic_uScriptAct_ApplicationInfo_systemLanguage_40, out logic_uScriptAct_ApplicationInfo_internetReachability_40, out logic_uScriptAct_ApplicationInfo_webSecurityEnabled_40, out logic_uScriptAct_ApplicationInfo_webSecurityHostUrl_40, out logic_uScriptAct_ApplicationInfo_runInBackground_40, out logic_uScriptAct_ApplicationInfo_targetFrameRate_40, out logic_uScriptAct_ApplicationInfo_backgroundLoadingPriority_40, out logic_uScriptAct_ApplicationInfo_unityVersion_40 );
+            // Only isEditor is kept. The other outputs are filled and not read.
             local_IsEditor_System_Boolean = logic_uScriptAct_ApplicationInfo_isEditor_40;
         }
 
@@ -1475,7 +1475,7 @@ public class PauseMenu : uScriptLogic
             // Duration is 0 and SingleFrame is true. Setting DrivenDelay makes Update poll the
             // node. The Immediate work runs from the outputs checked below, and InGameplay is set
             // only from the AfterDelay output.
-            logic_uScriptAct_Delay_uScriptAct_Delay_44.In( logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+            logic_uScriptAct_Delay_uScriptAct_Delay_44.In( logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
             logic_uScriptAct_Delay_DrivenDelay_44 = true;
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_44.Immediate == true )
             {
@@ -1496,7 +1496,7 @@ public class PauseMenu : uScriptLogic
         {
             // Stopping still follows the node's Immediate and AfterDelay outputs, just as starting
             // does.
-            logic_uScriptAct_Delay_uScriptAct_Delay_44.Stop( logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+            logic_uScriptAct_Delay_uScriptAct_Delay_44.Stop( logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
             logic_uScriptAct_Delay_DrivenDelay_44 = true;
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_44.Immediate == true )
             {
@@ -1511,7 +1511,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_Remaining_44()
         {
-            logic_uScriptAct_Delay_uScriptAct_Delay_44.Remaining( logic_uScriptAct_Delay_Duration_44, ref logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
+            logic_uScriptAct_Delay_uScriptAct_Delay_44.Remaining( logic_uScriptAct_Delay_Duration_44, out logic_uScriptAct_Delay_TimeRemaining_44, logic_uScriptAct_Delay_SingleFrame_44);
             logic_uScriptAct_Delay_DrivenDelay_44 = true;
             if ( logic_uScriptAct_Delay_uScriptAct_Delay_44.Immediate == true )
             {
@@ -1528,7 +1528,7 @@ public class PauseMenu : uScriptLogic
         {
             // The node's return value becomes the polling flag, so Update stops calling this once
             // the node returns false. Outputs are followed only while it still returns true.
-            logic_uScriptAct_Delay_DrivenDelay_44 = logic_uScriptAct_Delay_uScriptAct_Delay_44.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_44);
+            logic_uScriptAct_Delay_DrivenDelay_44 = logic_uScriptAct_Delay_uScriptAct_Delay_44.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_44);
             if ( logic_uScriptAct_Delay_DrivenDelay_44 == true )
             {
                 if ( logic_uScriptAct_Delay_uScriptAct_Delay_44.Immediate == true )
@@ -1582,7 +1582,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_53()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_53.True( ref logic_uScriptAct_SetBool_Target_53 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_53.True( out logic_uScriptAct_SetBool_Target_53 );
             local_TutorialActive_System_Boolean = logic_uScriptAct_SetBool_Target_53;
             local_InGameplay_System_Boolean = logic_uScriptAct_SetBool_Target_53;
             local_RetryActive_System_Boolean = logic_uScriptAct_SetBool_Target_53;
@@ -1600,7 +1600,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_False_53()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_53.False( ref logic_uScriptAct_SetBool_Target_53 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_53.False( out logic_uScriptAct_SetBool_Target_53 );
             local_TutorialActive_System_Boolean = logic_uScriptAct_SetBool_Target_53;
             local_InGameplay_System_Boolean = logic_uScriptAct_SetBool_Target_53;
             local_RetryActive_System_Boolean = logic_uScriptAct_SetBool_Target_53;
@@ -1636,7 +1636,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_58()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_58.True( ref logic_uScriptAct_SetBool_Target_58 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_58.True( out logic_uScriptAct_SetBool_Target_58 );
             // Pause and unpause write PauseMenuOpen through this node. Relay_False_64 writes the
             // same field when gameplay starts.
             local_PauseMenuOpen_System_Boolean = logic_uScriptAct_SetBool_Target_58;
@@ -1644,7 +1644,7 @@ public class PauseMenu : uScriptLogic
 
         void Relay_False_58()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_58.False( ref logic_uScriptAct_SetBool_Target_58 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_58.False( out logic_uScriptAct_SetBool_Target_58 );
             local_PauseMenuOpen_System_Boolean = logic_uScriptAct_SetBool_Target_58;
         }
 
@@ -1660,7 +1660,7 @@ public class PauseMenu : uScriptLogic
             // frame's PauseMenuOpen with the last value it saw. WasTrue hides the panel and
             // WasFalse shows it. Because this runs in LateUpdate, the panel changes only after
             // every signal of the frame has been handled.
-            logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_63.In(logic_uScriptCon_CompareBoolState_target_63, ref logic_uScriptCon_CompareBoolState_previousState_63);
+            logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_63.In(logic_uScriptCon_CompareBoolState_target_63, out logic_uScriptCon_CompareBoolState_previousState_63);
             if ( logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_63.WasTrue == true )
             {
                 Relay_SetInActive_22();
@@ -1673,13 +1673,13 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_64()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_64.True( ref logic_uScriptAct_SetBool_Target_64 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_64.True( out logic_uScriptAct_SetBool_Target_64 );
             local_PauseMenuOpen_System_Boolean = logic_uScriptAct_SetBool_Target_64;
         }
 
         void Relay_False_64()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_64.False( ref logic_uScriptAct_SetBool_Target_64 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_64.False( out logic_uScriptAct_SetBool_Target_64 );
             local_PauseMenuOpen_System_Boolean = logic_uScriptAct_SetBool_Target_64;
         }
 
@@ -1759,13 +1759,13 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_77()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_77.True( ref logic_uScriptAct_SetBool_Target_77 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_77.True( out logic_uScriptAct_SetBool_Target_77 );
             local_TutorialActive_System_Boolean = logic_uScriptAct_SetBool_Target_77;
         }
 
         void Relay_False_77()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_77.False( ref logic_uScriptAct_SetBool_Target_77 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_77.False( out logic_uScriptAct_SetBool_Target_77 );
             local_TutorialActive_System_Boolean = logic_uScriptAct_SetBool_Target_77;
         }
 
@@ -1838,13 +1838,13 @@ public class PauseMenu : uScriptLogic
 
         void Relay_True_86()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_86.True( ref logic_uScriptAct_SetBool_Target_86 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_86.True( out logic_uScriptAct_SetBool_Target_86 );
             local_RetryActive_System_Boolean = logic_uScriptAct_SetBool_Target_86;
         }
 
         void Relay_False_86()
         {
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_86.False( ref logic_uScriptAct_SetBool_Target_86 );
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_86.False( out logic_uScriptAct_SetBool_Target_86 );
             local_RetryActive_System_Boolean = logic_uScriptAct_SetBool_Target_86;
         }
 
