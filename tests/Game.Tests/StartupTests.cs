@@ -109,4 +109,86 @@ public class StartupTests
         Assert.Equal("UnPause", time[time.Count - 1]);
         Assert.False(pause.PausePanel.activeSelf);
     }
+
+    [Fact]
+    public void MainMenuLaunchesOnTapToStartAndHandsOverToTheHudWithTheCountdownOnHoverStart()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Main Menu");
+        go.SetActive(false);
+        MainMenu_Component menu = go.AddComponent<MainMenu_Component>();
+        menu.Hovercraft = new GameObject("Hovercraft");
+        menu.MainMenuRoot = new GameObject("Main Menu Root");
+        menu.GameplayHUD = new GameObject("Gameplay HUD");
+        menu.GameplayEventRoot = new GameObject("Gameplay Event Root");
+        menu.CountDown = new GameObject("Count Down");
+        UILabel countDown = menu.CountDown.AddComponent<UILabel>();
+        menu.CountDown.SetActive(false);
+        List<string> hovercraft = Heard(menu.Hovercraft), root = Heard(menu.MainMenuRoot), hud = Heard(menu.GameplayHUD);
+        new uScriptAct_SetPersistentDataBool().In("MultiplayerActive", "Multiplayer", PersistentData.DataType.Session, true);
+        go.SetActive(true);
+        EngineLoop.Run(5);
+
+        Signal(go, "TapToStart");
+        Signal(go, "Dismiss");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, menu.GameplayEventRoot);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "Launch" }, hovercraft);
+        Assert.Equal(new[] { "MenuClose", "MenuClose" }, root);
+        Assert.Equal(new[] { "MenuOpen" }, hud);
+        Assert.True(menu.CountDown.activeSelf);
+
+        List<string> shown = new List<string>();
+        for (int frame = 0; frame < 200; frame++)
+        {
+            EngineLoop.Step();
+            if (shown.Count == 0 || shown[shown.Count - 1] != countDown.text) shown.Add(countDown.text);
+        }
+        Assert.Equal(new[] { "3", "2", "1" }, shown.FindAll(t => t != ""));
+    }
+
+    [Fact]
+    public void ButtonClickOpensOneMenuAndClosesThePrevious()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Shop Button Graph");
+        go.SetActive(false);
+        ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
+        graph.Button = new GameObject("Shop Button");
+        graph.SignalToOpen = new GameObject("Shop Menu");
+        graph.SignalToClose = new GameObject("Main Menu Root");
+        graph.ObjectOFF = new GameObject("Main Menu Panel");
+        List<string> open = Heard(graph.SignalToOpen), close = Heard(graph.SignalToClose);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+
+        graph.Button.SendMessage("OnClick");
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "MenuOpen" }, open);
+        Assert.Equal(new[] { "MenuCloseIgnorePrevious" }, close);
+        Assert.False(graph.ObjectOFF.activeSelf);
+    }
+
+    [Fact]
+    public void SessionButtonsAreShownOnceTheSessionCountPassesShowSessionCount()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Session Show Control");
+        go.SetActive(false);
+        SessionShowControl_Component graph = go.AddComponent<SessionShowControl_Component>();
+        graph.Button1P = new GameObject("Button 1P");
+        graph.Button2P = new GameObject("Button 2P");
+        uScriptAct_SetPersistentDataInt sessions = new uScriptAct_SetPersistentDataInt();
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 1);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.False(graph.Button1P.activeSelf);
+
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 2);
+        go.SetActive(false);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.True(graph.Button1P.activeSelf);
+        Assert.True(graph.Button2P.activeSelf);
+    }
 }
