@@ -191,4 +191,53 @@ public class StartupTests
         Assert.True(graph.Button1P.activeSelf);
         Assert.True(graph.Button2P.activeSelf);
     }
+
+    [Fact]
+    public void RecenterWorldPutsTheWorldBackAndMovesItsChildrenByTheChange()
+    {
+        EngineLoop.Reset();
+        GameObject world = new GameObject("World");
+        world.SetActive(false);
+        RecenterWorldHandler_Component graph = world.AddComponent<RecenterWorldHandler_Component>();
+        graph.SignalHandler = new GameObject("Recenter Signals");
+        GameObject track = new GameObject("Track");
+        track.transform.parent = world.transform;
+        GameObject player = new GameObject("Player");
+        player.transform.parent = world.transform;
+        List<string> replies = Heard(player);
+        world.SetActive(true);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("RegisterForRecenter", uScriptCustomEvent.SendGroup.Parents, player);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "RegisterForRecenter:World" }, replies);
+        world.transform.position = new Vector3(10, 0, 0);
+        Signal(graph.SignalHandler, "RecenterWorld");
+        EngineLoop.Run(2);
+
+        Assert.Equal(new Vector3(0, 0, 0), world.transform.position);
+        Assert.Equal(new Vector3(10, 0, 0), track.transform.position);
+    }
+
+    [Fact]
+    public void OverlayProjectsAWorldPointToTheHudAndKeepsItWithinTheMargins()
+    {
+        EngineLoop.Reset();
+        GameObject worldCamera = new GameObject("Gameplay Camera");
+        worldCamera.AddComponent<Camera>();
+        GameObject hudCamera = new GameObject("HUD Camera");
+        hudCamera.AddComponent<Camera>();
+        GameplayOverlay overlay = new GameplayOverlay();
+        overlay.SetParent(new GameObject("Marker"));
+        List<GameplayOverlay.LogicEventArgs> done = new List<GameplayOverlay.LogicEventArgs>();
+        overlay.Done += (o, e) => done.Add(e);
+
+        overlay.Initiate(new Vector3(0, 0, 10), worldCamera, hudCamera, 40, 30, 0);
+        overlay.Initiate(new Vector3(100, 0, 10), worldCamera, hudCamera, 40, 30, 0);
+
+        Assert.Equal(2, done.Count);
+        Assert.Equal(new Vector2(Screen.width / 2f, Screen.height / 2f), done[0].Screen_Position);
+        Assert.Equal(10f, done[0].Depth);
+        Assert.Equal(Screen.width - 40f, done[1].Screen_Position.x);
+    }
 }
