@@ -18,9 +18,6 @@ using UnityEngine;
 // </auto-generated>
 //////////////////////////////////////////////////////////////
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Beauty Roll Camera Control", "")]
 public partial class BeautyRollCameraControl : uScriptLogic
 {
 

@@ -265,7 +265,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
     private void Instance_OnCustomEventBool_50(object o, uScript_CustomEventBool.CustomEventBoolArgs e) {
         event_UnityEngine_GameObject_Sender_50 = (GameObject) e.Sender;
         event_UnityEngine_GameObject_EventName_50 = (string) e.EventName;
-        event_UnityEngine_GameObject_EventData_50 = (System.Collections.Generic.List<GameObject>) e.EventData;
+        event_UnityEngine_GameObject_EventData_50 = (bool) e.EventData;
         Relay_OnCustomEventBool_50();
     }
     /// <summary>
@@ -273,27 +273,27 @@ public partial class BeautyRollCameraControl : uScriptLogic
     /// that follows.
     /// </summary>
     private void Instance_OnReceiveSignal_90(object o, uScript_ReceiveSignalBool.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_90 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_90 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_90 = (bool) e.EventData;
         Relay_OnReceiveSignal_90();
     }
     private void Instance_OnReceiveSignal_148(object o, uScript_ReceiveSignalQuaternion.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_148 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_148 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_148 = (UnityEngine.Quaternion) e.EventData;
         Relay_OnReceiveSignal_148();
     }
     private void Instance_OnReceiveSignal_150(object o, uScript_ReceiveSignalVector3.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_150 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_150 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_150 = (UnityEngine.Vector3) e.EventData;
         Relay_OnReceiveSignal_150();
     }
     private void Instance_OnReceiveSignal_156(object o, uScript_ReceiveSignalFloat.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_156 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_156 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_156 = (float) e.EventData;
         Relay_OnReceiveSignal_156();
     }
     private void Instance_OnReceiveSignal_170(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_170 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_170 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_170 = (GameObject) e.EventData;
         Relay_OnReceiveSignal_170();
     }
@@ -334,16 +334,16 @@ public partial class BeautyRollCameraControl : uScriptLogic
     /// Plain signals carry no payload, so only the signal itself is recorded.
     /// </summary>
     private void Instance_OnReceiveSignal_318(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_318 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_318 = (string) e.Signal;
         Relay_OnReceiveSignal_318();
     }
     private void Instance_OnReceiveSignal_323(object o, uScript_ReceiveSignalInt.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_323 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_323 = (string) e.Signal;
         event_UnityEngine_GameObject_EventData_323 = (int) e.EventData;
         Relay_OnReceiveSignal_323();
     }
     private void Instance_OnReceiveSignal_364(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e) {
-        event_UnityEngine_GameObject_Signal_364 = (FlowSignal) e.Signal;
+        event_UnityEngine_GameObject_Signal_364 = (string) e.Signal;
         Relay_OnReceiveSignal_364();
     }
     /// <summary>

@@ -613,4 +613,33 @@ public partial class BeautyRollCameraControl : uScriptLogic
             Relay_In_371();
         }
     }
+
+    /// <summary>
+    /// ApplyStartPosition: the start origin for the current PosIndex goes to the Hovercraft, the
+    /// center start on a match with local_336, else the left/right tests of Relay_In_331.
+    /// </summary>
+    private void Relay_In_371() {
+        logic_uScriptCon_CompareIntEquality_A_371 = (int)local_PosIndex_System_Int32;
+        logic_uScriptCon_CompareIntEquality_B_371 = (int)local_336_System_Int32;
+        logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_371.In( logic_uScriptCon_CompareIntEquality_A_371, logic_uScriptCon_CompareIntEquality_B_371 );
+        if (true == logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_371.EqualTo) {
+            Relay_SendSignal_332();
+        }
+        if (true == logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_371.NotEqualTo) {
+            Relay_In_331();
+        }
+    }
+
+    /// <summary>
+    /// Reset: FullReset is set from node 800's input through node 321.
+    /// </summary>
+    private void Relay_In_800() {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_800.In( logic_uScriptCon_CompareBool_Bool_800 );
+        if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_800.True) {
+            Relay_True_321();
+        }
+        if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_800.False) {
+            Relay_False_321();
+        }
+    }
 }

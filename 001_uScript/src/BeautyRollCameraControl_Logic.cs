@@ -179,7 +179,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
         _op_0 += _local_3_UnityEngine_GameObjectArray.Length;
         
         
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .AddToList( logic_uScriptAct_ModifyListGameObject_Target_71, out logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .AddToList( logic_uScriptAct_ModifyListGameObject_Target_71, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
         // The modified list replaces the camera-path list, and its count replaces PathCount.
         // Relay_In_66 divides by PathCount, so both must come from the same call.
         local_SplineCameraPaths_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_71;
@@ -229,7 +229,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
         _op_0 += _local_3_UnityEngine_GameObjectArray.Length;
         
         
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_71, out logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_71, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
         local_SplineCameraPaths_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_71;
         local_PathCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_71;
         
@@ -280,7 +280,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
         
         // EmptyList is given the same concatenated target as AddToList and RemoveFromList. The
         // result still overwrites the path list and PathCount.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .EmptyList( logic_uScriptAct_ModifyListGameObject_Target_71, out logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_71 .EmptyList( logic_uScriptAct_ModifyListGameObject_Target_71, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_71, out logic_uScriptAct_ModifyListGameObject_ListCount_71 );
         local_SplineCameraPaths_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_71;
         local_PathCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_71;
         

@@ -240,4 +240,32 @@ public class StartupTests
         Assert.Equal(10f, done[0].Depth);
         Assert.Equal(Screen.width - 40f, done[1].Screen_Position.x);
     }
+
+    [Fact]
+    public void BeautyRollMovesTheMenuCameraAlongThePathItIsSignalled()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Beauty Roll");
+        go.SetActive(false);
+        BeautyRollCameraControl_Component graph = go.AddComponent<BeautyRollCameraControl_Component>();
+        graph.Camera = new GameObject("Menu Camera");
+        graph.CameraTransitionRig = new GameObject("Camera Transition Rig");
+        graph.GameplayEventRoot = new GameObject("Gameplay Event Root");
+        graph.Hovercraft = new GameObject("Hovercraft");
+        graph.StartPositionCenter = new GameObject("Start Center");
+        List<string> rig = Heard(graph.CameraTransitionRig), hovercraft = Heard(graph.Hovercraft);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(2);
+        Assert.Contains("SetStartOrigin:Start Center", hovercraft);
+        Assert.Contains("Buffer1Available:Beauty Roll", rig);
+
+        new uScriptAct_SendSignalVector3().SendSignal(go, "PathPosition", new Vector3(1, 2, 3));
+        new uScriptAct_SendSignalQuaternion().SendSignal(go, "PathOrientation", Quaternion.Euler(0, 90, 0));
+        EngineLoop.Run(1);
+        Assert.Equal(new Vector3(1, 2, 3), graph.Camera.transform.position);
+        Assert.Equal(Quaternion.Euler(0, 90, 0), graph.Camera.transform.rotation);
+    }
 }
