@@ -268,4 +268,33 @@ public class StartupTests
         Assert.Equal(new Vector3(1, 2, 3), graph.Camera.transform.position);
         Assert.Equal(Quaternion.Euler(0, 90, 0), graph.Camera.transform.rotation);
     }
+
+    [Fact]
+    public void TheButtonsMappedInputIsThePlatformsNameForIt()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Shop Button Graph");
+        go.SetActive(false);
+        ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
+        graph.Button = new GameObject("Shop Button");
+        graph.SignalToOpen = new GameObject("Shop Menu");
+        graph.InputAxisName = "Submit";
+        graph.BypassWidgetObscured = true;
+        List<string> open = Heard(graph.SignalToOpen);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.Equal("Submit_" + Application.platform, graph.InputAxisName);
+
+        Input.Press("button:Submit");
+        EngineLoop.Run(2);
+        Input.Release("button:Submit");
+        EngineLoop.Run(2);
+        Assert.Empty(open);
+
+        Input.Press("button:" + graph.InputAxisName);
+        EngineLoop.Run(2);
+        Input.Release("button:" + graph.InputAxisName);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "MenuOpen" }, open);
+    }
 }
