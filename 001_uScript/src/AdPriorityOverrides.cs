@@ -1521,6 +1521,7 @@ public class AdPriorityOverrides : uScriptLogic
     {
         logic_uScriptAct_SetPersistentDataBool_keyName_156 = (string) local_Key_System_String;
         logic_uScriptAct_SetPersistentDataBool_collection_156 = (string) PriorityCollection;
+        logic_uScriptAct_SetPersistentDataBool_valueData_156 = (bool) local_BoolValue_System_Boolean;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_156.In(logic_uScriptAct_SetPersistentDataBool_keyName_156, logic_uScriptAct_SetPersistentDataBool_collection_156, logic_uScriptAct_SetPersistentDataBool_type_156, logic_uScriptAct_SetPersistentDataBool_valueData_156);
     }
     

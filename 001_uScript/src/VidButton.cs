@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Audio;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Graph logic for the free-coins video button. Each availability check runs Initialize, then reads
@@ -608,7 +607,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
                }
                // The empty separator joins the parts directly. For example, "Watch" and a VidCo of
                // "Xyz" give the signal name "WatchXyz".
-               logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(logic_uScriptAct_Concatenate_A_8, logic_uScriptAct_Concatenate_B_8, logic_uScriptAct_Concatenate_Separator_8, ref logic_uScriptAct_Concatenate_Result_8);
+               logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(logic_uScriptAct_Concatenate_A_8, logic_uScriptAct_Concatenate_B_8, logic_uScriptAct_Concatenate_Separator_8, out logic_uScriptAct_Concatenate_Result_8);
                this.local_VidCoSignal_System_String = logic_uScriptAct_Concatenate_Result_8;
                if ( true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.Out )
                {
@@ -816,7 +815,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
    /// </summary>
    void Relay_In_38()
    {
-              logic_uScriptAct_Delay_uScriptAct_Delay_38.In(logic_uScriptAct_Delay_Duration_38, ref logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
+              logic_uScriptAct_Delay_uScriptAct_Delay_38.In(logic_uScriptAct_Delay_Duration_38, out logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
                logic_uScriptAct_Delay_DrivenDelay_38 = true;
                if ( true == logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay )
                {
@@ -826,7 +825,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
 
    void Relay_Stop_38()
    {
-              logic_uScriptAct_Delay_uScriptAct_Delay_38.Stop(logic_uScriptAct_Delay_Duration_38, ref logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
+              logic_uScriptAct_Delay_uScriptAct_Delay_38.Stop(logic_uScriptAct_Delay_Duration_38, out logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
                logic_uScriptAct_Delay_DrivenDelay_38 = true;
                if ( true == logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay )
                {
@@ -836,7 +835,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
 
    void Relay_Remaining_38()
    {
-              logic_uScriptAct_Delay_uScriptAct_Delay_38.Remaining(logic_uScriptAct_Delay_Duration_38, ref logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
+              logic_uScriptAct_Delay_uScriptAct_Delay_38.Remaining(logic_uScriptAct_Delay_Duration_38, out logic_uScriptAct_Delay_TimeRemaining_38, logic_uScriptAct_Delay_SingleFrame_38);
                logic_uScriptAct_Delay_DrivenDelay_38 = true;
                if ( true == logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay )
                {
@@ -849,7 +848,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_17.uScriptDestroy -= new uScript_G
    /// </summary>
    void Relay_DrivenDelay_38()
    {
-              logic_uScriptAct_Delay_DrivenDelay_38 = logic_uScriptAct_Delay_uScriptAct_Delay_38.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_38);
+              logic_uScriptAct_Delay_DrivenDelay_38 = logic_uScriptAct_Delay_uScriptAct_Delay_38.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_38);
                if ( true == logic_uScriptAct_Delay_DrivenDelay_38 && logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay )
                {
                   Relay_In_41();
