@@ -8,9 +8,6 @@ using UnityEngine;
 /// <summary>
 /// Graphs used for ad manager for video 
 /// </summary>
-[NodePath("Graphs")]
-[System.Serializable]
-[FriendlyName("Ad Manager Video","")]
 public partial class AdsManagerVideo : uScriptLogic
 {
 

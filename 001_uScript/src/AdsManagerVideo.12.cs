@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.PersistentData;
 
 public partial class AdsManagerVideo : uScriptLogic
 {

@@ -1,8 +1,4 @@
 using System;
-using uScript.Conditions;
-using uScript.Events;
-using uScript.Actions;
-using uScript.Evaluators;
 using UnityEngine;
 
 
