@@ -20,7 +20,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // The value passes through the SetGameObject node rather than being assigned directly. The
       // local listener is whatever that node writes to its out parameter.
       logic_uScriptAct_SetGameObject_Value_375 = AdEventListener;
-         bool logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375_Out = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375.In(logic_uScriptAct_SetGameObject_Value_375, out logic_uScriptAct_SetGameObject_TargetGameObject_375);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375.In(logic_uScriptAct_SetGameObject_Value_375, out logic_uScriptAct_SetGameObject_TargetGameObject_375); bool logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375_Out = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375.Out;
          
          
          // From here on, the local listener is the only object that handlers are moved to or taken
