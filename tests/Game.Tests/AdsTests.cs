@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class AdsTests
+{
+    static void Start()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = Path.Combine(Path.GetTempPath(), "ads-tests-" + Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
+    static void SetString(string key, string collection, string value) { new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value); }
+    static void SetInt(string key, string collection, int value) { new uScriptAct_SetPersistentDataInt().In(key, collection, PersistentData.DataType.Persistent, value); }
+    static void SetBool(string key, string collection, bool value) { new uScriptAct_SetPersistentDataBool().In(key, collection, PersistentData.DataType.Persistent, value); }
+    static int GetInt(string key, string collection) { int v; new uScriptAct_GetPersistentDataInt().In(key, collection, PersistentData.DataType.Persistent, 0, out v); return v; }
+    static bool GetBool(string key, string collection) { bool v; new uScriptAct_GetPersistentDataBool().In(key, collection, PersistentData.DataType.Persistent, false, out v); return v; }
+
+    [Fact]
+    public void RewardedVideoGrantsCoinsAndCardsWithInputBlockedMeanwhile()
+    {
+        Start();
+        SetString("EarnCoinsGoogle", "Chartboost", "EarnCoins");
+        SetInt("CoinReward", "Ads", 25);
+        SetBool("DoubleAdsReward", "Ads", true);
+        var listener = new GameObject("AdEventListener");
+        var blocker = new GameObject("InputBlocker");
+        blocker.SetActive(false);
+        var button = new GameObject("VidButton");
+        var watched = new List<int>();
+        button.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "VidWatched") watched.Add(e.EventData); };
+        var ads = new GameObject("AdsManager").AddComponent<AdsManagerVideo_Component>();
+        ads.AdEventListener = listener;
+        ads.InputBlocker = blocker;
+        ads.Cards = 3;
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(listener, "ReloadEarnCoins", "Chartboost");
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(ads.gameObject, "WatchChartboost", button);
+        bool blocked = false;
+        for (int i = 0; i < 200; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
+
+        Assert.True(blocked);
+        Assert.False(blocker.activeSelf);
+        Assert.Equal(50, GetInt("Coins", "Default"));
+        Assert.Equal(3, GetInt("PrizeCards", "Default"));
+        Assert.Equal(new[] { 50 }, watched);
+        Assert.False(GetBool("FullScreenAdActive", "Ads"));
+    }
+}
