@@ -438,7 +438,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private bool logic_uScriptCon_CompareString_Same_146 = true;
     private bool logic_uScriptCon_CompareString_Different_146 = true;
     private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_148 = new uScriptAct_Log( );
-    private System.Object logic_uScriptAct_Log_Prefix_148 = "Ads Manager Static - AdMob failure: ";
+    private System.Object logic_uScriptAct_Log_Prefix_148 = "Ads Manager Video - AdMob failure: ";
     private System.Object[] logic_uScriptAct_Log_Target_148 = new System.Object[]{};
     private System.Object logic_uScriptAct_Log_Postfix_148 = (string.Empty);
     private bool logic_uScriptAct_Log_Out_148 = true;

@@ -189,14 +189,14 @@ UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_377 = default(UnityE
 UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_377 = default(UnityEngine.GameObject);
 bool logic_uScriptCon_CompareBool_Bool_378 = (bool)false;
 /// <summary>
-/// Uses the same raw DataType value as the cooldown write and the coin add. A mismatch would make
-/// this read a different saved set from the one written.
+/// Read under the saved type (0): the cooldown write and the coin add use All (2), which writes
+/// every type, but a read under All finds nothing.
 /// </summary>
-PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_389 = (PersistentData.DataType)2;
+PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_389 = (PersistentData.DataType)0;
 bool logic_uScriptAct_GetPersistentDataBool_defaultValue_389 = (bool)false;
 bool logic_uScriptAct_GetPersistentDataBool_valueData_389 = (bool)false;
 bool logic_uScriptCon_CompareBool_Bool_390 = (bool)false;
-PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_391 = (PersistentData.DataType)2;
+PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_391 = (PersistentData.DataType)0;
 bool logic_uScriptAct_GetPersistentDataBool_defaultValue_391 = (bool)false;
 bool logic_uScriptAct_GetPersistentDataBool_valueData_391 = (bool)false;
 int logic_uScriptAct_GetPersistentDataInt_defaultValue_401 = (int)0;

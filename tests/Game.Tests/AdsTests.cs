@@ -23,29 +23,35 @@ public class AdsTests
     public void RewardedVideoGrantsCoinsAndCardsWithInputBlockedMeanwhile()
     {
         Start();
-        SetString("EarnCoinsGoogle", "Chartboost", "EarnCoins");
+        SetString("EarnCoinsiOS", "Chartboost", "EarnCoins");
         SetInt("CoinReward", "Ads", 25);
         SetBool("DoubleAdsReward", "Ads", true);
         var listener = new GameObject("AdEventListener");
         var blocker = new GameObject("InputBlocker");
         blocker.SetActive(false);
+        var sound = new GameObject("SoundManager");
         var button = new GameObject("VidButton");
         var watched = new List<int>();
         button.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "VidWatched") watched.Add(e.EventData); };
-        var ads = new GameObject("AdsManager").AddComponent<AdsManagerVideo_Component>();
+        var manager = new GameObject("AdsManager");
+        manager.SetActive(false);
+        var ads = manager.AddComponent<AdsManagerVideo_Component>();
         ads.AdEventListener = listener;
         ads.InputBlocker = blocker;
+        ads.SoundManager = sound;
         ads.Cards = 3;
+        manager.SetActive(true);
         EngineLoop.Run(2);
         new uScriptAct_SendSignalString().SendSignal(listener, "ReloadEarnCoins", "Chartboost");
         EngineLoop.Run(3);
 
         new uScriptAct_SendSignalGameObject().SendSignal(ads.gameObject, "WatchChartboost", button);
-        bool blocked = false;
-        for (int i = 0; i < 200; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
+        bool blocked = false, muted = false;
+        for (int i = 0; i < 200; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; muted |= !sound.activeSelf; }
 
-        Assert.True(blocked);
+        Assert.True(blocked && muted);
         Assert.False(blocker.activeSelf);
+        Assert.True(sound.activeSelf);
         Assert.Equal(50, GetInt("Coins", "Default"));
         Assert.Equal(3, GetInt("PrizeCards", "Default"));
         Assert.Equal(new[] { 50 }, watched);
