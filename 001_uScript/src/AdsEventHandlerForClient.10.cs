@@ -1,7 +1,5 @@
-using uScript;
 using System;
 #if UNITY_5_5_OR_NEWER
-using UnityEngine.Networking;
 using UnityEngine.Events;
 #endif // UNITY_5_5_OR_NEWER
 using UnityEngine;

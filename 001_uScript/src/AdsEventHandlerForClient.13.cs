@@ -2,16 +2,7 @@
 #pragma warning disable 219
 #pragma warning disable 414
 using System;
-using Detox;
-using Detox.Characters;
-using Detox.Data;
-using Detox.Flow;
-using Detox.FlowGraph;
-using Detox.Quests;
-using Detox.Scripting;
-using Detox.Utility;
 using UnityEngine;
-using UnityEngine.Networking;
 using Random = UnityEngine.Random;
 
 public partial class AdsEventHandlerForClient : uScriptLogic

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Ads Event Handler For Client", "")]
 public partial class AdsEventHandlerForClient : uScriptLogic
 {
     /// <summary>

@@ -27,7 +27,7 @@ public partial class AdsEventHandlerForClient : uScriptLogic
 			System.Array.Resize<UnityEngine.GameObject>(ref Test_0, count);
 		}
 		Test_0[index++] = SoundManager;
-		logic_uScriptAct_Toggle_uScriptAct_Toggle_114.Toggle( Test_0, out ToggleState_1 );
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_114.Toggle( Test_0, ToggleState_1 );
 	}
 	/// <summary>
 	/// Turns the Active state of targeted GameObjects on.

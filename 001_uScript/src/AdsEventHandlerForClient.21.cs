@@ -2,7 +2,6 @@
 
 using UnityEngine;
 using System;
-using UnityEngine.Networking;
 
 public partial class AdsEventHandlerForClient : uScriptLogic
 {

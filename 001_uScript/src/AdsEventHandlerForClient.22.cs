@@ -4,13 +4,10 @@ using System.Net.Security;
 using System.Net.Sockets;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
-using UnityEngine.Networking;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.Networking.NetworkSystem;
-using UnityEngine.Networking.Match;
 
 public partial class AdsEventHandlerForClient : uScriptLogic
 {

@@ -35,7 +35,7 @@ public partial class AdsEventHandlerForClient : uScriptLogic
       {
          GameObject logic_uScriptAct_SetGameObject_SetGameObject_UnityEngine_GameObject = local_75_UnityEngine_GameObject;
          
-         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_25.In(logic_uScriptAct_SetGameObject_SetGameObject_UnityEngine_GameObject, ref local_UnityEngine_GameObject_UnityEngine_GameObject);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_25.In(logic_uScriptAct_SetGameObject_SetGameObject_UnityEngine_GameObject, out local_UnityEngine_GameObject_UnityEngine_GameObject);
       }
       // Assigned on every call, before the change test, so the comparison below always uses the
       // freshly resolved object.

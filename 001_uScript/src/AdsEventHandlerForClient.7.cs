@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
 
 using Random = UnityEngine.Random;
 public partial class AdsEventHandlerForClient : uScriptLogic

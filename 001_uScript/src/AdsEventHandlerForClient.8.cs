@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptCode;
 
 public partial class AdsEventHandlerForClient : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
 
 [AddComponentMenu("uScript/Graphs/AdsEventHandlerForClient")]
 public class AdsEventHandlerForClient_Component : uScriptCode

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
-using MinRegion=UnityEngine.Networking.Types.MinRegion;
-using MaxRegion=UnityEngine.Networking.Types.MaxRegion;
-using CompatibilityTest = UnityEngine.Networking.Types.CompatibilityTest;
-using CheckVersionType = UnityEngine.Networking.Types.CheckVersionType;
 
 
 public partial class AdsManagerStatic : uScriptLogic

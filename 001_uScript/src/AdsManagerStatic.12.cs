@@ -3,7 +3,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptCode;
 
 public partial class AdsManagerStatic : uScriptLogic
 {
