@@ -801,7 +801,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_411 = new uScriptAct_SetPersistentDataInt( );
     private System.String logic_uScriptAct_SetPersistentDataInt_keyName_411 = (string.Empty);
     private System.String logic_uScriptAct_SetPersistentDataInt_collection_411 = "Default";
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_411 = PersistentData.DataType.Value;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_411 = PersistentData.DataType.End_Session;
     private bool logic_uScriptAct_SetPersistentDataInt_Out_411 = true;
     private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_415 = new uScriptAct_SendSignalGameObject( );
     private System.String logic_uScriptAct_SendSignalGameObject_signalName_415 = (string.Empty);

@@ -16,7 +16,7 @@ public class AdsTests
     static void SetString(string key, string collection, string value) { new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value); }
     static void SetInt(string key, string collection, int value) { new uScriptAct_SetPersistentDataInt().In(key, collection, PersistentData.DataType.Persistent, value); }
     static void SetBool(string key, string collection, bool value) { new uScriptAct_SetPersistentDataBool().In(key, collection, PersistentData.DataType.Persistent, value); }
-    static int GetInt(string key, string collection) { int v; new uScriptAct_GetPersistentDataInt().In(key, collection, PersistentData.DataType.Persistent, 0, out v); return v; }
+    static int GetInt(string key, string collection, PersistentData.DataType type = PersistentData.DataType.Persistent) { int v; new uScriptAct_GetPersistentDataInt().In(key, collection, type, 0, out v); return v; }
     static bool GetBool(string key, string collection) { bool v; new uScriptAct_GetPersistentDataBool().In(key, collection, PersistentData.DataType.Persistent, false, out v); return v; }
 
     [Fact]
@@ -53,8 +53,80 @@ public class AdsTests
         Assert.False(blocker.activeSelf);
         Assert.True(sound.activeSelf);
         Assert.Equal(50, GetInt("Coins", "Default"));
-        Assert.Equal(3, GetInt("PrizeCards", "Default"));
+        Assert.Equal(3, GetInt("PrizeCards", "Default", PersistentData.DataType.End_Session));
         Assert.Equal(new[] { 50 }, watched);
         Assert.False(GetBool("FullScreenAdActive", "Ads"));
+    }
+
+    static T Graph<T>(GameObject go) where T : Component
+    {
+        go.SetActive(false);
+        T c = go.AddComponent<T>();
+        return c;
+    }
+
+    static List<string> Heard(GameObject go)
+    {
+        var heard = new List<string>();
+        go.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        go.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + ":" + e.EventData);
+        return heard;
+    }
+
+    [Fact]
+    public void ClientTurnsARewardedVideoIntoTheGamesSignals()
+    {
+        Start();
+        var listener = new GameObject("AdEventListener");
+        var toListener = Heard(listener);
+        var client = new GameObject("AdsClient");
+        var handler = Graph<AdsEventHandlerForClient_Component>(client);
+        var toClient = Heard(client);
+        handler.AdEventListener = listener;
+        client.SetActive(true);
+        EngineLoop.Run(2);
+        var location = ChartboostSDK.CBLocation.locationFromName("EarnCoins");
+        ChartboostSDK.Chartboost.cacheRewardedVideo(location);
+        EngineLoop.Run(2);
+        ChartboostSDK.Chartboost.showRewardedVideo(location);
+        EngineLoop.Run(10);
+
+        Assert.Contains("EarnAdReward", toClient);
+        Assert.Contains("RewardedVideoDoneChartboost:EarnCoins", toListener);
+        Assert.Equal(1, GetInt("LastPriority", "AdPriorityVideo"));
+        Assert.False(GetBool("FullScreenAdActive", "Ads"));
+    }
+
+    [Fact]
+    public void RewardCallbackGrantsCardsAndReturnsToTheMenu()
+    {
+        Start();
+        SetInt("VidTimerMins", "Ads", 5);
+        var prizeMenu = new GameObject("PrizeMenu");
+        var owner = new GameObject("OwnerMenu");
+        var toOwner = Heard(owner);
+        var toPrize = new List<string>();
+        prizeMenu.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => toPrize.Add(e.Signal + ":" + e.EventData.name);
+        var button = new GameObject("VidButton");
+        var watched = new List<string>();
+        button.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => watched.Add(e.Signal);
+        var go = new GameObject("AdsClient");
+        var reward = Graph<AdsRewardHandler_Component>(go);
+        reward.Cards = 2;
+        reward.PrizeMenu = prizeMenu;
+        reward.OwnerMenu = owner;
+        reward.PrizePool = new GameObject("PrizePool");
+        reward.ReturnToMenu = new GameObject("MainMenu");
+        go.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "AdRewardCallback", button);
+        new uScriptAct_SendSignal().SendSignal(go, "EarnAdReward");
+        EngineLoop.Run(2);
+
+        Assert.Equal(2, GetInt("PrizeCards", "Default", PersistentData.DataType.End_Session));
+        Assert.Equal(new[] { "PrizePool:PrizePool", "MenuOpen:MainMenu" }, toPrize);
+        Assert.Contains("MenuCloseIgnorePrevious", toOwner);
+        Assert.Equal(new[] { "VidWatched" }, watched);
     }
 }
