@@ -1,14 +1,13 @@
-// Stand-in for the uScript node uScriptAct_Toggle: turns each Target on, off or the other way (with all its children unless IgnoreChildren); OnOut, OffOut or ToggleOut is raised for what was done.
+// Stand-in for the uScript node uScriptAct_Toggle: turns each Target on, off or the other way (with all its children unless IgnoreChildren); then raises OnOut, OffOut or ToggleOut.
 using UnityEngine;
 
 public class uScriptAct_Toggle : uScriptLogic
 {
-
-    public bool Out { get { return true; } }
-    // Every graph subscribes to these outputs as events.
     public event System.EventHandler OnOut;
     public event System.EventHandler OffOut;
     public event System.EventHandler ToggleOut;
+
+    public bool Out { get { return true; } }
 
     public void TurnOn(GameObject[] Target, bool IgnoreChildren) { Run(Target, IgnoreChildren, 1); }
 
@@ -19,13 +18,18 @@ public class uScriptAct_Toggle : uScriptLogic
     void Run(GameObject[] targets, bool ignoreChildren, int mode)
     {
         if (targets != null) foreach (GameObject go in targets) if (go != null) Set(go, ignoreChildren, mode);
-        System.EventHandler done = mode == 1 ? OnOut : mode == 0 ? OffOut : ToggleOut;
-        if (done != null) done(this, System.EventArgs.Empty);
+        Raise(mode);
     }
 
     static void Set(GameObject go, bool ignoreChildren, int mode)
     {
         go.SetActive(mode == 2 ? !go.activeSelf : mode == 1);
         if (!ignoreChildren) foreach (Transform child in go.transform) Set(child.gameObject, false, mode);
+    }
+
+    void Raise(int mode)
+    {
+        System.EventHandler output = mode == 1 ? OnOut : mode == 0 ? OffOut : ToggleOut;
+        if (output != null) output(this, System.EventArgs.Empty);
     }
 }
