@@ -129,4 +129,115 @@ public class AdsTests
         Assert.Contains("MenuCloseIgnorePrevious", toOwner);
         Assert.Equal(new[] { "VidWatched" }, watched);
     }
+
+    [Fact]
+    public void WatchButtonShowsForTheNetworkThePrioritiesPickAndStartsItsVideo()
+    {
+        Start();
+        SetString("1", "AdPriorityVideo", "AdMob");
+        SetString("2", "AdPriorityVideo", "Chartboost");
+        SetString("EarnCoinsiOS", "Chartboost", "EarnCoins");
+        SetInt("Sessions", "Default", 5);
+        SetBool("FreeButtonShow", "Default", true);
+        ChartboostSDK.Chartboost.cacheRewardedVideo(ChartboostSDK.CBLocation.locationFromName("EarnCoins"));
+        EngineLoop.Run(2);
+        var manager = new GameObject("AdsManager");
+        var watch = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => watch.Add(e.Signal + ":" + e.EventData.name);
+        var button = new GameObject("Button");
+        button.SetActive(false);
+        var go = new GameObject("VidButton");
+        var vid = Graph<VidButton_Component>(go);
+        vid.AdsManager = manager;
+        vid.Button = button;
+        vid.BPIcon = new GameObject("BPIcon");
+        vid.CardIcon = new GameObject("CardIcon");
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.True(button.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(go, "WatchVid");
+        EngineLoop.Run(2);
+
+        Assert.Equal(new[] { "WatchChartboost:VidButton" }, watch);
+    }
+
+    [Fact]
+    public void FreeCoinsPurchaseAddsTheGiftCoins()
+    {
+        Start();
+        SetBool("AmazonUnderground", "Default", true);
+        SetInt("AmazonUndergroundCoins", "Default", 100);
+        SetInt("Coins", "Default", 20);
+        var go = new GameObject("FreeCoins");
+        var free = Graph<FreeCoins_Component>(go);
+        free.Footer = new GameObject("Footer");
+        free.FreeButton = new GameObject("FreeButton");
+        free.FreeSlider = new GameObject("FreeSlider");
+        free.Notif = new GameObject("Notif");
+        free.Timer = new GameObject("Timer");
+        go.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "Purchase");
+        EngineLoop.Run(2);
+
+        Assert.Equal(120, GetInt("Coins", "Default"));
+    }
+
+    [Fact]
+    public void CrossPromoOpensThePromoChosenForThePlatform()
+    {
+        Start();
+        Application.platform = RuntimePlatform.Android;
+        SetString("CrossPromo2Google", "Settings", "http://localhost/promo2");
+        SetString("CrossPromo2Amazon", "Settings", "http://localhost/amazon2");
+        var go = new GameObject("CrossPromo");
+        var promo = Graph<CrossPromoSystem_Component>(go);
+        promo.Panel = new GameObject("Panel");
+        go.SetActive(true);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignal().SendSignal(go, "CrossPromo2");
+        EngineLoop.Run(1);
+
+        Application.platform = RuntimePlatform.LinuxPlayer;
+        Assert.Equal("http://localhost/promo2", Application.lastOpenedURL);
+    }
+
+    [Fact]
+    public void ConsentStateIsSavedAndAppliedToTheNetworks()
+    {
+        Start();
+        var startup = new GameObject("Startup");
+        var go = new GameObject("AdsDataConsent");
+        var consent = Graph<AdsDataConsent_Component>(go);
+        consent.StartupListener = startup;
+        go.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignalBool().SendSignal(go, "SetGDPRState", true);
+        EngineLoop.Run(1);
+
+        Assert.True(GetBool("DataSellConsent", "Settings"));
+        Assert.True(VungleAdsManager.Instance.GetDataConsentState());
+    }
+
+    [Fact]
+    public void PriorityOverrideKeepsAChangedBoolKeysValue()
+    {
+        Start();
+        var go = new GameObject("AdPriorityOverrides");
+        var overrides = Graph<AdPriorityOverrides_Component>(go);
+        overrides.PriorityCollection = "AdPriorityVideo";
+        overrides.PriorityIteratorBools = new GameObject("Bools");
+        overrides.PriorityIteratorStrings = new GameObject("Strings");
+        go.SetActive(true);
+        EngineLoop.Run(2);
+
+        SetBool("AdMob", "AdPriorityVideo", true);
+        EngineLoop.Run(2);
+
+        Assert.True(GetBool("AdMob", "AdPriorityVideo"));
+    }
 }
