@@ -13,7 +13,7 @@ public class AdsTests
         PersistentData.Reload();
     }
 
-    static void SetString(string key, string collection, string value) { new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value); }
+    static void SetString(string key, string collection, string value, PersistentData.DataType type = PersistentData.DataType.Persistent) { new uScriptAct_SetPersistentDataString().In(key, collection, type, value); }
     static void SetInt(string key, string collection, int value) { new uScriptAct_SetPersistentDataInt().In(key, collection, PersistentData.DataType.Persistent, value); }
     static void SetBool(string key, string collection, bool value) { new uScriptAct_SetPersistentDataBool().In(key, collection, PersistentData.DataType.Persistent, value); }
     static int GetInt(string key, string collection, PersistentData.DataType type = PersistentData.DataType.Persistent) { int v; new uScriptAct_GetPersistentDataInt().In(key, collection, type, 0, out v); return v; }
@@ -190,8 +190,8 @@ public class AdsTests
     {
         Start();
         Application.platform = RuntimePlatform.Android;
-        SetString("CrossPromo2Google", "Settings", "http://localhost/promo2");
-        SetString("CrossPromo2Amazon", "Settings", "http://localhost/amazon2");
+        SetString("CrossPromo2Google", "Settings", "http://localhost/promo2", PersistentData.DataType.Settings);
+        SetString("CrossPromo2Amazon", "Settings", "http://localhost/amazon2", PersistentData.DataType.Settings);
         var go = new GameObject("CrossPromo");
         var promo = Graph<CrossPromoSystem_Component>(go);
         promo.Panel = new GameObject("Panel");
