@@ -19,7 +19,7 @@ public static class Player
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
   --signal FRAME:NAME[=VALUE]  send the signal NAME at FRAME with no target, as the game's Send Signal nodes do
-                            (VALUE an int, a float, true/false or else a string; none: a plain signal)
+                            (VALUE an int, a float, true/false, @OBJECT for an object or else a string; none: a plain signal)
   --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false or a string)
   --help                    this text
 With no --object, the startup graph Load is started as the first scene would.";
@@ -136,6 +136,7 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
         if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
+        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(null, name, GameObject.Find(value.Substring(1)));
         return () => new uScriptAct_SendSignalString().SendSignal(null, name, value);
     }
     static Action CustomEvent(string name, string value)
