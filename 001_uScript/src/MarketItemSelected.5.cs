@@ -499,7 +499,7 @@ public partial class MarketItemSelected : uScriptLogic {
     /// so it stops reading true once DrivenDelay returns false.
     /// </summary>
     private void Relay_DrivenDelay_269() {
-        logic_uScriptAct_Delay_DrivenDelay_269 = logic_uScriptAct_Delay_uScriptAct_Delay_269.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_269);
+        logic_uScriptAct_Delay_DrivenDelay_269 = logic_uScriptAct_Delay_uScriptAct_Delay_269.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_269);
         // The signal is sent only when the node still reports being driven and also reports
         // AfterDelay; if either is false on this tick, nothing is sent.
         if (logic_uScriptAct_Delay_DrivenDelay_269 && logic_uScriptAct_Delay_uScriptAct_Delay_269.AfterDelay) {
