@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.QualitySettings: the engine's default quality levels and the one in use; nothing is rendered.
+namespace UnityEngine
+{
+    public static class QualitySettings
+    {
+        static readonly string[] s_Names = { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
+        static int s_Level = 3;
+        public static string[] names { get { return (string[])s_Names.Clone(); } }
+        public static int GetQualityLevel() { return s_Level; }
+        public static void SetQualityLevel(int index) { s_Level = Mathf.Clamp(index, 0, s_Names.Length - 1); }
+    }
+}
