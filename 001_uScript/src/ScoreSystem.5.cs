@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using uScript;
 
 public partial class ScoreSystem : uScriptLogic
 {
@@ -10,11 +9,6 @@ public partial class ScoreSystem : uScriptLogic
 	/// These handlers only forward the action's event to its relay. The graph logic stays in the
 	/// Relay_ methods.
 	/// </summary>
-	private void uScriptAct_GP_PostUserScore_PostFailed_546(System.Object o, EventArgs e)
-	{
-		Relay_PostFailed_546();
-	}
-	
 	private void uScriptAct_GC_PostUserScore_Finished_551(System.Object o, EventArgs e)
 	{
 		Relay_Finished_551();
