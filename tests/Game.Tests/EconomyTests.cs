@@ -24,14 +24,132 @@ public class EconomyTests
         new uScriptAct_SendCustomEvent().SendCustomEvent(name, uScriptCustomEvent.SendGroup.Source, root);
     }
 
+
+    static int HoursLeft(string key)
+    {
+        uScriptAct_GetPersistentDataTime time = new uScriptAct_GetPersistentDataTime();
+        string at, diff;
+        int h, m, sec;
+        time.In(key, "Default", PersistentData.DataType.PLAYER_PREF, "", out at, "hh:mm", out diff, out h, out m, out sec);
+        return time.InFuture ? h : -1;
+    }
+
+    static void Set(string key, PersistentData.DataType type, int value)
+    {
+        new uScriptAct_SetPersistentDataInt().In(key, "Default", type, value);
+    }
+
+
+    [Fact]
+    public void MarketTimerRunsOutAndStallsAreRolledAgain()
+    {
+        Start();
+        Set("MarketTimerHours", PersistentData.DataType.FILE, 4);
+        GameObject market = new GameObject("Market");
+        market.SetActive(false);
+        MarketSystem_Component system = market.AddComponent<MarketSystem_Component>();
+        string rolled = "";
+        foreach (string stall in new[] { "MarketCommon", "MarketRare", "MarketEpic" })
+        {
+            GameObject target = new GameObject(stall);
+            target.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => rolled += stall + ":" + e.Signal + ":" + e.EventData.name + " ";
+            typeof(MarketSystem_Component).GetProperty(stall).SetValue(system, target);
+        }
+        system.Card1 = new GameObject("Card1");
+        system.Card2 = new GameObject("Card2");
+        system.Card3 = new GameObject("Card3");
+        market.SetActive(true);
+        EngineLoop.Run(3);
+
+        Assert.Equal(3, HoursLeft("MarketTime"));
+        Assert.Equal("MarketCommon:RaritySet:Card1 MarketRare:RaritySet:Card2 MarketEpic:RaritySet:Card3 ", rolled);
+    }
+
+
+    static string Text(string key)
+    {
+        string value;
+        new uScriptAct_GetPersistentDataString().In(key, "Default", PersistentData.DataType.Persistent, "none", out value);
+        return value;
+    }
+
+    static void Signal(GameObject target, string name, GameObject data)
+    {
+        new uScriptAct_SendSignalGameObject().SendSignal(target, name, data);
+    }
+
+    static MarketItemSelected_Component PoolItem(string name, Transform parent)
+    {
+        GameObject go = new GameObject(name);
+        go.SetActive(false);
+        if (parent != null) go.transform.parent = parent;
+        MarketItemSelected_Component item = go.AddComponent<MarketItemSelected_Component>();
+        item.Key = name;
+        item.IsPowerup = true;
+        item.Price = 500;
+        item.SellQTY = 2;
+        return item;
+    }
+
+    [Fact]
+    public void PrizeRollPicksAnItemOfTheCategoryWhoseBandHoldsTheRoll()
+    {
+        Start();
+        GameObject stall = new GameObject("MarketCommon");
+        stall.SetActive(false);
+        PrizeCategorySelect_Component select = stall.AddComponent<PrizeCategorySelect_Component>();
+        select.BypassWeaponGuarantee = true;
+        select.Cat2Percent = 100;
+        string got = "";
+        for (int n = 1; n <= 8; n++)
+        {
+            GameObject cat = new GameObject("Cat" + n);
+            cat.transform.parent = stall.transform;
+            GameObject prize = new GameObject("Prize" + n);
+            prize.transform.parent = cat.transform;
+            string name = prize.name;
+            prize.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => got += name + ":" + e.Signal + ":" + e.EventData.name + " ";
+            typeof(PrizeCategorySelect_Component).GetProperty("Cat" + n).SetValue(select, cat);
+        }
+        stall.SetActive(true);
+        EngineLoop.Run(2);
+
+        Signal(stall, "RaritySet", new GameObject("Card1"));
+
+        Assert.Equal("Prize2:PrizeSet:Card1 ", got);
+    }
+
+    [Fact]
+    public void PoolItemSetOnACardFillsTheCardsSlotAndAwardsIt()
+    {
+        Start();
+        GameObject card = new GameObject("Card1");
+        string awarded = "";
+        card.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => awarded += e.Signal + ":" + e.EventData.name + " ";
+        MarketItemSelected_Component item = PoolItem("Boost", null);
+        item.Item1 = card;
+        item.gameObject.SetActive(true);
+        EngineLoop.Run(2);
+
+        Signal(item.gameObject, "PrizeSet", card);
+        EngineLoop.Run(30);
+
+        Assert.Equal(500, Int("MarketPrice1", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal(2, Int("MarketQty1", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal("Boost", Text("Card1"));
+        Assert.Equal("PrizeAwarded:Boost ", awarded);
+    }
+
     [Fact]
     public void XPEarnedInARunIsAddedAndLevelsUpFromTheXPList()
     {
         Start();
         GameObject root = new GameObject("GameplayEventRoot");
         GameObject owner = new GameObject("XP");
+        owner.SetActive(false);
         XPSystem_Component xp = owner.AddComponent<XPSystem_Component>();
         xp.GameplayEventRoot = root;
+        owner.SetActive(true);
         EngineLoop.Run(2);
 
         Event(root, "HoverStart");
