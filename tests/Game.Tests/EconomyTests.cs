@@ -140,6 +140,133 @@ public class EconomyTests
         Assert.Equal("PrizeAwarded:Boost ", awarded);
     }
 
+
+    [Fact]
+    public void CardBuysItsItemWithCoinsAndTheStockGoesDown()
+    {
+        Start();
+        Set("Coins", PersistentData.DataType.Persistent, 1200);
+        GameObject card = new GameObject("Card1");
+        card.SetActive(false);
+        card.AddComponent<MarketItem_Component>().ItemNum = "1";
+        MarketItemSelected_Component item = PoolItem("Boost", null);
+        item.Item1 = card;
+        card.SetActive(true);
+        item.gameObject.SetActive(true);
+        EngineLoop.Run(2);
+        Signal(item.gameObject, "PrizeSet", card);
+        EngineLoop.Run(30);
+
+        new uScriptAct_SendSignal().SendSignal(card, "Purchase");
+        EngineLoop.Run(30);
+
+        Assert.Equal(700, Int("Coins", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal(1, Int("Boost", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal(1, Int("MarketQty1", "Default", PersistentData.DataType.Persistent));
+    }
+
+
+    static GameObject Child(string name, Transform parent)
+    {
+        GameObject go = new GameObject(name);
+        if (parent != null) go.transform.parent = parent;
+        return go;
+    }
+
+    [Fact]
+    public void BankAndMarketTabsShowOneMenuAtATime()
+    {
+        Start();
+        GameObject root = new GameObject("Bank");
+        root.SetActive(false);
+        BankMarketController_Component tabs = root.AddComponent<BankMarketController_Component>();
+        tabs.BankMenu = Child("BankMenu", root.transform);
+        tabs.MarketMenu = Child("MarketMenu", root.transform);
+        tabs.BankButton = Child("BankButton", root.transform);
+        tabs.MarketButton = Child("MarketButton", root.transform);
+        root.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(root, "MarketOpen");
+        EngineLoop.Run(2);
+        Assert.True(tabs.MarketMenu.activeSelf);
+        Assert.False(tabs.BankMenu.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(root, "BankOpen");
+        EngineLoop.Run(2);
+        Assert.True(tabs.BankMenu.activeSelf);
+        Assert.False(tabs.MarketMenu.activeSelf);
+    }
+
+    [Fact]
+    public void FreePackTileSpendsALevelRewardAndHandsOutItsCards()
+    {
+        Start();
+        Set("Coins", PersistentData.DataType.Persistent, 1000);
+        new uScriptAct_SetPersistentDataInt().In("LevelReward", "XP", PersistentData.DataType.Persistent, 1);
+        GameObject tile = new GameObject("Pack1");
+        tile.SetActive(false);
+        ShopItemLevelReward_Component pack = tile.AddComponent<ShopItemLevelReward_Component>();
+        pack.PackNumber = "1";
+        pack.Cards = 2;
+        pack.PrizeMenu = new GameObject("PrizeMenu");
+        pack.OwnerMenu = new GameObject("ShopMenu");
+        tile.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(tile, "PurchaseFree");
+        EngineLoop.Run(2);
+
+        Assert.Equal(0, Int("LevelReward", "XP", PersistentData.DataType.Persistent));
+        Assert.Equal(1000, Int("Coins", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal(2, Int("PrizeCards", "Default", PersistentData.DataType.End_Session));
+        Assert.Equal(1, Int("GotMiniPack", "Default", PersistentData.DataType.Persistent));
+    }
+
+    [Fact]
+    public void BankBadgeShowsOnceTheCoinsCoverAPack()
+    {
+        Start();
+        uScriptAct_SetPersistentDataTime later = new uScriptAct_SetPersistentDataTime();
+        foreach (string key in new[] { "FreeGiftTime", "FreeGiftTimeFull", "MarketTime" }) later.In(key, "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+        GameObject bank = new GameObject("BankButton");
+        bank.SetActive(false);
+        NotifBankChecker_Component checker = bank.AddComponent<NotifBankChecker_Component>();
+        checker.Notif = new GameObject("Notif");
+        bank.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.False(checker.Notif.activeSelf);
+
+        Set("Coins", PersistentData.DataType.Persistent, 500);
+        EngineLoop.Run(3);
+
+        Assert.True(checker.Notif.activeSelf);
+    }
+
+    [Fact]
+    public void InsideTheBankTheGiftBadgeFollowsItsTimer()
+    {
+        Start();
+        uScriptAct_SetPersistentDataTime later = new uScriptAct_SetPersistentDataTime();
+        later.In("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+        later.In("MarketTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+        GameObject bank = new GameObject("BankMenu");
+        bank.SetActive(false);
+        NotifBankInsideChecker_Component checker = bank.AddComponent<NotifBankInsideChecker_Component>();
+        checker.BankNotif = new GameObject("BankNotif");
+        checker.MarketNotif = new GameObject("MarketNotif");
+        checker.MarketMenu = new GameObject("MarketMenu");
+        later.In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 1, 0, 0);
+        bank.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.False(checker.BankNotif.activeSelf);
+
+        later.In("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 0, 0, -1);
+        EngineLoop.Run(3);
+
+        Assert.True(checker.BankNotif.activeSelf);
+    }
+
     [Fact]
     public void XPEarnedInARunIsAddedAndLevelsUpFromTheXPList()
     {
