@@ -174,6 +174,34 @@ public class EconomyTests
     }
 
     [Fact]
+    public void CardWithoutEnoughCoinsAsksForMoreAndSellsNothing()
+    {
+        Start();
+        Set("Coins", PersistentData.DataType.Persistent, 100);
+        GameObject card = new GameObject("Card1");
+        card.SetActive(false);
+        card.AddComponent<MarketItem_Component>().ItemNum = "1";
+        MarketItemSelected_Component item = PoolItem("Boost", null);
+        item.Item1 = card;
+        card.SetActive(true);
+        item.gameObject.SetActive(true);
+        EngineLoop.Run(2);
+        Signal(item.gameObject, "PrizeSet", card);
+        EngineLoop.Run(30);
+        string asked = "";
+        System.Action<string, object> heard = (name, value) => asked += name;
+        uScriptAct_SendCustomEvent.Sent += heard;
+
+        new uScriptAct_SendSignal().SendSignal(card, "Purchase");
+        EngineLoop.Run(5);
+        uScriptAct_SendCustomEvent.Sent -= heard;
+
+        Assert.Equal("Display Confirm", asked);
+        Assert.Equal(100, Int("Coins", "Default", PersistentData.DataType.Persistent));
+        Assert.Equal(2, Int("MarketQty1", "Default", PersistentData.DataType.Persistent));
+    }
+
+    [Fact]
     public void BankAndMarketTabsShowOneMenuAtATime()
     {
         Start();
