@@ -142,6 +142,29 @@ public class EconomyTests
 
 
     [Fact]
+    public void ItemRolledAgainForTheSameCardAsksForAReroll()
+    {
+        Start();
+        GameObject category = new GameObject("Cat1");
+        string asked = "";
+        category.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => asked += e.EventName + " ";
+        GameObject card = new GameObject("Card1");
+        MarketItemSelected_Component item = PoolItem("Blueprint", category.transform);
+        item.IsPowerup = false;
+        item.Item1 = card;
+        item.gameObject.SetActive(true);
+        EngineLoop.Run(2);
+
+        Signal(item.gameObject, "PrizeSet", card);
+        EngineLoop.Run(2);
+        Assert.Equal("", asked);
+        Signal(item.gameObject, "PrizeSet", card);
+        EngineLoop.Run(2);
+
+        Assert.Equal("PrizeReroll ", asked);
+    }
+
+    [Fact]
     public void CardBuysItsItemWithCoinsAndTheStockGoesDown()
     {
         Start();
