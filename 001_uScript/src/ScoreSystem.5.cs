@@ -99,7 +99,7 @@ public partial class ScoreSystem : uScriptLogic
 	{
 		{
 			logic_uScriptAct_ConvertFloatToInt_value_8 = local_TotalScore_System_Single;
-			logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.In(logic_uScriptAct_ConvertFloatToInt_value_8, ref logic_uScriptAct_ConvertFloatToInt_result_8);
+			logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.In(logic_uScriptAct_ConvertFloatToInt_value_8, out logic_uScriptAct_ConvertFloatToInt_result_8);
 			local_DistScore_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_8;
 			if (logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.Out)
 			{
@@ -113,7 +113,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_10()
 	{
 		logic_uScriptAct_ConvertIntToString_value_10 = local_DistScore_System_Int32;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.In(logic_uScriptAct_ConvertIntToString_value_10, ref logic_uScriptAct_ConvertIntToString_result_10);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.In(logic_uScriptAct_ConvertIntToString_value_10, out logic_uScriptAct_ConvertIntToString_result_10);
 		local_DistString_System_String = logic_uScriptAct_ConvertIntToString_result_10;
 		if (logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.Out)
 		{
@@ -160,7 +160,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_23()
 	{
 		logic_uScriptAct_ConvertIntToString_value_23 = local_MultiInt_System_Int32;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.In(logic_uScriptAct_ConvertIntToString_value_23, ref logic_uScriptAct_ConvertIntToString_result_23);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.In(logic_uScriptAct_ConvertIntToString_value_23, out logic_uScriptAct_ConvertIntToString_result_23);
 		local_MultiString_System_String = logic_uScriptAct_ConvertIntToString_result_23;
 		if (logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.Out)
 		{
@@ -194,7 +194,7 @@ public partial class ScoreSystem : uScriptLogic
 			
 			logic_uScriptAct_Concatenate_B_24[index++] = local_26_System_String;
 		}
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.In(logic_uScriptAct_Concatenate_A_24, logic_uScriptAct_Concatenate_B_24, logic_uScriptAct_Concatenate_Separator_24, ref logic_uScriptAct_Concatenate_Result_24);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.In(logic_uScriptAct_Concatenate_A_24, logic_uScriptAct_Concatenate_B_24, logic_uScriptAct_Concatenate_Separator_24, out logic_uScriptAct_Concatenate_Result_24);
 		local_MultiString_System_String = logic_uScriptAct_Concatenate_Result_24;
 		if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.Out)
 		{
@@ -259,7 +259,7 @@ public partial class ScoreSystem : uScriptLogic
 	{
 		logic_uScriptAct_DivideFloat_A_37 = local_Dist_System_Single;
 		logic_uScriptAct_DivideFloat_B_37 = DistDivider;
-		logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.In(logic_uScriptAct_DivideFloat_A_37, logic_uScriptAct_DivideFloat_B_37, ref logic_uScriptAct_DivideFloat_FloatResult_37, ref logic_uScriptAct_DivideFloat_IntResult_37);
+		logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.In(logic_uScriptAct_DivideFloat_A_37, logic_uScriptAct_DivideFloat_B_37, out logic_uScriptAct_DivideFloat_FloatResult_37, out logic_uScriptAct_DivideFloat_IntResult_37);
 		local_Dist_System_Single = logic_uScriptAct_DivideFloat_FloatResult_37;
 		if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.Out)
 		{
@@ -277,7 +277,7 @@ public partial class ScoreSystem : uScriptLogic
 	{
 		logic_uScriptAct_SubtractFloat_A_38 = local_Dist_System_Single;
 		logic_uScriptAct_SubtractFloat_B_38 = local_PrevDist_System_Single;
-		logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.In(logic_uScriptAct_SubtractFloat_A_38, logic_uScriptAct_SubtractFloat_B_38, ref logic_uScriptAct_SubtractFloat_FloatResult_38, ref logic_uScriptAct_SubtractFloat_IntResult_38);
+		logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.In(logic_uScriptAct_SubtractFloat_A_38, logic_uScriptAct_SubtractFloat_B_38, out logic_uScriptAct_SubtractFloat_FloatResult_38, out logic_uScriptAct_SubtractFloat_IntResult_38);
 		local_DeltaDist_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_38;
 		if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.Out)
 		{
@@ -295,7 +295,7 @@ public partial class ScoreSystem : uScriptLogic
 	{
 		logic_uScriptAct_MultiplyTwoFloats_A_39 = local_DeltaDist_System_Single;
 		logic_uScriptAct_MultiplyTwoFloats_B_39 = local_Multi_System_Single;
-		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_39.In(logic_uScriptAct_MultiplyTwoFloats_A_39, logic_uScriptAct_MultiplyTwoFloats_B_39, ref logic_uScriptAct_MultiplyTwoFloats_FloatResult_39);
+		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_39.In(logic_uScriptAct_MultiplyTwoFloats_A_39, logic_uScriptAct_MultiplyTwoFloats_B_39, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_39);
 		local_DeltaMultied_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_39;
 		if (logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_39.Out)
 		{
@@ -313,7 +313,7 @@ public partial class ScoreSystem : uScriptLogic
 	{
 		logic_uScriptAct_AddTwoFloats_A_40 = local_TotalScore_System_Single;
 		logic_uScriptAct_AddTwoFloats_B_40 = local_DeltaMultied_System_Single;
-		logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.In(logic_uScriptAct_AddTwoFloats_A_40, logic_uScriptAct_AddTwoFloats_B_40, ref logic_uScriptAct_AddTwoFloats_FloatResult_40);
+		logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.In(logic_uScriptAct_AddTwoFloats_A_40, logic_uScriptAct_AddTwoFloats_B_40, out logic_uScriptAct_AddTwoFloats_FloatResult_40);
 		local_TotalScore_System_Single = logic_uScriptAct_AddTwoFloats_FloatResult_40;
 		if (logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.Out)
 		{
@@ -330,7 +330,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_41()
 	{
 		logic_uScriptAct_SetFloat_Value_41 = local_Dist_System_Single;
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(logic_uScriptAct_SetFloat_Value_41, ref logic_uScriptAct_SetFloat_Target_41);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(logic_uScriptAct_SetFloat_Value_41, out logic_uScriptAct_SetFloat_Target_41);
 		local_PrevDist_System_Single = logic_uScriptAct_SetFloat_Target_41;
 		if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.Out)
 		{
@@ -376,7 +376,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_56()
 	{
 		logic_uScriptAct_ConvertFloatToInt_value_56 = local_Multi_System_Single;
-		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.In(logic_uScriptAct_ConvertFloatToInt_value_56, ref logic_uScriptAct_ConvertFloatToInt_result_56);
+		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.In(logic_uScriptAct_ConvertFloatToInt_value_56, out logic_uScriptAct_ConvertFloatToInt_result_56);
 		local_MultiInt_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_56;
 		if (logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.Out)
 		{
@@ -425,7 +425,7 @@ public partial class ScoreSystem : uScriptLogic
 	/// </summary>
 	private void Relay_In_65()
 	{
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(logic_uScriptAct_SetFloat_Value_65, ref logic_uScriptAct_SetFloat_Target_65);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(logic_uScriptAct_SetFloat_Value_65, out logic_uScriptAct_SetFloat_Target_65);
 		local_Multi_System_Single = logic_uScriptAct_SetFloat_Target_65;
 		if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.Out)
 		{
@@ -442,7 +442,7 @@ public partial class ScoreSystem : uScriptLogic
 	/// </summary>
 	private void Relay_In_67()
 	{
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(logic_uScriptAct_SetFloat_Value_67, ref logic_uScriptAct_SetFloat_Target_67);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(logic_uScriptAct_SetFloat_Value_67, out logic_uScriptAct_SetFloat_Target_67);
 		local_DeltaDist_System_Single = logic_uScriptAct_SetFloat_Target_67;
 		local_DeltaMultied_System_Single = logic_uScriptAct_SetFloat_Target_67;
 		local_Dist_System_Single = logic_uScriptAct_SetFloat_Target_67;
@@ -503,7 +503,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_79()
 	{
 		logic_uScriptAct_SetFloat_Value_79 = local_Multi_System_Single;
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(logic_uScriptAct_SetFloat_Value_79, ref logic_uScriptAct_SetFloat_Target_79);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(logic_uScriptAct_SetFloat_Value_79, out logic_uScriptAct_SetFloat_Target_79);
 		local_MultiHigh_System_Single = logic_uScriptAct_SetFloat_Target_79;
 		if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.Out)
 		{
@@ -568,7 +568,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_93()
 	{
 		logic_uScriptAct_Delay_Duration_93 = WrapUpDelay;
-		logic_uScriptAct_Delay_uScriptAct_Delay_93.In(logic_uScriptAct_Delay_Duration_93, ref logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
+		logic_uScriptAct_Delay_uScriptAct_Delay_93.In(logic_uScriptAct_Delay_Duration_93, out logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
 		logic_uScriptAct_Delay_DrivenDelay_93 = true;
 		if (logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
 		{
@@ -581,7 +581,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_Stop_93()
 	{
 		logic_uScriptAct_Delay_Duration_93 = WrapUpDelay;
-		logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(logic_uScriptAct_Delay_Duration_93, ref logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
+		logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(logic_uScriptAct_Delay_Duration_93, out logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
 		logic_uScriptAct_Delay_DrivenDelay_93 = true;
 		if (logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
 		{
@@ -594,7 +594,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_Remaining_93()
 	{
 		logic_uScriptAct_Delay_Duration_93 = WrapUpDelay;
-		logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(logic_uScriptAct_Delay_Duration_93, ref logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
+		logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(logic_uScriptAct_Delay_Duration_93, out logic_uScriptAct_Delay_TimeRemaining_93, logic_uScriptAct_Delay_SingleFrame_93);
 		logic_uScriptAct_Delay_DrivenDelay_93 = true;
 		if (logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
 		{
@@ -610,7 +610,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_DrivenDelay_93()
 	{
 		logic_uScriptAct_Delay_Duration_93 = WrapUpDelay;
-		logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_93);
+		logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_93);
 		if (logic_uScriptAct_Delay_DrivenDelay_93 && logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
 		{
 			Relay_False_252();
@@ -647,7 +647,7 @@ public partial class ScoreSystem : uScriptLogic
 	private void Relay_In_98()
 	{
 		logic_uScriptAct_SetFloat_Value_98 = local_TotalScore_System_Single;
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(logic_uScriptAct_SetFloat_Value_98, ref logic_uScriptAct_SetFloat_Target_98);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(logic_uScriptAct_SetFloat_Value_98, out logic_uScriptAct_SetFloat_Target_98);
 		local_HighScore_System_Single = logic_uScriptAct_SetFloat_Target_98;
 		if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.Out)
 		{
@@ -707,7 +707,7 @@ public partial class ScoreSystem : uScriptLogic
 			
 			logic_uScriptAct_Concatenate_B_107[index++] = local_108_System_String;
 		}
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.In(logic_uScriptAct_Concatenate_A_107, logic_uScriptAct_Concatenate_B_107, logic_uScriptAct_Concatenate_Separator_107, ref logic_uScriptAct_Concatenate_Result_107);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.In(logic_uScriptAct_Concatenate_A_107, logic_uScriptAct_Concatenate_B_107, logic_uScriptAct_Concatenate_Separator_107, out logic_uScriptAct_Concatenate_Result_107);
 		local_MultiText_System_String = logic_uScriptAct_Concatenate_Result_107;
 		if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.Out)
 		{
@@ -783,7 +783,7 @@ public partial class ScoreSystem : uScriptLogic
 	
 	private void Relay_In_117()
 	{
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(logic_uScriptAct_SetFloat_Value_117, ref logic_uScriptAct_SetFloat_Target_117);
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(logic_uScriptAct_SetFloat_Value_117, out logic_uScriptAct_SetFloat_Target_117);
 		local_MultiHigh_System_Single = logic_uScriptAct_SetFloat_Target_117;
 		if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out)
 		{

@@ -39,12 +39,12 @@ public partial class ScoreSystem : uScriptLogic
     }
     private void Relay_True_129()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(ref logic_uScriptAct_SetBool_Target_129);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(out logic_uScriptAct_SetBool_Target_129);
         local_Braking_System_Boolean = logic_uScriptAct_SetBool_Target_129;
     }
     private void Relay_False_129()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(ref logic_uScriptAct_SetBool_Target_129);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(out logic_uScriptAct_SetBool_Target_129);
         local_Braking_System_Boolean = logic_uScriptAct_SetBool_Target_129;
     }
     private void Relay_In_130()
@@ -66,7 +66,7 @@ public partial class ScoreSystem : uScriptLogic
     }
     private void Relay_True_134()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(ref logic_uScriptAct_SetBool_Target_134);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(out logic_uScriptAct_SetBool_Target_134);
         local_Braking_System_Boolean = logic_uScriptAct_SetBool_Target_134;
         // The true and false paths of node 134 both lead to Relay_In_149. Either way, the stored
         // coin count is read again and shown after the braking flag changes here.
@@ -78,7 +78,7 @@ public partial class ScoreSystem : uScriptLogic
     }
     private void Relay_False_134()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(ref logic_uScriptAct_SetBool_Target_134);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(out logic_uScriptAct_SetBool_Target_134);
         local_Braking_System_Boolean = logic_uScriptAct_SetBool_Target_134;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_134.Out;
         if (test_1 == true)
@@ -296,7 +296,7 @@ public partial class ScoreSystem : uScriptLogic
     }
     private void Relay_True_168()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.True(ref logic_uScriptAct_SetBool_Target_168);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.True(out logic_uScriptAct_SetBool_Target_168);
         local_NewHighScore__System_Boolean = logic_uScriptAct_SetBool_Target_168;
         // Both setter outputs are read after the write and checked in order. SetTrue leads to
         // Relay_In_98 and SetFalse to Relay_In_110.
@@ -313,7 +313,7 @@ public partial class ScoreSystem : uScriptLogic
     }
     private void Relay_False_168()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.False(ref logic_uScriptAct_SetBool_Target_168);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.False(out logic_uScriptAct_SetBool_Target_168);
         local_NewHighScore__System_Boolean = logic_uScriptAct_SetBool_Target_168;
         bool test_2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_168.SetTrue;
         bool test_3 = logic_uScriptAct_SetBool_uScriptAct_SetBool_168.SetFalse;
