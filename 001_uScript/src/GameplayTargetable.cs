@@ -1464,7 +1464,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_True_21()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_21.True( ref logic_uScriptAct_SetBool_Target_21 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_21.True( out logic_uScriptAct_SetBool_Target_21 );
         local_Initialized_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_21;
         logic_uScriptAct_SetBool_Out_21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_21.Out;
         logic_uScriptAct_SetBool_SetTrue_21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_21.SetTrue;
@@ -1477,7 +1477,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_False_21()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_21.False( ref logic_uScriptAct_SetBool_Target_21 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_21.False( out logic_uScriptAct_SetBool_Target_21 );
         local_Initialized_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_21;
         logic_uScriptAct_SetBool_Out_21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_21.Out;
         logic_uScriptAct_SetBool_SetTrue_21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_21.SetTrue;
@@ -1591,7 +1591,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_True_35()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.True( ref logic_uScriptAct_SetBool_Target_35 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.True( out logic_uScriptAct_SetBool_Target_35 );
         local_Registered_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_35;
         logic_uScriptAct_SetBool_Out_35 = logic_uScriptAct_SetBool_uScriptAct_SetBool_35.Out;
         logic_uScriptAct_SetBool_SetTrue_35 = logic_uScriptAct_SetBool_uScriptAct_SetBool_35.SetTrue;
@@ -1608,7 +1608,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_False_35()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.False( ref logic_uScriptAct_SetBool_Target_35 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.False( out logic_uScriptAct_SetBool_Target_35 );
         local_Registered_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_35;
         logic_uScriptAct_SetBool_Out_35 = logic_uScriptAct_SetBool_uScriptAct_SetBool_35.Out;
         logic_uScriptAct_SetBool_SetTrue_35 = logic_uScriptAct_SetBool_uScriptAct_SetBool_35.SetTrue;
@@ -1715,7 +1715,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_True_44()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( ref logic_uScriptAct_SetBool_Target_44 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( out logic_uScriptAct_SetBool_Target_44 );
         local_NodeIsOwner_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_44;
         logic_uScriptAct_SetBool_Out_44 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.Out;
         logic_uScriptAct_SetBool_SetTrue_44 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.SetTrue;
@@ -1738,7 +1738,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_False_44()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( ref logic_uScriptAct_SetBool_Target_44 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( out logic_uScriptAct_SetBool_Target_44 );
         local_NodeIsOwner_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_44;
         logic_uScriptAct_SetBool_Out_44 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.Out;
         logic_uScriptAct_SetBool_SetTrue_44 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.SetTrue;
@@ -1984,7 +1984,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_True_54()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_54.True( ref logic_uScriptAct_SetBool_Target_54 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_54.True( out logic_uScriptAct_SetBool_Target_54 );
         ToggleNodeOnRegister = (bool) logic_uScriptAct_SetBool_Target_54;
         logic_uScriptAct_SetBool_Out_54 = logic_uScriptAct_SetBool_uScriptAct_SetBool_54.Out;
         logic_uScriptAct_SetBool_SetTrue_54 = logic_uScriptAct_SetBool_uScriptAct_SetBool_54.SetTrue;
@@ -1993,7 +1993,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_False_54()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_54.False( ref logic_uScriptAct_SetBool_Target_54 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_54.False( out logic_uScriptAct_SetBool_Target_54 );
         ToggleNodeOnRegister = (bool) logic_uScriptAct_SetBool_Target_54;
         logic_uScriptAct_SetBool_Out_54 = logic_uScriptAct_SetBool_uScriptAct_SetBool_54.Out;
         logic_uScriptAct_SetBool_SetTrue_54 = logic_uScriptAct_SetBool_uScriptAct_SetBool_54.SetTrue;
@@ -2221,7 +2221,7 @@ public class GameplayTargetable : uScriptLogic
         }
         
         logic_uScriptAct_SetGameObject_Value_86 = (UnityEngine.GameObject) local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_86.In(logic_uScriptAct_SetGameObject_Value_86, ref logic_uScriptAct_SetGameObject_TargetGameObject_86);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_86.In(logic_uScriptAct_SetGameObject_Value_86, out logic_uScriptAct_SetGameObject_TargetGameObject_86);
         TargetableNode = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_86;
         
         // TargetableNode was just reassigned, so this block moves both signal listeners from the
@@ -2419,7 +2419,7 @@ public class GameplayTargetable : uScriptLogic
         }
         
         logic_uScriptAct_SetGameObject_Value_96 = (UnityEngine.GameObject) local_InitialNode_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_96.In(logic_uScriptAct_SetGameObject_Value_96, ref logic_uScriptAct_SetGameObject_TargetGameObject_96);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_96.In(logic_uScriptAct_SetGameObject_Value_96, out logic_uScriptAct_SetGameObject_TargetGameObject_96);
         TargetableNode = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_96;
         
         if ((TargetableNode_previous != TargetableNode) || (m_RegisteredForEvents == false))
@@ -2625,7 +2625,7 @@ public class GameplayTargetable : uScriptLogic
         }
         
         logic_uScriptAct_SetGameObject_Value_103 = (UnityEngine.GameObject) TargetableNode;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_103.In(logic_uScriptAct_SetGameObject_Value_103, ref logic_uScriptAct_SetGameObject_TargetGameObject_103);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_103.In(logic_uScriptAct_SetGameObject_Value_103, out logic_uScriptAct_SetGameObject_TargetGameObject_103);
         local_InitialNode_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_103;
         if ((local_InitialNode_UnityEngine_GameObject_previous != local_InitialNode_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -2727,7 +2727,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_True_117()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_117.True( ref logic_uScriptAct_SetBool_Target_117 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_117.True( out logic_uScriptAct_SetBool_Target_117 );
         local_Visible_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_117;
         logic_uScriptAct_SetBool_Out_117 = logic_uScriptAct_SetBool_uScriptAct_SetBool_117.Out;
         logic_uScriptAct_SetBool_SetTrue_117 = logic_uScriptAct_SetBool_uScriptAct_SetBool_117.SetTrue;
@@ -2744,7 +2744,7 @@ public class GameplayTargetable : uScriptLogic
     
     void Relay_False_117()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_117.False( ref logic_uScriptAct_SetBool_Target_117 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_117.False( out logic_uScriptAct_SetBool_Target_117 );
         local_Visible_System_Boolean = (bool) logic_uScriptAct_SetBool_Target_117;
         logic_uScriptAct_SetBool_Out_117 = logic_uScriptAct_SetBool_uScriptAct_SetBool_117.Out;
         logic_uScriptAct_SetBool_SetTrue_117 = logic_uScriptAct_SetBool_uScriptAct_SetBool_117.SetTrue;
@@ -2817,7 +2817,7 @@ public class GameplayTargetable : uScriptLogic
     {
         logic_uScriptAct_AddTwoInts_A_129 = (int) TargetedByCount;
         // B is 1, so each IncrementTargeted adds one; three increments from 0 give 3.
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_129.In(logic_uScriptAct_AddTwoInts_A_129, logic_uScriptAct_AddTwoInts_B_129, ref logic_uScriptAct_AddTwoInts_IntResult_129);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_129.In(logic_uScriptAct_AddTwoInts_A_129, logic_uScriptAct_AddTwoInts_B_129, out logic_uScriptAct_AddTwoInts_IntResult_129);
         TargetedByCount = (int) logic_uScriptAct_AddTwoInts_IntResult_129;
         logic_uScriptAct_AddTwoInts_Out_129 = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_129.Out;
     }
@@ -2827,7 +2827,7 @@ public class GameplayTargetable : uScriptLogic
         logic_uScriptAct_SubtractInt_A_130 = (int) TargetedByCount;
         // No bound is applied to the result. Starting from 0, a DecrementTargeted stores -1, and a
         // later IncrementTargeted brings it back to 0.
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_130.In(logic_uScriptAct_SubtractInt_A_130, logic_uScriptAct_SubtractInt_B_130, ref logic_uScriptAct_SubtractInt_IntResult_130, ref logic_uScriptAct_SubtractInt_FloatResult_130);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_130.In(logic_uScriptAct_SubtractInt_A_130, logic_uScriptAct_SubtractInt_B_130, out logic_uScriptAct_SubtractInt_IntResult_130, out logic_uScriptAct_SubtractInt_FloatResult_130);
         TargetedByCount = (int) logic_uScriptAct_SubtractInt_IntResult_130;
         logic_uScriptAct_SubtractInt_Out_130 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_130.Out;
     }
@@ -2837,7 +2837,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_In_134()
     {
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_134.In(logic_uScriptAct_SetInt_Value_134, ref logic_uScriptAct_SetInt_Target_134);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_134.In(logic_uScriptAct_SetInt_Value_134, out logic_uScriptAct_SetInt_Target_134);
         TargetedByCount = (int) logic_uScriptAct_SetInt_Target_134;
         logic_uScriptAct_SetInt_Out_134 = logic_uScriptAct_SetInt_uScriptAct_SetInt_134.Out;
         if (true == logic_uScriptAct_SetInt_Out_134)
@@ -2851,7 +2851,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_In_135()
     {
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_135.In(logic_uScriptAct_SetInt_Value_135, ref logic_uScriptAct_SetInt_Target_135);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_135.In(logic_uScriptAct_SetInt_Value_135, out logic_uScriptAct_SetInt_Target_135);
         TargetedByCount = (int) logic_uScriptAct_SetInt_Target_135;
         logic_uScriptAct_SetInt_Out_135 = logic_uScriptAct_SetInt_uScriptAct_SetInt_135.Out;
     }
@@ -2861,7 +2861,7 @@ public class GameplayTargetable : uScriptLogic
     /// </summary>
     void Relay_In_138()
     {
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_138.In(logic_uScriptAct_SetInt_Value_138, ref logic_uScriptAct_SetInt_Target_138);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_138.In(logic_uScriptAct_SetInt_Value_138, out logic_uScriptAct_SetInt_Target_138);
         TargetedByCount = (int) logic_uScriptAct_SetInt_Target_138;
         logic_uScriptAct_SetInt_Out_138 = logic_uScriptAct_SetInt_uScriptAct_SetInt_138.Out;
     }
