@@ -1282,7 +1282,7 @@ owner_Connection_23 = parentGameObject;
     /// the end of a least-targeted round.
     /// </summary>
     private void Relay_True_6()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_6.True(ref logic_uScriptAct_SetBool_Target_6);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_6.True(out logic_uScriptAct_SetBool_Target_6);
         
         external_22 = (bool)logic_uScriptAct_SetBool_Target_6;
         
@@ -1290,7 +1290,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_6()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_6.False(ref logic_uScriptAct_SetBool_Target_6);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_6.False(out logic_uScriptAct_SetBool_Target_6);
         
         external_22 = (bool)logic_uScriptAct_SetBool_Target_6;
         
@@ -1329,7 +1329,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_8()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_8.True(ref logic_uScriptAct_SetBool_Target_8);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_8.True(out logic_uScriptAct_SetBool_Target_8);
         
         external_25 = (bool)logic_uScriptAct_SetBool_Target_8;
         
@@ -1339,7 +1339,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_8()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_8.False(ref logic_uScriptAct_SetBool_Target_8);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_8.False(out logic_uScriptAct_SetBool_Target_8);
         
         external_25 = (bool)logic_uScriptAct_SetBool_Target_8;
         
@@ -1402,7 +1402,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_10()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(ref logic_uScriptAct_SetBool_Target_10);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(out logic_uScriptAct_SetBool_Target_10);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_10;
         
@@ -1414,7 +1414,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_10()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_10.False(ref logic_uScriptAct_SetBool_Target_10);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_10.False(out logic_uScriptAct_SetBool_Target_10);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_10;
         
@@ -1563,7 +1563,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_16()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_16.True(ref logic_uScriptAct_SetBool_Target_16);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_16.True(out logic_uScriptAct_SetBool_Target_16);
         
         external_28 = (bool)logic_uScriptAct_SetBool_Target_16;
         
@@ -1575,7 +1575,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_16()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_16.False(ref logic_uScriptAct_SetBool_Target_16);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_16.False(out logic_uScriptAct_SetBool_Target_16);
         
         external_28 = (bool)logic_uScriptAct_SetBool_Target_16;
         
@@ -1674,7 +1674,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_20()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(ref logic_uScriptAct_SetBool_Target_20);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(out logic_uScriptAct_SetBool_Target_20);
         
         external_27 = (bool)logic_uScriptAct_SetBool_Target_20;
         
@@ -1686,7 +1686,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_20()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(ref logic_uScriptAct_SetBool_Target_20);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(out logic_uScriptAct_SetBool_Target_20);
         
         external_27 = (bool)logic_uScriptAct_SetBool_Target_20;
         
@@ -1816,7 +1816,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_49()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_49.True(ref logic_uScriptAct_SetBool_Target_49);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_49.True(out logic_uScriptAct_SetBool_Target_49);
         
         local_WarmingUp_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_49;
         
@@ -1840,7 +1840,7 @@ owner_Connection_23 = parentGameObject;
     /// published Can_Attack and Attacking, together. It then releases the target in Relay_In_124.
     /// </summary>
     private void Relay_False_49()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_49.False(ref logic_uScriptAct_SetBool_Target_49);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_49.False(out logic_uScriptAct_SetBool_Target_49);
         
         local_WarmingUp_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_49;
         
@@ -1943,7 +1943,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_62()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_62.True(ref logic_uScriptAct_SetBool_Target_62);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_62.True(out logic_uScriptAct_SetBool_Target_62);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_62;
         
@@ -1951,7 +1951,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_62()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_62.False(ref logic_uScriptAct_SetBool_Target_62);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_62.False(out logic_uScriptAct_SetBool_Target_62);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_62;
         
@@ -1959,7 +1959,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_66()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_66.True(ref logic_uScriptAct_SetBool_Target_66);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_66.True(out logic_uScriptAct_SetBool_Target_66);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_66;
         
@@ -1967,7 +1967,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_66()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_66.False(ref logic_uScriptAct_SetBool_Target_66);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_66.False(out logic_uScriptAct_SetBool_Target_66);
         
         local_CanAttack_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_66;
         
@@ -2480,7 +2480,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_137()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(ref logic_uScriptAct_SetBool_Target_137);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(out logic_uScriptAct_SetBool_Target_137);
         
         local_Activated_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_137;
         
@@ -2488,7 +2488,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_137()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(ref logic_uScriptAct_SetBool_Target_137);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(out logic_uScriptAct_SetBool_Target_137);
         
         local_Activated_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_137;
         
@@ -2814,13 +2814,13 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_189()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True(ref logic_uScriptAct_SetBool_Target_189);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True(out logic_uScriptAct_SetBool_Target_189);
         
         local_UseLeastTargeted_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_189;
     }
     
     private void Relay_False_189()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_189.False(ref logic_uScriptAct_SetBool_Target_189);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_189.False(out logic_uScriptAct_SetBool_Target_189);
         
         local_UseLeastTargeted_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_189;
     }
@@ -3015,7 +3015,7 @@ owner_Connection_23 = parentGameObject;
     /// on.
     /// </summary>
     private void Relay_True_218()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True(ref logic_uScriptAct_SetBool_Target_218);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True(out logic_uScriptAct_SetBool_Target_218);
         
         local_WarmingUp_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_218;
         
@@ -3029,7 +3029,7 @@ owner_Connection_23 = parentGameObject;
     /// Relay_In_90, checks the target before the attack phase begins.
     /// </summary>
     private void Relay_False_218()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False(ref logic_uScriptAct_SetBool_Target_218);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False(out logic_uScriptAct_SetBool_Target_218);
         
         local_WarmingUp_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_218;
         
@@ -3043,7 +3043,7 @@ owner_Connection_23 = parentGameObject;
     /// That call raises Cool-Down Begin, with a log line when Debug_Log is on.
     /// </summary>
     private void Relay_True_220()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_220.True(ref logic_uScriptAct_SetBool_Target_220);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_220.True(out logic_uScriptAct_SetBool_Target_220);
         
         local_CoolingDown_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_220;
         
@@ -3058,7 +3058,7 @@ owner_Connection_23 = parentGameObject;
     /// current target and the controller is still activated.
     /// </summary>
     private void Relay_False_220()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_220.False(ref logic_uScriptAct_SetBool_Target_220);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_220.False(out logic_uScriptAct_SetBool_Target_220);
         
         local_CoolingDown_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_220;
         
@@ -3281,7 +3281,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_True_253()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_253.True(ref logic_uScriptAct_SetBool_Target_253);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_253.True(out logic_uScriptAct_SetBool_Target_253);
         
         local_CacheLineOfSightHit_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_253;
         
@@ -3289,7 +3289,7 @@ owner_Connection_23 = parentGameObject;
     }
     
     private void Relay_False_253()
-    {logic_uScriptAct_SetBool_uScriptAct_SetBool_253.False(ref logic_uScriptAct_SetBool_Target_253);
+    {logic_uScriptAct_SetBool_uScriptAct_SetBool_253.False(out logic_uScriptAct_SetBool_Target_253);
         
         local_CacheLineOfSightHit_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_253;
         

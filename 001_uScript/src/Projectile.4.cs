@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using System.Linq;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Projectile", "")]
 public partial class Projectile : uScriptLogic
 {
    

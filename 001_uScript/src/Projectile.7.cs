@@ -131,7 +131,7 @@ public partial class Projectile : uScriptLogic
 
         logic_uScriptAct_LoadParticlesPooled_maxInstances_234 = TrailParticlePoolSize;
         //pass Local Variables for the ref/out Properties
-        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_234.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_234, logic_uScriptAct_LoadParticlesPooled_maxInstances_234, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_234, out logic_uScriptAct_LoadParticlesPooled_effectsLoaded_234);
+        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_234.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_234, logic_uScriptAct_LoadParticlesPooled_maxInstances_234, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_234, ref logic_uScriptAct_LoadParticlesPooled_effectsLoaded_234);
 
         //All of these local variables have been assigned their Property or
         //  Out Value from the above Logic Node.Next, unpack local variables.
@@ -746,7 +746,7 @@ public partial class Projectile : uScriptLogic
         logic_uScriptAct_LerpFloat_A_282 = local_X0_System_Single;
         logic_uScriptAct_LerpFloat_B_282 = local_X1_System_Single;
         logic_uScriptAct_LerpFloat_time_282 = local_XUp_System_Single;
-        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_282.In(logic_uScriptAct_LerpFloat_A_282, logic_uScriptAct_LerpFloat_B_282, logic_uScriptAct_LerpFloat_time_282, out logic_uScriptAct_LerpFloat_result_282);
+        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_282.In(logic_uScriptAct_LerpFloat_A_282, logic_uScriptAct_LerpFloat_B_282, logic_uScriptAct_LerpFloat_time_282, ref logic_uScriptAct_LerpFloat_result_282);
 
         //All of these local variables have been assigned their Property or Out Value from the above Logic Node.
         //Next, unpack local variables.

@@ -27,7 +27,7 @@ public partial class Projectile : uScriptLogic
         logic_uScriptAct_LerpFloat_A_302 = local_Z0_System_Single;
         logic_uScriptAct_LerpFloat_B_302 = local_Z1_System_Single;
         logic_uScriptAct_LerpFloat_time_302 = local_ZUp_System_Single;
-        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_302.In(logic_uScriptAct_LerpFloat_A_302, logic_uScriptAct_LerpFloat_B_302, logic_uScriptAct_LerpFloat_time_302, out logic_uScriptAct_LerpFloat_result_302);
+        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_302.In(logic_uScriptAct_LerpFloat_A_302, logic_uScriptAct_LerpFloat_B_302, logic_uScriptAct_LerpFloat_time_302, ref logic_uScriptAct_LerpFloat_result_302);
         local_Z1_System_Single = logic_uScriptAct_LerpFloat_result_302;
 
         if (logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_302.Out)
@@ -42,7 +42,7 @@ public partial class Projectile : uScriptLogic
         logic_uScriptAct_LerpFloat_B_307 = local_Y1_System_Single;
         logic_uScriptAct_LerpFloat_time_307 = local_YUp_System_Single;
 
-        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_307.In(logic_uScriptAct_LerpFloat_A_307, logic_uScriptAct_LerpFloat_B_307, logic_uScriptAct_LerpFloat_time_307, out logic_uScriptAct_LerpFloat_result_307);
+        logic_uScriptAct_LerpFloat_uScriptAct_LerpFloat_307.In(logic_uScriptAct_LerpFloat_A_307, logic_uScriptAct_LerpFloat_B_307, logic_uScriptAct_LerpFloat_time_307, ref logic_uScriptAct_LerpFloat_result_307);
         local_Y1_System_Single = logic_uScriptAct_LerpFloat_result_307;
 
 
