@@ -545,7 +545,7 @@ public partial class AttackProjectile : uScriptLogic
 		// The lock-on object is taken from SignalObj. It must be stored in
 		// local_LockOn_UnityEngine_GameObject before Relay_SendSignal_148, which returns this
 		// object to LockOnRoot.
-		logic_uScriptAct_SetGameObject_Value_142 = (System.Object)local_SignalObj_UnityEngine_GameObject;
+		logic_uScriptAct_SetGameObject_Value_142 = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
 		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_142.In( logic_uScriptAct_SetGameObject_Value_142, out logic_uScriptAct_SetGameObject_TargetGameObject_142 );
 		
 		local_LockOn_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_142;

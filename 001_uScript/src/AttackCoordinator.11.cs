@@ -60,7 +60,7 @@ public partial class AttackCoordinator : uScriptLogic
 		// The prefab's rotation, taken in the coordinate system held by coordinateSystem_216, is
 		// stored for use in Relay_In_12.
 		logic_uScriptAct_GetGameObjectRotation_target_216 = NodePrefab;
-		logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_216.In(logic_uScriptAct_GetGameObjectRotation_target_216, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_216, out logic_uScriptAct_GetGameObjectRotation_rotation_216);
+		logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_216.In(logic_uScriptAct_GetGameObjectRotation_target_216, out logic_uScriptAct_GetGameObjectRotation_rotation_216, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_216);
 		local_Rotation_UnityEngine_Quaternion = logic_uScriptAct_GetGameObjectRotation_rotation_216;
 		{
 			bool test = logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_216.Out;

@@ -1,5 +1,4 @@
 using System;
-using Ch.VolumeProperty;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Internal;

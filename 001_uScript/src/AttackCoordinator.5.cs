@@ -2,9 +2,6 @@ using System;
 
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Attack Coordinator", "")]
 public partial class AttackCoordinator : uScriptLogic
 {
     public override void SetParent(GameObject g)

@@ -2,13 +2,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Networking;
-using Frontiers.World.WIScripts;
-using Frontiers.World.Gameplay;
-using Frontiers.World;
-using Frontiers;
-using Frontiers.Data;
-using Frontiers.Story;
-using Frontiers.World.BaseWIScripts;
 
 public partial class AttackCoordinator : uScriptLogic
 {
@@ -116,7 +109,7 @@ public partial class AttackCoordinator : uScriptLogic
 			System.Array.Copy(temp_4, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_21, index_4, temp_4.Length);
 			index_4 += temp_4.Length;
 		}
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, out logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21);
 		// NodeList is replaced by the array the add hands back, not updated in place.
 		NodeList = logic_uScriptAct_AddToListGameObject_GameObjectList_21;
 		// NodeCount is taken from the count the add reports, so after every add it matches
@@ -140,7 +133,7 @@ public partial class AttackCoordinator : uScriptLogic
 			System.Array.Copy(temp_4, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_21, index_4, temp_4.Length);
 			index_4 += temp_4.Length;
 		}
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, out logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21);
 		NodeList = logic_uScriptAct_AddToListGameObject_GameObjectList_21;
 		local_NodeCount_System_Int32 = (System.Int32)logic_uScriptAct_AddToListGameObject_ListCount_21;
 	}

@@ -14,7 +14,7 @@ public partial class AttackCoordinator : uScriptLogic
          local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
       }
       logic_uScriptAct_GetGameObjectRotation_target_92 = local_Node_UnityEngine_GameObject;
-      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_92.In(logic_uScriptAct_GetGameObjectRotation_target_92, out logic_uScriptAct_GetGameObjectRotation_rotation_92, out logic_uScriptAct_GetGameObjectRotation_coordinateSystem_92);
+      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_92.In(logic_uScriptAct_GetGameObjectRotation_target_92, out logic_uScriptAct_GetGameObjectRotation_rotation_92, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_92);
       // local_Rotation_UnityEngine_Quaternion is shared by the reads in 92 and 102 and the writes
       // in 96 and 104. Each write applies whichever rotation was read last.
       local_Rotation_UnityEngine_Quaternion = logic_uScriptAct_GetGameObjectRotation_rotation_92;
@@ -59,7 +59,7 @@ public partial class AttackCoordinator : uScriptLogic
          local_Node_UnityEngine_GameObject_previous = local_Node_UnityEngine_GameObject;
       }
       logic_uScriptAct_GetGameObjectRotation_target_102 = local_Node_UnityEngine_GameObject;
-      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.In(logic_uScriptAct_GetGameObjectRotation_target_102, out logic_uScriptAct_GetGameObjectRotation_rotation_102, out logic_uScriptAct_GetGameObjectRotation_coordinateSystem_102);
+      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.In(logic_uScriptAct_GetGameObjectRotation_target_102, out logic_uScriptAct_GetGameObjectRotation_rotation_102, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_102);
       local_Rotation_UnityEngine_Quaternion = logic_uScriptAct_GetGameObjectRotation_rotation_102;
       bool logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102_isDone = logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.Out;
       if (true == logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102_isDone)

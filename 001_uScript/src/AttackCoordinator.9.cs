@@ -125,7 +125,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_154, 0, local_ActiveList_UnityEngine_GameObjectArray.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_154.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_154, logic_uScriptAct_AddToListGameObject_Index_154, ref logic_uScriptAct_AddToListGameObject_GameObjectList_154, ref logic_uScriptAct_AddToListGameObject_ListCount_154);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_154.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_154, logic_uScriptAct_AddToListGameObject_Index_154, ref logic_uScriptAct_AddToListGameObject_GameObjectList_154, out logic_uScriptAct_AddToListGameObject_ListCount_154);
         
         // The updated array becomes the active list and its count becomes
         // local_ActiveNodes_System_Int32. Writing only one of them would leave count and list out
@@ -161,7 +161,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_154, 0, local_ActiveList_UnityEngine_GameObjectArray.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_154.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_154, logic_uScriptAct_AddToListGameObject_Index_154, ref logic_uScriptAct_AddToListGameObject_GameObjectList_154, ref logic_uScriptAct_AddToListGameObject_ListCount_154);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_154.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_154, logic_uScriptAct_AddToListGameObject_Index_154, ref logic_uScriptAct_AddToListGameObject_GameObjectList_154, out logic_uScriptAct_AddToListGameObject_ListCount_154);
         
         local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_154;
         local_ActiveNodes_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_154;
@@ -198,7 +198,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, out logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
         
         // The returned array replaces NodeList and the returned count replaces
         // local_NodeCount_System_Int32. Both are written together so the count always describes
@@ -237,7 +237,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, out logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
         
         NodeList = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155;
         local_NodeCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_155;
@@ -270,7 +270,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_155.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_155, logic_uScriptAct_RemoveFromListGameObject_Index_155, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155, out logic_uScriptAct_RemoveFromListGameObject_ListCount_155);
         
         NodeList = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_155;
         local_NodeCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_155;
@@ -306,7 +306,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, 0, local_ActiveList_UnityEngine_GameObjectArray.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, out logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
         
         // The returned array and count replace the active list and local_ActiveNodes_System_Int32
         // together.
@@ -343,7 +343,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, 0, local_ActiveList_UnityEngine_GameObjectArray.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, out logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
         
         local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164;
         local_ActiveNodes_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_164;
@@ -377,7 +377,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, 0, local_ActiveList_UnityEngine_GameObjectArray.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_164, logic_uScriptAct_RemoveFromListGameObject_Index_164, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164, out logic_uScriptAct_RemoveFromListGameObject_ListCount_164);
         
         local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_164;
         local_ActiveNodes_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_164;
@@ -410,7 +410,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_168, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_168, logic_uScriptAct_AddToListGameObject_Index_168, ref logic_uScriptAct_AddToListGameObject_GameObjectList_168, ref logic_uScriptAct_AddToListGameObject_ListCount_168);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_168, logic_uScriptAct_AddToListGameObject_Index_168, ref logic_uScriptAct_AddToListGameObject_GameObjectList_168, out logic_uScriptAct_AddToListGameObject_ListCount_168);
         
         // Adding to NodeList chains to nothing further. The new count in
         // local_NodeCount_System_Int32 is the only other result.
@@ -440,7 +440,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_168, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_168, logic_uScriptAct_AddToListGameObject_Index_168, ref logic_uScriptAct_AddToListGameObject_GameObjectList_168, ref logic_uScriptAct_AddToListGameObject_ListCount_168);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_168, logic_uScriptAct_AddToListGameObject_Index_168, ref logic_uScriptAct_AddToListGameObject_GameObjectList_168, out logic_uScriptAct_AddToListGameObject_ListCount_168);
         
         // Same write-back as AddToEnd_168, with no further chain.
         NodeList = logic_uScriptAct_AddToListGameObject_GameObjectList_168;
@@ -586,7 +586,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_179, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.First( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, ref logic_uScriptAct_AccessListGameObject_GameObj_179);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.First( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, out logic_uScriptAct_AccessListGameObject_GameObj_179);
         
         // The picked object becomes the current node that later add, remove and signal steps act
         // on. The previous binding is then brought in line with it.
@@ -618,7 +618,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_179, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, ref logic_uScriptAct_AccessListGameObject_GameObj_179);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, out logic_uScriptAct_AccessListGameObject_GameObj_179);
         
         local_Node_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_179;
         if (local_Node_UnityEngine_GameObject!=local_Node_UnityEngine_GameObject_previous
@@ -647,7 +647,7 @@ public partial class AttackCoordinator : uScriptLogic
         System.Array.Copy(NodeList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_179, 0, NodeList.Length); 
         //END - Sync all local properties with graph property values.
         
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, ref logic_uScriptAct_AccessListGameObject_GameObj_179);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_179, logic_uScriptAct_AccessListGameObject_Index_179, out logic_uScriptAct_AccessListGameObject_GameObj_179);
         
         local_Node_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_179;
         if (local_Node_UnityEngine_GameObject!=local_Node_UnityEngine_GameObject_previous

@@ -478,7 +478,7 @@ public partial class AttackProjectile : uScriptLogic
         Array.Copy(AddTo, 0, logic_uScriptAct_LoadParticlesPooled_effectObjects_285, j, AddTo.Length);
         j += AddTo.Length;
         logic_uScriptAct_LoadParticlesPooled_maxInstances_285 = WarmUpParticlePoolSize;
-        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_285.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_285, logic_uScriptAct_LoadParticlesPooled_maxInstances_285, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_285, out logic_uScriptAct_LoadParticlesPooled_effectsLoaded_285);
+        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_285.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_285, logic_uScriptAct_LoadParticlesPooled_maxInstances_285, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_285, ref logic_uScriptAct_LoadParticlesPooled_effectsLoaded_285);
         // The loaded-effects count becomes the upper bound used by Relay_In_283.
         local_WarmUpPFXFinal_System_Int32 = logic_uScriptAct_LoadParticlesPooled_effectsLoaded_285;
         if (logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_285.Out == true)

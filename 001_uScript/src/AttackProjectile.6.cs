@@ -28,7 +28,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(MuzzleParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_294);
         logic_uScriptAct_AccessListGameObject_Index_294 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, ref logic_uScriptAct_AccessListGameObject_GameObj_294);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, out logic_uScriptAct_AccessListGameObject_GameObj_294);
         local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_294;
         // The _previous copy follows the current value. Before event registration it is refreshed
         // even when the value has not changed.
@@ -46,7 +46,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(MuzzleParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_294);
         logic_uScriptAct_AccessListGameObject_Index_294 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, ref logic_uScriptAct_AccessListGameObject_GameObj_294);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, out logic_uScriptAct_AccessListGameObject_GameObj_294);
         local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_294;
         if (local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -62,7 +62,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(MuzzleParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_294);
         logic_uScriptAct_AccessListGameObject_Index_294 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, ref logic_uScriptAct_AccessListGameObject_GameObj_294);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_294.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_294, logic_uScriptAct_AccessListGameObject_Index_294, out logic_uScriptAct_AccessListGameObject_GameObj_294);
         local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_294;
         if (local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -91,7 +91,7 @@ public partial class AttackProjectile : uScriptLogic
 
     private void Relay_In_297()
     {
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_297.In(logic_uScriptAct_SetGameObject_Value_297, ref logic_uScriptAct_SetGameObject_TargetGameObject_297);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_297.In(logic_uScriptAct_SetGameObject_Value_297, out logic_uScriptAct_SetGameObject_TargetGameObject_297);
         local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_297;
         if (local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -106,7 +106,7 @@ public partial class AttackProjectile : uScriptLogic
     private void Relay_In_303()
     {
         logic_uScriptAct_SetInt_Value_303 = local_SignalInt_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_303.In(logic_uScriptAct_SetInt_Value_303, ref logic_uScriptAct_SetInt_Target_303);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_303.In(logic_uScriptAct_SetInt_Value_303, out logic_uScriptAct_SetInt_Target_303);
         local_Variant_System_Int32 = logic_uScriptAct_SetInt_Target_303;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_303.Out)
         {
@@ -171,7 +171,7 @@ public partial class AttackProjectile : uScriptLogic
     private void Relay_In_317()
     {
         logic_uScriptAct_SubtractInt_A_317 = local_MuzzlePFXFinal_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_317.In(logic_uScriptAct_SubtractInt_A_317, logic_uScriptAct_SubtractInt_B_317, ref logic_uScriptAct_SubtractInt_IntResult_317, ref logic_uScriptAct_SubtractInt_FloatResult_317);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_317.In(logic_uScriptAct_SubtractInt_A_317, logic_uScriptAct_SubtractInt_B_317, out logic_uScriptAct_SubtractInt_IntResult_317, out logic_uScriptAct_SubtractInt_FloatResult_317);
         local_MuzzlePFXFinal_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_317;
         if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_317.Out)
         {
@@ -183,7 +183,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(WarmUpParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_318);
         logic_uScriptAct_AccessListGameObject_Index_318 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.First(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, ref logic_uScriptAct_AccessListGameObject_GameObj_318);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.First(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, out logic_uScriptAct_AccessListGameObject_GameObj_318);
         local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_318;
         if (local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -195,7 +195,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(WarmUpParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_318);
         logic_uScriptAct_AccessListGameObject_Index_318 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, ref logic_uScriptAct_AccessListGameObject_GameObj_318);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, out logic_uScriptAct_AccessListGameObject_GameObj_318);
         local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_318;
         if (local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -207,7 +207,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(WarmUpParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_318);
         logic_uScriptAct_AccessListGameObject_Index_318 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, ref logic_uScriptAct_AccessListGameObject_GameObj_318);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, out logic_uScriptAct_AccessListGameObject_GameObj_318);
         local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_318;
         if (local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -219,7 +219,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         CopyGameObjects(WarmUpParticleEffects, ref logic_uScriptAct_AccessListGameObject_GameObjectList_318);
         logic_uScriptAct_AccessListGameObject_Index_318 = local_Variant_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, ref logic_uScriptAct_AccessListGameObject_GameObj_318);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_318.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_318, logic_uScriptAct_AccessListGameObject_Index_318, out logic_uScriptAct_AccessListGameObject_GameObj_318);
         local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_318;
         if (local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -233,7 +233,7 @@ public partial class AttackProjectile : uScriptLogic
     private void Relay_In_320()
     {
         logic_uScriptAct_SubtractInt_A_320 = local_WarmUpPFXFinal_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_320.In(logic_uScriptAct_SubtractInt_A_320, logic_uScriptAct_SubtractInt_B_320, ref logic_uScriptAct_SubtractInt_IntResult_320, ref logic_uScriptAct_SubtractInt_FloatResult_320);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_320.In(logic_uScriptAct_SubtractInt_A_320, logic_uScriptAct_SubtractInt_B_320, out logic_uScriptAct_SubtractInt_IntResult_320, out logic_uScriptAct_SubtractInt_FloatResult_320);
         local_WarmUpPFXFinal_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_320;
     }
 
@@ -290,7 +290,7 @@ public partial class AttackProjectile : uScriptLogic
     /// </summary>
     private void Relay_True_328()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_328.True(ref logic_uScriptAct_SetBool_Target_328);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_328.True(out logic_uScriptAct_SetBool_Target_328);
         local_EffectsLoaded_System_Boolean = logic_uScriptAct_SetBool_Target_328;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_328.SetTrue)
         {
@@ -300,7 +300,7 @@ public partial class AttackProjectile : uScriptLogic
 
     private void Relay_False_328()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_328.False(ref logic_uScriptAct_SetBool_Target_328);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_328.False(out logic_uScriptAct_SetBool_Target_328);
         local_EffectsLoaded_System_Boolean = logic_uScriptAct_SetBool_Target_328;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_328.SetTrue)
         {
@@ -343,7 +343,7 @@ public partial class AttackProjectile : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_336 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_336.In(logic_uScriptAct_SetGameObject_Value_336, ref logic_uScriptAct_SetGameObject_TargetGameObject_336);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_336.In(logic_uScriptAct_SetGameObject_Value_336, out logic_uScriptAct_SetGameObject_TargetGameObject_336);
         local_TrackManager_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_336;
         if (local_TrackManager_UnityEngine_GameObject_previous != local_TrackManager_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -405,7 +405,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         logic_uScriptAct_SubtractVector3_A_345 = local_Position_UnityEngine_Vector3;
         logic_uScriptAct_SubtractVector3_B_345 = local_TrackPos_UnityEngine_Vector3;
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_345.In(logic_uScriptAct_SubtractVector3_A_345, logic_uScriptAct_SubtractVector3_B_345, ref logic_uScriptAct_SubtractVector3_Result_345);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_345.In(logic_uScriptAct_SubtractVector3_A_345, logic_uScriptAct_SubtractVector3_B_345, out logic_uScriptAct_SubtractVector3_Result_345);
         local_Offset_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_Result_345;
         if (logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_345.Out)
         {
@@ -442,7 +442,7 @@ public partial class AttackProjectile : uScriptLogic
         logic_uScriptAct_SetComponentsVector3_X_352 = local_X_System_Single;
         logic_uScriptAct_SetComponentsVector3_Y_352 = TrackProjectileTargetHeight;
         logic_uScriptAct_SetComponentsVector3_Z_352 = local_Z_System_Single;
-        logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_352.In(logic_uScriptAct_SetComponentsVector3_X_352, logic_uScriptAct_SetComponentsVector3_Y_352, logic_uScriptAct_SetComponentsVector3_Z_352, ref logic_uScriptAct_SetComponentsVector3_OutputVector3_352);
+        logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_352.In(logic_uScriptAct_SetComponentsVector3_X_352, logic_uScriptAct_SetComponentsVector3_Y_352, logic_uScriptAct_SetComponentsVector3_Z_352, out logic_uScriptAct_SetComponentsVector3_OutputVector3_352);
         local_SplineOffset_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_352;
         if (logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_352.Out)
         {
@@ -456,7 +456,7 @@ public partial class AttackProjectile : uScriptLogic
     private void Relay_In_353()
     {
         logic_uScriptAct_GetComponentsVector3_InputVector3_353 = local_SplineOffset_UnityEngine_Vector3;
-        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_353.In(logic_uScriptAct_GetComponentsVector3_InputVector3_353, ref logic_uScriptAct_GetComponentsVector3_X_353, ref logic_uScriptAct_GetComponentsVector3_Y_353, ref logic_uScriptAct_GetComponentsVector3_Z_353);
+        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_353.In(logic_uScriptAct_GetComponentsVector3_InputVector3_353, out logic_uScriptAct_GetComponentsVector3_X_353, out logic_uScriptAct_GetComponentsVector3_Y_353, out logic_uScriptAct_GetComponentsVector3_Z_353);
         local_X_System_Single = logic_uScriptAct_GetComponentsVector3_X_353;
         local_Z_System_Single = logic_uScriptAct_GetComponentsVector3_Z_353;
         if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_353.Out)
@@ -495,7 +495,7 @@ public partial class AttackProjectile : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetPositionAndRotation_Target_367 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_367.In(logic_uScriptAct_GetPositionAndRotation_Target_367, logic_uScriptAct_GetPositionAndRotation_GetLocal_367, ref logic_uScriptAct_GetPositionAndRotation_Position_367, ref logic_uScriptAct_GetPositionAndRotation_Rotation_367, ref logic_uScriptAct_GetPositionAndRotation_EulerAngles_367, ref logic_uScriptAct_GetPositionAndRotation_Forward_367, ref logic_uScriptAct_GetPositionAndRotation_Up_367, ref logic_uScriptAct_GetPositionAndRotation_Right_367);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_367.In(logic_uScriptAct_GetPositionAndRotation_Target_367, logic_uScriptAct_GetPositionAndRotation_GetLocal_367, out logic_uScriptAct_GetPositionAndRotation_Position_367, out logic_uScriptAct_GetPositionAndRotation_Rotation_367, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_367, out logic_uScriptAct_GetPositionAndRotation_Forward_367, out logic_uScriptAct_GetPositionAndRotation_Up_367, out logic_uScriptAct_GetPositionAndRotation_Right_367);
         local_TrackPos_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_367;
         local_TrackRot_UnityEngine_Quaternion = logic_uScriptAct_GetPositionAndRotation_Rotation_367;
         if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_367.Out)
@@ -511,7 +511,7 @@ public partial class AttackProjectile : uScriptLogic
     private void Relay_In_369()
     {
         logic_uScriptAct_InvertQuaternion_Target_369 = local_TrackRot_UnityEngine_Quaternion;
-        logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_369.In(logic_uScriptAct_InvertQuaternion_Target_369, ref logic_uScriptAct_InvertQuaternion_Value_369);
+        logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_369.In(logic_uScriptAct_InvertQuaternion_Target_369, out logic_uScriptAct_InvertQuaternion_Value_369);
         local_TrackRot_UnityEngine_Quaternion = logic_uScriptAct_InvertQuaternion_Value_369;
         if (logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_369.Out)
         {
@@ -527,7 +527,7 @@ public partial class AttackProjectile : uScriptLogic
     {
         logic_uScriptAct_MultiplyQuaternionVector3_a_371 = local_TrackRot_UnityEngine_Quaternion;
         logic_uScriptAct_MultiplyQuaternionVector3_b_371 = local_Offset_UnityEngine_Vector3;
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_371.In(logic_uScriptAct_MultiplyQuaternionVector3_a_371, logic_uScriptAct_MultiplyQuaternionVector3_b_371, ref logic_uScriptAct_MultiplyQuaternionVector3_result_371);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_371.In(logic_uScriptAct_MultiplyQuaternionVector3_a_371, logic_uScriptAct_MultiplyQuaternionVector3_b_371, out logic_uScriptAct_MultiplyQuaternionVector3_result_371);
         local_SplineOffset_UnityEngine_Vector3 = logic_uScriptAct_MultiplyQuaternionVector3_result_371;
         if (logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_371.Out)
         {

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Attack Projectile", "")]
 public partial class AttackProjectile : uScriptLogic
 {
     /// <summary>

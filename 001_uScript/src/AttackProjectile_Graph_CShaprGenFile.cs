@@ -652,7 +652,7 @@ using UnityEngine;
 			logic_AttackController_Target_Changed_0= (System.Boolean) e.Target_Changed;
 			logic_AttackController_Can_Attack_0= (System.Boolean) e.Can_Attack;
 			logic_AttackController_Attacking_0= (System.Boolean) e.Attacking;
-			logic_AttackController_Line_of_Sight_Hit_0= (System.Boolean) e.Line_of_Sight_Hit;
+			logic_AttackController_Line_of_Sight_Hit_0= (UnityEngine.Vector3) e.Line_of_Sight_Hit;
 			// The delay value passes through unchanged, since float and System.Single are the same
 			// type.
 			logic_AttackController_Delay_Delta_0= (float) e.Delay_Delta;

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary> You can get the reference to this graph through the property 'ParentGraph' that is available on the generated node wrapper </summary>
-[NodePath("Graphs")]
-[FriendlyName("Damage Handler", "")][System.Serializable]
+
+
 public partial class DamageHandler : uScriptLogic
 {
     #region Variables Property

@@ -2,8 +2,8 @@ using System;
 using UnityEngine.Networking;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[Serializable, NodePath("Graphs")]
-[FriendlyName("Damage Handler","")] public partial class DamageHandler : uScriptLogic
+
+public partial class DamageHandler : uScriptLogic
 {
 /// <summary>
 /// Hands the host object to every node in the graph and makes it the default owner for nodes that

@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using uScriptAct;
 
 public partial class DamageHandler : uScriptLogic
 {

@@ -36,7 +36,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	nLength1 += _input1.Length;
    	// Index_18 is not assigned in this method, so the node gets whatever value that field already
    	// holds.
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, out logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
    	// After this line, TargetingList1 and the working array are the same array. On the next call
    	// with an unchanged length, Copy copies the array onto itself, which Array.Copy allows. A
    	// changed length makes Resize allocate a new array and ends the sharing.
@@ -66,7 +66,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, out logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
    	TargetingList1 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18;
    	local_TargetingCount1_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_18;
    }
@@ -92,7 +92,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	nLength1 += _input1.Length;
    	// The working array was just refilled from TargetingList1, so the index applies to the current
    	// list contents.
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18, out logic_uScriptAct_RemoveFromListGameObject_ListCount_18 );
    	TargetingList1 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_18;
    	local_TargetingCount1_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_18;
    }
@@ -117,7 +117,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AddToListGameObject_GameObjectList_21, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, ref logic_uScriptAct_AddToListGameObject_ListCount_21 );
+   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21 );
    	TargetingList1 = logic_uScriptAct_AddToListGameObject_GameObjectList_21;
    	local_TargetingCount1_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_21;
    }
@@ -141,7 +141,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AddToListGameObject_GameObjectList_21, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, ref logic_uScriptAct_AddToListGameObject_ListCount_21 );
+   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_21, logic_uScriptAct_AddToListGameObject_Index_21, ref logic_uScriptAct_AddToListGameObject_GameObjectList_21, out logic_uScriptAct_AddToListGameObject_ListCount_21 );
    	TargetingList1 = logic_uScriptAct_AddToListGameObject_GameObjectList_21;
    	local_TargetingCount1_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_21;
    }
@@ -166,7 +166,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AddToListGameObject_GameObjectList_26, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_26, logic_uScriptAct_AddToListGameObject_Index_26, ref logic_uScriptAct_AddToListGameObject_GameObjectList_26, ref logic_uScriptAct_AddToListGameObject_ListCount_26 );
+   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_26, logic_uScriptAct_AddToListGameObject_Index_26, ref logic_uScriptAct_AddToListGameObject_GameObjectList_26, out logic_uScriptAct_AddToListGameObject_ListCount_26 );
    	TargetableList = logic_uScriptAct_AddToListGameObject_GameObjectList_26;
    	local_TargetableCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_26;
    }
@@ -187,7 +187,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AddToListGameObject_GameObjectList_26, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_26, logic_uScriptAct_AddToListGameObject_Index_26, ref logic_uScriptAct_AddToListGameObject_GameObjectList_26, ref logic_uScriptAct_AddToListGameObject_ListCount_26 );
+   	logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_26, logic_uScriptAct_AddToListGameObject_Index_26, ref logic_uScriptAct_AddToListGameObject_GameObjectList_26, out logic_uScriptAct_AddToListGameObject_ListCount_26 );
    	TargetableList = logic_uScriptAct_AddToListGameObject_GameObjectList_26;
    	local_TargetableCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_26;
    }
@@ -212,7 +212,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, out logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
    	TargetableList = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30;
    	local_TargetableCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_30;
    }
@@ -233,7 +233,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, out logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
    	TargetableList = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30;
    	local_TargetableCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_30;
    }
@@ -254,7 +254,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	}
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
-   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
+   	logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_30, logic_uScriptAct_RemoveFromListGameObject_Index_30, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30, out logic_uScriptAct_RemoveFromListGameObject_ListCount_30 );
    	TargetableList = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_30;
    	local_TargetableCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_30;
    }
@@ -265,7 +265,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    /// </summary>
    private void Relay_In_34()
    {
-   	logic_uScriptAct_SetInt_uScriptAct_SetInt_34.In( logic_uScriptAct_SetInt_Value_34, ref logic_uScriptAct_SetInt_Target_34 );
+   	logic_uScriptAct_SetInt_uScriptAct_SetInt_34.In( logic_uScriptAct_SetInt_Value_34, out logic_uScriptAct_SetInt_Target_34 );
    	local_TargetingIndex1_System_Int32 = logic_uScriptAct_SetInt_Target_34;
    	local_TargetingIndex2_System_Int32 = logic_uScriptAct_SetInt_Target_34;
    	if (logic_uScriptAct_SetInt_uScriptAct_SetInt_34.Out)
@@ -284,7 +284,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	// The count is read fresh on each step, so additions and removals since the last step are
    	// taken into account.
    	logic_uScriptAct_ModulusInt_B_36 = local_TargetingCount1_System_Int32;
-   	logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_36.In( logic_uScriptAct_ModulusInt_A_36, logic_uScriptAct_ModulusInt_B_36, ref logic_uScriptAct_ModulusInt_IntResult_36 );
+   	logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_36.In( logic_uScriptAct_ModulusInt_A_36, logic_uScriptAct_ModulusInt_B_36, out logic_uScriptAct_ModulusInt_IntResult_36 );
    	local_TargetingIndex1_System_Int32 = logic_uScriptAct_ModulusInt_IntResult_36;
    	if (logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_36.Out)
    	{
@@ -299,7 +299,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    private void Relay_In_37()
    {
    	logic_uScriptAct_AddTwoInts_A_37 = local_TargetingIndex1_System_Int32;
-   	logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_37.In( logic_uScriptAct_AddTwoInts_A_37, logic_uScriptAct_AddTwoInts_B_37, ref logic_uScriptAct_AddTwoInts_IntResult_37 );
+   	logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_37.In( logic_uScriptAct_AddTwoInts_A_37, logic_uScriptAct_AddTwoInts_B_37, out logic_uScriptAct_AddTwoInts_IntResult_37 );
    	local_TargetingIndex1_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_37;
    }
    
@@ -334,7 +334,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	nLength1 += _input1.Length;
    	// On the round-robin path this index was just wrapped by Relay_In_36.
    	logic_uScriptAct_AccessListGameObject_Index_41 = local_TargetingIndex1_System_Int32;
-   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.First( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, ref logic_uScriptAct_AccessListGameObject_GameObj_41 );
+   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.First( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, out logic_uScriptAct_AccessListGameObject_GameObj_41 );
    	local_Targeter_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_41;
    	// local_Targeter is overwritten on every access, so only the most recent pick survives.
    	if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous)) != ((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))
@@ -359,7 +359,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_41, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
    	logic_uScriptAct_AccessListGameObject_Index_41 = local_TargetingIndex1_System_Int32;
-   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, ref logic_uScriptAct_AccessListGameObject_GameObj_41 );
+   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, out logic_uScriptAct_AccessListGameObject_GameObj_41 );
    	local_Targeter_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_41;
    	if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous)) != ((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))
    	 || (false == m_RegisteredForEvents))
@@ -383,7 +383,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_41, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
    	logic_uScriptAct_AccessListGameObject_Index_41 = local_TargetingIndex1_System_Int32;
-   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, ref logic_uScriptAct_AccessListGameObject_GameObj_41 );
+   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, out logic_uScriptAct_AccessListGameObject_GameObj_41 );
    	local_Targeter_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_41;
    	if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous)) != ((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))
    	 || (false == m_RegisteredForEvents))
@@ -410,7 +410,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    	System.Array.Copy(_input1, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_41, nLength1, _input1.Length);
    	nLength1 += _input1.Length;
    	logic_uScriptAct_AccessListGameObject_Index_41 = local_TargetingIndex1_System_Int32;
-   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, ref logic_uScriptAct_AccessListGameObject_GameObj_41 );
+   	logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_41, logic_uScriptAct_AccessListGameObject_Index_41, out logic_uScriptAct_AccessListGameObject_GameObj_41 );
    	local_Targeter_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_41;
    	if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous)) != ((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))
    	 || (false == m_RegisteredForEvents))
@@ -450,7 +450,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    private void Relay_In_50()
    {
    	logic_uScriptAct_CreateGameObject_Name_50 = local_49_System_String;
-   	logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_50.In( logic_uScriptAct_CreateGameObject_Name_50, logic_uScriptAct_CreateGameObject_Location_50, ref logic_uScriptAct_CreateGameObject_newGameObject_50 );
+   	logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_50.In( logic_uScriptAct_CreateGameObject_Name_50, logic_uScriptAct_CreateGameObject_Location_50, out logic_uScriptAct_CreateGameObject_newGameObject_50 );
    	local_LineOfSightIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_50;
    	// Handlers are rewired only when the object changed or events are not yet registered. This
    	// stops the same handlers from being added twice to one component.

@@ -142,7 +142,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     private void Relay_In_93()
     {
         logic_uScriptAct_SetFloat_Value_93 = local_SignalFloat_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_93.In(logic_uScriptAct_SetFloat_Value_93, ref logic_uScriptAct_SetFloat_Target_93);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_93.In(logic_uScriptAct_SetFloat_Value_93, out logic_uScriptAct_SetFloat_Target_93);
         local_MinDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_93;
         local_MaxDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_93;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_93.Out == true)
@@ -160,7 +160,7 @@ public partial class GameplayTargetingManager : uScriptLogic
         logic_uScriptAct_RaycastVector3_Start_95 = local_Origin_UnityEngine_Vector3;
         logic_uScriptAct_RaycastVector3_End_95 = local_TargetPos_UnityEngine_Vector3;
         logic_uScriptAct_RaycastVector3_layerMask_95 = local_RayTestLayers_UnityEngine_LayerMask;
-        logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_95.In(logic_uScriptAct_RaycastVector3_Start_95, logic_uScriptAct_RaycastVector3_End_95, logic_uScriptAct_RaycastVector3_layerMask_95, logic_uScriptAct_RaycastVector3_include_95, ref logic_uScriptAct_RaycastVector3_HitObject_95, ref logic_uScriptAct_RaycastVector3_HitDistance_95, ref logic_uScriptAct_RaycastVector3_HitLocation_95, ref logic_uScriptAct_RaycastVector3_HitNormal_95);
+        logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_95.In(logic_uScriptAct_RaycastVector3_Start_95, logic_uScriptAct_RaycastVector3_End_95, logic_uScriptAct_RaycastVector3_layerMask_95, logic_uScriptAct_RaycastVector3_include_95, out logic_uScriptAct_RaycastVector3_HitObject_95, out logic_uScriptAct_RaycastVector3_HitDistance_95, out logic_uScriptAct_RaycastVector3_HitLocation_95, out logic_uScriptAct_RaycastVector3_HitNormal_95);
         local_HitObj_UnityEngine_GameObject = logic_uScriptAct_RaycastVector3_HitObject_95;
         if (local_HitObj_UnityEngine_GameObject_previous != local_HitObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -192,7 +192,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_TargetingNode_UnityEngine_GameObject_previous = local_TargetingNode_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetGameObjectPosition_target_96 = local_TargetingNode_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_96.In(logic_uScriptAct_GetGameObjectPosition_target_96, ref logic_uScriptAct_GetGameObjectPosition_position_96, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_96);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_96.In(logic_uScriptAct_GetGameObjectPosition_target_96, out logic_uScriptAct_GetGameObjectPosition_position_96, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_96);
         local_Origin_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetGameObjectPosition_position_96;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_96.Out == true)
         {
@@ -209,7 +209,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_TargetingNode_UnityEngine_GameObject_previous = local_TargetingNode_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetGameObjectPosition_target_98 = local_TargetingNode_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_98.In(logic_uScriptAct_GetGameObjectPosition_target_98, ref logic_uScriptAct_GetGameObjectPosition_position_98, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_98);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_98.In(logic_uScriptAct_GetGameObjectPosition_target_98, out logic_uScriptAct_GetGameObjectPosition_position_98, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_98);
         local_Origin_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetGameObjectPosition_position_98;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_98.Out == true)
         {
@@ -232,7 +232,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetDistance_B_103 = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_GetDistance_uScriptAct_GetDistance_103.In(logic_uScriptAct_GetDistance_A_103, logic_uScriptAct_GetDistance_B_103, ref logic_uScriptAct_GetDistance_Distance_103);
+        logic_uScriptAct_GetDistance_uScriptAct_GetDistance_103.In(logic_uScriptAct_GetDistance_A_103, logic_uScriptAct_GetDistance_B_103, out logic_uScriptAct_GetDistance_Distance_103);
         local_Distance_System_Single = (float)logic_uScriptAct_GetDistance_Distance_103;
         if (logic_uScriptAct_GetDistance_uScriptAct_GetDistance_103.Out == true)
         {
@@ -251,7 +251,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetGameObjectPosition_target_109 = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_109.In(logic_uScriptAct_GetGameObjectPosition_target_109, ref logic_uScriptAct_GetGameObjectPosition_position_109, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_109);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_109.In(logic_uScriptAct_GetGameObjectPosition_target_109, out logic_uScriptAct_GetGameObjectPosition_position_109, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_109);
         local_TargetPos_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_GetGameObjectPosition_position_109;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_109.Out == true)
         {
@@ -308,7 +308,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     private void Relay_In_117()
     {
         logic_uScriptAct_SetFloat_Value_117 = local_Distance_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(logic_uScriptAct_SetFloat_Value_117, ref logic_uScriptAct_SetFloat_Target_117);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(logic_uScriptAct_SetFloat_Value_117, out logic_uScriptAct_SetFloat_Target_117);
         local_MinDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_117;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out == true)
         {
@@ -322,7 +322,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_118 = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_118.In(logic_uScriptAct_SetGameObject_Value_118, ref logic_uScriptAct_SetGameObject_TargetGameObject_118);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_118.In(logic_uScriptAct_SetGameObject_Value_118, out logic_uScriptAct_SetGameObject_TargetGameObject_118);
         local_Closest_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_118;
         if (local_Closest_UnityEngine_GameObject_previous != local_Closest_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -360,7 +360,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     /// </summary>
     private void Relay_In_125()
     {
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_125.In(logic_uScriptAct_SetGameObject_Value_125, ref logic_uScriptAct_SetGameObject_TargetGameObject_125);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_125.In(logic_uScriptAct_SetGameObject_Value_125, out logic_uScriptAct_SetGameObject_TargetGameObject_125);
         local_Closest_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_125;
         if (local_Closest_UnityEngine_GameObject_previous != local_Closest_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -386,7 +386,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     /// </summary>
     private void Relay_In_126()
     {
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_126.In(logic_uScriptAct_SetGameObject_Value_126, ref logic_uScriptAct_SetGameObject_TargetGameObject_126);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_126.In(logic_uScriptAct_SetGameObject_Value_126, out logic_uScriptAct_SetGameObject_TargetGameObject_126);
         local_Closest_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_126;
         if (local_Closest_UnityEngine_GameObject_previous != local_Closest_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -414,7 +414,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     private void Relay_In_131()
     {
         logic_uScriptAct_SetFloat_Value_131 = local_132_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_131.In(logic_uScriptAct_SetFloat_Value_131, ref logic_uScriptAct_SetFloat_Target_131);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_131.In(logic_uScriptAct_SetFloat_Value_131, out logic_uScriptAct_SetFloat_Target_131);
         local_MinDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_131;
         local_MaxDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_131;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_131.Out == true)
@@ -449,7 +449,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_Targeter_UnityEngine_GameObject_previous = local_Targeter_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_138 = local_Targeter_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_138.In(logic_uScriptAct_SetGameObject_Value_138, ref logic_uScriptAct_SetGameObject_TargetGameObject_138);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_138.In(logic_uScriptAct_SetGameObject_Value_138, out logic_uScriptAct_SetGameObject_TargetGameObject_138);
         local_TargetingNode_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_138;
         if (local_TargetingNode_UnityEngine_GameObject_previous != local_TargetingNode_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -471,7 +471,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_141 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_141.In(logic_uScriptAct_SetGameObject_Value_141, ref logic_uScriptAct_SetGameObject_TargetGameObject_141);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_141.In(logic_uScriptAct_SetGameObject_Value_141, out logic_uScriptAct_SetGameObject_TargetGameObject_141);
         local_FromCollider_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_141;
         if (local_FromCollider_UnityEngine_GameObject_previous != local_FromCollider_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -531,7 +531,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_163 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_163.In(logic_uScriptAct_SetGameObject_Value_163, ref logic_uScriptAct_SetGameObject_TargetGameObject_163);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_163.In(logic_uScriptAct_SetGameObject_Value_163, out logic_uScriptAct_SetGameObject_TargetGameObject_163);
         local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_163;
         if (local_EventSender_UnityEngine_GameObject_previous != local_EventSender_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -583,7 +583,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     private void Relay_In_175()
     {
         logic_uScriptAct_SetFloat_Value_175 = local_SignalFloat_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_175.In(logic_uScriptAct_SetFloat_Value_175, ref logic_uScriptAct_SetFloat_Target_175);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_175.In(logic_uScriptAct_SetFloat_Value_175, out logic_uScriptAct_SetFloat_Target_175);
         local_MinDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_175;
         local_MaxDistance_System_Single = (float)logic_uScriptAct_SetFloat_Target_175;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_175.Out == true)

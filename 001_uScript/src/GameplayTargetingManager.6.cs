@@ -48,7 +48,7 @@ public partial class GameplayTargetingManager : uScriptLogic
       // The sweep's hit object becomes the line-of-sight hit. Relay_In_249 then sets the matching
       // location before Relay_SendSignal_388 runs.
       logic_uScriptAct_SetGameObject_Value_188 = (UnityEngine.GameObject) local_HitObj_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_188.In( logic_uScriptAct_SetGameObject_Value_188, ref logic_uScriptAct_SetGameObject_TargetGameObject_188 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_188.In( logic_uScriptAct_SetGameObject_Value_188, out logic_uScriptAct_SetGameObject_TargetGameObject_188 );
       local_LineOfSightHit_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_188;
       if ( local_LineOfSightHit_UnityEngine_GameObject_previous != local_LineOfSightHit_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -103,7 +103,7 @@ public partial class GameplayTargetingManager : uScriptLogic
       logic_uScriptAct_GetPositionAndRotation_Target_201 = (UnityEngine.GameObject) local_TargetingNode_UnityEngine_GameObject;
       // Whether Position and Forward are world or local depends on the GetLocal_201 setting. The
       // sweep start and direction follow that choice.
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_201.In( logic_uScriptAct_GetPositionAndRotation_Target_201, logic_uScriptAct_GetPositionAndRotation_GetLocal_201, ref logic_uScriptAct_GetPositionAndRotation_Position_201, ref logic_uScriptAct_GetPositionAndRotation_Rotation_201, ref logic_uScriptAct_GetPositionAndRotation_EulerAngles_201, ref logic_uScriptAct_GetPositionAndRotation_Forward_201, ref logic_uScriptAct_GetPositionAndRotation_Up_201, ref logic_uScriptAct_GetPositionAndRotation_Right_201 );
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_201.In( logic_uScriptAct_GetPositionAndRotation_Target_201, logic_uScriptAct_GetPositionAndRotation_GetLocal_201, out logic_uScriptAct_GetPositionAndRotation_Position_201, out logic_uScriptAct_GetPositionAndRotation_Rotation_201, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_201, out logic_uScriptAct_GetPositionAndRotation_Forward_201, out logic_uScriptAct_GetPositionAndRotation_Up_201, out logic_uScriptAct_GetPositionAndRotation_Right_201 );
       local_Origin_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetPositionAndRotation_Position_201;
       local_204_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetPositionAndRotation_Forward_201;
       if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_201.Out == true )
@@ -116,7 +116,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    {
       logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_205 = (UnityEngine.Vector3) local_204_UnityEngine_Vector3;
       logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_205 = (System.Single) local_SweepTestRange_System_Single;
-      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_205.In( logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_205, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_205, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_205 );
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_205.In( logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_205, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_205, out logic_uScriptAct_MultiplyVector3WithFloat_Result_205 );
       // At this point SweepEnd is only the offset, forward times range. It becomes a world point
       // in Relay_In_245.
       local_SweepEnd_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_MultiplyVector3WithFloat_Result_205;
@@ -131,7 +131,7 @@ public partial class GameplayTargetingManager : uScriptLogic
       // Value_212 is the node's own stored value, not a local. Closest and LineOfSightHit are both
       // reset to it before each sweep, so an unobstructed sweep reports this value instead of an
       // object from an earlier request.
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_212.In( logic_uScriptAct_SetGameObject_Value_212, ref logic_uScriptAct_SetGameObject_TargetGameObject_212 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_212.In( logic_uScriptAct_SetGameObject_Value_212, out logic_uScriptAct_SetGameObject_TargetGameObject_212 );
       local_Closest_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_212;
       if ( local_Closest_UnityEngine_GameObject_previous != local_Closest_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -186,7 +186,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_SetGameObject_Value_218 = (UnityEngine.GameObject) local_SignalObj_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_218.In( logic_uScriptAct_SetGameObject_Value_218, ref logic_uScriptAct_SetGameObject_TargetGameObject_218 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_218.In( logic_uScriptAct_SetGameObject_Value_218, out logic_uScriptAct_SetGameObject_TargetGameObject_218 );
       // The sender of the signal becomes the targeting node, and all later signals in this graph
       // are sent to it.
       local_TargetingNode_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_218;
@@ -218,7 +218,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    {
       //Set UnityEngine.GameObject Value True False Set To UnityEngine.GameObject
       //Sets the Target UnityEngine.GameObject to the UnityEngine.GameObject you specify.
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_225.In( logic_uScriptAct_SetGameObject_Value_225, ref logic_uScriptAct_SetGameObject_TargetGameObject_225 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_225.In( logic_uScriptAct_SetGameObject_Value_225, out logic_uScriptAct_SetGameObject_TargetGameObject_225 );
       // As in Relay_In_227, FromCollider is set before GetCollider is sent so that later steps
       // read a value from this pass.
       local_FromCollider_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_225;
@@ -236,7 +236,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    {
       //Set UnityEngine.GameObject Value True False Set To UnityEngine.GameObject
       //Sets the Target UnityEngine.GameObject to the UnityEngine.GameObject you specify.
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_227.In( logic_uScriptAct_SetGameObject_Value_227, ref logic_uScriptAct_SetGameObject_TargetGameObject_227 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_227.In( logic_uScriptAct_SetGameObject_Value_227, out logic_uScriptAct_SetGameObject_TargetGameObject_227 );
       // FromCollider is overwritten before GetCollider is sent, so the comparison in Relay_In_228
       // works on a value set in this pass, or by what the signal triggers, and not on one left
       // from an earlier sweep.
@@ -301,7 +301,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          local_FromCollider_UnityEngine_GameObject_previous = local_FromCollider_UnityEngine_GameObject;
       }
       logic_uScriptAct_SetGameObject_Value_238 = (UnityEngine.GameObject) local_FromCollider_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_238.In( logic_uScriptAct_SetGameObject_Value_238, ref logic_uScriptAct_SetGameObject_TargetGameObject_238 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_238.In( logic_uScriptAct_SetGameObject_Value_238, out logic_uScriptAct_SetGameObject_TargetGameObject_238 );
       // The object returned for the collider becomes the closest target before LineOfSightHit is
       // updated from HitObj in Relay_In_241.
       local_Closest_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_238;
@@ -324,7 +324,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          local_HitObj_UnityEngine_GameObject_previous = local_HitObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_SetGameObject_Value_241 = (UnityEngine.GameObject) local_HitObj_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_241.In( logic_uScriptAct_SetGameObject_Value_241, ref logic_uScriptAct_SetGameObject_TargetGameObject_241 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_241.In( logic_uScriptAct_SetGameObject_Value_241, out logic_uScriptAct_SetGameObject_TargetGameObject_241 );
       local_LineOfSightHit_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_241;
       if ( local_LineOfSightHit_UnityEngine_GameObject_previous != local_LineOfSightHit_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -350,7 +350,7 @@ public partial class GameplayTargetingManager : uScriptLogic
    {
       logic_uScriptAct_AddTwoVector3s_A_245 = (UnityEngine.Vector3) local_Origin_UnityEngine_Vector3;
       logic_uScriptAct_AddTwoVector3s_B_245 = (UnityEngine.Vector3) local_SweepEnd_UnityEngine_Vector3;
-      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_245.In( logic_uScriptAct_AddTwoVector3s_A_245, logic_uScriptAct_AddTwoVector3s_B_245, ref logic_uScriptAct_AddTwoVector3s_Result_245 );
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_245.In( logic_uScriptAct_AddTwoVector3s_A_245, logic_uScriptAct_AddTwoVector3s_B_245, out logic_uScriptAct_AddTwoVector3s_Result_245 );
       // SweepEnd becomes Origin plus the offset. Example: an origin of (0, 1, 0), a forward of (0,
       // 0, 1) and a range of 10 give an end of (0, 1, 10). The sphere cast must run after this
       // step, or it would sweep toward the bare offset.
@@ -368,7 +368,7 @@ public partial class GameplayTargetingManager : uScriptLogic
       logic_uScriptAct_SetVector3_Value_249 = (UnityEngine.Vector3) local_HitLocation_UnityEngine_Vector3;
       // This replaces the sphere-cast location written in Relay_In_214 with local_HitLocation.
       // After this path, that value is what gets reported.
-      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_249.In( logic_uScriptAct_SetVector3_Value_249, ref logic_uScriptAct_SetVector3_TargetVector3_249 );
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_249.In( logic_uScriptAct_SetVector3_Value_249, out logic_uScriptAct_SetVector3_TargetVector3_249 );
       local_LineOfSightHitLoc_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_SetVector3_TargetVector3_249;
       if ( logic_uScriptAct_SetVector3_uScriptAct_SetVector3_249.Out == true )
       {

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Linq;
 
-[NodePath("Graphs")]
-[FriendlyName("Gameplay Targeting Manager", "")]
-[System.Serializable]
 public partial class GameplayTargetingManager : uScriptLogic
 {
 	void Relay_In_347()
@@ -114,7 +111,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		}
 		System.Array.Copy(__list3, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_363, __G3, __list3.Length);
 		__G3 += __list3.Length;
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_363.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_363, logic_uScriptAct_AddToListGameObject_Index_363, out logic_uScriptAct_AddToListGameObject_GameObjectList_363, out logic_uScriptAct_AddToListGameObject_ListCount_363);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_363.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_363, logic_uScriptAct_AddToListGameObject_Index_363, ref logic_uScriptAct_AddToListGameObject_GameObjectList_363, out logic_uScriptAct_AddToListGameObject_ListCount_363);
 		// The node's output list replaces TargetingList2, and its count is cached in
 		// local_TargetingCount2. The refresh cycle's modulo in Relay_In_379 depends on that count
 		// matching the list.
@@ -137,7 +134,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		}
 		System.Array.Copy(__list3, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_363, __G3, __list3.Length);
 		__G3 += __list3.Length;
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_363.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_363, logic_uScriptAct_AddToListGameObject_Index_363, out logic_uScriptAct_AddToListGameObject_GameObjectList_363, out logic_uScriptAct_AddToListGameObject_ListCount_363);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_363.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_363, logic_uScriptAct_AddToListGameObject_Index_363, ref logic_uScriptAct_AddToListGameObject_GameObjectList_363, out logic_uScriptAct_AddToListGameObject_ListCount_363);
 		TargetingList2 = logic_uScriptAct_AddToListGameObject_GameObjectList_363;
 		local_TargetingCount2_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_363;
 	}
@@ -157,7 +154,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		}
 		System.Array.Copy(__list3, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, __G3, __list3.Length);
 		__G3 += __list3.Length;
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
 		TargetingList2 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365;
 		local_TargetingCount2_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_365;
 	}
@@ -177,7 +174,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		}
 		System.Array.Copy(__list3, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, __G3, __list3.Length);
 		__G3 += __list3.Length;
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
 		TargetingList2 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365;
 		local_TargetingCount2_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_365;
 	}
@@ -197,7 +194,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		}
 		System.Array.Copy(__list3, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, __G3, __list3.Length);
 		__G3 += __list3.Length;
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_365.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_365, logic_uScriptAct_RemoveFromListGameObject_Index_365, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365, out logic_uScriptAct_RemoveFromListGameObject_ListCount_365);
 		TargetingList2 = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_365;
 		local_TargetingCount2_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_365;
 	}
@@ -421,7 +418,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		__G3 += __list3.Length;
 		// TargetableList is replaced by the node's output list after the lookup. The same non-null
 		// rule as for TargetingList2 applies.
-		logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_392.In(logic_uScriptAct_GetIndexInListGameObject_Target_392, out logic_uScriptAct_GetIndexInListGameObject_GameObjectList_392, out logic_uScriptAct_GetIndexInListGameObject_Index_392);
+		logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_392.In(logic_uScriptAct_GetIndexInListGameObject_Target_392, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_392, out logic_uScriptAct_GetIndexInListGameObject_Index_392);
 		TargetableList = logic_uScriptAct_GetIndexInListGameObject_GameObjectList_392;
 		bool test_0 = logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_392.InList;
 		bool test_1 = logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_392.NotInList;

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Gameplay Targeting Manager", "")]
 
-[Serializable]
     public partial class GameplayTargetingManager : uScriptLogic
     {
         /// <summary>

@@ -524,7 +524,7 @@ public partial class ImpactDamage : uScriptLogic
         {
             // The node writes through the ref target. The new value is then copied into
             // local_ShouldDisable so later steps see it.
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True( ref logic_uScriptAct_SetBool_Target_12);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True( out logic_uScriptAct_SetBool_Target_12);
             //set local vars
             local_ShouldDisable_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_12;
         }
@@ -545,7 +545,7 @@ public partial class ImpactDamage : uScriptLogic
         {
             // Same pattern as the true path: the node updates the ref target, which is then
             // mirrored into local_ShouldDisable.
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False( ref logic_uScriptAct_SetBool_Target_12);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False( out logic_uScriptAct_SetBool_Target_12);
             //set local vars
             local_ShouldDisable_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_12;
         }

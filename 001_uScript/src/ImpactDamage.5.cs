@@ -593,7 +593,7 @@ public partial class ImpactDamage : uScriptLogic
       }
       this.logic_uScriptAct_LoadParticlesPooled_maxInstances_152 = (System.Int32)this.ImpactParticlePoolSize;
       {
-         logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_152.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_152, logic_uScriptAct_LoadParticlesPooled_maxInstances_152, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_152, out logic_uScriptAct_LoadParticlesPooled_effectsLoaded_152);
+         logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_152.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_152, logic_uScriptAct_LoadParticlesPooled_maxInstances_152, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_152, ref logic_uScriptAct_LoadParticlesPooled_effectsLoaded_152);
 
       }
       // effectsLoaded is the starting value for the variant bound. Relay_In_150 reduces it before

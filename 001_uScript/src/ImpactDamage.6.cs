@@ -489,7 +489,7 @@ public partial class ImpactDamage : uScriptLogic
    /// </summary>
    private void Relay_DrivenDelay_225()
    {
-      logic_uScriptAct_Delay_DrivenDelay_225 = logic_uScriptAct_Delay_uScriptAct_Delay_225.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_225);
+      logic_uScriptAct_Delay_DrivenDelay_225 = logic_uScriptAct_Delay_uScriptAct_Delay_225.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_225);
       if ( logic_uScriptAct_Delay_DrivenDelay_225 )
       {
          if ( logic_uScriptAct_Delay_uScriptAct_Delay_225.Immediate )

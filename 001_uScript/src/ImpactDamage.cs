@@ -3,7 +3,6 @@ using Object = UnityEngine.Object;
 
 using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
-using uScriptCreateObject = uScript_MasterComponent.uScriptCreateObject;
 
 [FriendlyName("Impact Damage","")]
 [NodePath("Graphs")]
@@ -350,7 +349,7 @@ public partial class ImpactDamage : uScriptLogic
     System.Single logic_uScriptAct_SetFloat_Value_316 = (float)0;
     System.Single logic_uScriptAct_SetFloat_Target_316 = (float)0;
     System.Single logic_uScriptAct_MultiplyTwoFloats_A_318 = (float)0;
-    System.Single logic_uScriptAct_MultiplyTwoFloats_B_318 = (float)0;
+    System.Single logic_uScriptAct_MultiplyTwoFloats_B_318 = (float)2;
     System.Single logic_uScriptAct_MultiplyTwoFloats_FloatResult_318 = (float)0;
     bool logic_uScriptCon_CompareBool_Bool_321 = (bool)false;
     GameObject logic_uScriptAct_SetGameObjectScaleSingle_target_323 = default(GameObject);

@@ -51,7 +51,7 @@ public partial class ImpactDamage : uScriptLogic
         // stays the recipient unless something reassigns local_DamageRecipient before Relay_In_107
         // compares it.
         this.logic_uScriptAct_SetGameObject_Value_23 = this.local_Collision_UnityEngine_GameObject;
-        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23.In(this.logic_uScriptAct_SetGameObject_Value_23, ref this.logic_uScriptAct_SetGameObject_TargetGameObject_23);
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23.In(this.logic_uScriptAct_SetGameObject_Value_23, out this.logic_uScriptAct_SetGameObject_TargetGameObject_23);
         local_DamageRecipient_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_23;
         if ( local_DamageRecipient_UnityEngine_GameObject_previous != local_DamageRecipient_UnityEngine_GameObject || false == m_RegisteredForEvents )
         {
@@ -108,7 +108,7 @@ public partial class ImpactDamage : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         this.logic_uScriptAct_SetGameObject_Value_33 = this.local_SignalObj_UnityEngine_GameObject;
-        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33.In(this.logic_uScriptAct_SetGameObject_Value_33, ref this.logic_uScriptAct_SetGameObject_TargetGameObject_33);
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33.In(this.logic_uScriptAct_SetGameObject_Value_33, out this.logic_uScriptAct_SetGameObject_TargetGameObject_33);
         // Unlike Relay_In_40, this replaces the recipient and sets off nothing further.
         local_DamageRecipient_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_33;
         if ( local_DamageRecipient_UnityEngine_GameObject_previous != local_DamageRecipient_UnityEngine_GameObject || false == m_RegisteredForEvents )
@@ -144,7 +144,7 @@ public partial class ImpactDamage : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         this.logic_uScriptAct_SetGameObject_Value_40 = this.local_SignalObj_UnityEngine_GameObject;
-        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_40.In(this.logic_uScriptAct_SetGameObject_Value_40, ref this.logic_uScriptAct_SetGameObject_TargetGameObject_40);
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_40.In(this.logic_uScriptAct_SetGameObject_Value_40, out this.logic_uScriptAct_SetGameObject_TargetGameObject_40);
         local_DamageRecipient_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_40;
         if ( local_DamageRecipient_UnityEngine_GameObject_previous != local_DamageRecipient_UnityEngine_GameObject || false == m_RegisteredForEvents )
         {
@@ -158,7 +158,7 @@ public partial class ImpactDamage : uScriptLogic
 
     private void Relay_True_44()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( ref this.logic_uScriptAct_SetBool_Target_44 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( out this.logic_uScriptAct_SetBool_Target_44 );
         // The flag is stored before the location request goes to the recipient, so anything that
         // request sets off sees ShouldDisable already true.
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_44;
@@ -170,7 +170,7 @@ public partial class ImpactDamage : uScriptLogic
 
     private void Relay_False_44()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( ref this.logic_uScriptAct_SetBool_Target_44 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( out this.logic_uScriptAct_SetBool_Target_44 );
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_44;
         if ((bool)this.logic_uScriptAct_SetBool_uScriptAct_SetBool_44.SetTrue )
         {
@@ -180,7 +180,7 @@ public partial class ImpactDamage : uScriptLogic
 
     private void Relay_True_45()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True( ref this.logic_uScriptAct_SetBool_Target_45 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True( out this.logic_uScriptAct_SetBool_Target_45 );
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_45;
         if ((bool)this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.SetFalse )
         {
@@ -190,7 +190,7 @@ public partial class ImpactDamage : uScriptLogic
 
     private void Relay_False_45()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False( ref this.logic_uScriptAct_SetBool_Target_45 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False( out this.logic_uScriptAct_SetBool_Target_45 );
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_45;
         if ((bool)this.logic_uScriptAct_SetBool_uScriptAct_SetBool_45.SetFalse )
         {
@@ -236,7 +236,7 @@ public partial class ImpactDamage : uScriptLogic
     private void Relay_In_60()
     {
         this.logic_uScriptAct_SetFloat_Value_60 = this.local_Data_System_Single;
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_60.In(this.logic_uScriptAct_SetFloat_Value_60, ref this.logic_uScriptAct_SetFloat_Target_60);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_60.In(this.logic_uScriptAct_SetFloat_Value_60, out this.logic_uScriptAct_SetFloat_Target_60);
         // Any float is stored as received, including zero or a negative value.
         Damage = this.logic_uScriptAct_SetFloat_Target_60;
     }
@@ -244,7 +244,7 @@ public partial class ImpactDamage : uScriptLogic
     private void Relay_In_62()
     {
         this.logic_uScriptAct_SetFloat_Value_62 = this.local_Data_System_Single;
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_62.In(this.logic_uScriptAct_SetFloat_Value_62, ref this.logic_uScriptAct_SetFloat_Target_62);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_62.In(this.logic_uScriptAct_SetFloat_Value_62, out this.logic_uScriptAct_SetFloat_Target_62);
         // As with Damage, the received float is copied without any range check.
         DamageForce = this.logic_uScriptAct_SetFloat_Target_62;
     }
@@ -270,7 +270,7 @@ public partial class ImpactDamage : uScriptLogic
         // Inverting Forward makes the particle face away from the impact. For example, (0.2, 0,
         // 0.98) becomes (-0.2, 0, -0.98) when no axis is ignored.
         this.logic_uScriptAct_InvertVector3_Target_66 = this.local_Forward_UnityEngine_Vector3;
-        this.logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.In(this.logic_uScriptAct_InvertVector3_Target_66, this.logic_uScriptAct_InvertVector3_IgnoreX_66, this.logic_uScriptAct_InvertVector3_IgnoreY_66, this.logic_uScriptAct_InvertVector3_IgnoreZ_66, ref this.logic_uScriptAct_InvertVector3_Value_66);
+        this.logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.In(this.logic_uScriptAct_InvertVector3_Target_66, this.logic_uScriptAct_InvertVector3_IgnoreX_66, this.logic_uScriptAct_InvertVector3_IgnoreY_66, this.logic_uScriptAct_InvertVector3_IgnoreZ_66, out this.logic_uScriptAct_InvertVector3_Value_66);
         this.local_68_UnityEngine_Vector3 = this.logic_uScriptAct_InvertVector3_Value_66;
         if ((bool)this.logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.Out )
         {
@@ -285,7 +285,7 @@ public partial class ImpactDamage : uScriptLogic
         // This builds a rotation whose forward is the inverted vector, with local_Up as the up
         // hint. The result is stored in local_ParticleOrientation and applied to the spawned
         // instance in Relay_In_77.
-        this.logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.In(this.logic_uScriptAct_LookAtQuaternion_foward_69, this.logic_uScriptAct_LookAtQuaternion_upward_69, ref this.logic_uScriptAct_LookAtQuaternion_result_69);
+        this.logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.In(this.logic_uScriptAct_LookAtQuaternion_foward_69, this.logic_uScriptAct_LookAtQuaternion_upward_69, out this.logic_uScriptAct_LookAtQuaternion_result_69);
         this.local_ParticleOrientation_UnityEngine_Quaternion = this.logic_uScriptAct_LookAtQuaternion_result_69;
         if ((bool)this.logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.Out )
         {
@@ -309,7 +309,7 @@ public partial class ImpactDamage : uScriptLogic
         // The spawned instance comes back through the ref argument and replaces
         // local_ParticleInstance. The later steps rotate this instance, not
         // local_ImpactParticleEffect.
-        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.In(this.logic_uScriptAct_PlayParticlePooled_effectObject_71, this.logic_uScriptAct_PlayParticlePooled_position_71, this.logic_uScriptAct_PlayParticlePooled_worldSpace_71, this.logic_uScriptAct_PlayParticlePooled_parent_71, this.logic_uScriptAct_PlayParticlePooled_singleInstance_71, ref this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71);
+        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.In(this.logic_uScriptAct_PlayParticlePooled_effectObject_71, this.logic_uScriptAct_PlayParticlePooled_position_71, this.logic_uScriptAct_PlayParticlePooled_worldSpace_71, this.logic_uScriptAct_PlayParticlePooled_parent_71, this.logic_uScriptAct_PlayParticlePooled_singleInstance_71, out this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71);
         local_ParticleInstance_UnityEngine_GameObject = this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71;
         if ( local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || false == m_RegisteredForEvents )
         {
@@ -333,7 +333,7 @@ public partial class ImpactDamage : uScriptLogic
         // Stop takes the same inputs as In and also refreshes local_ParticleInstance from the ref
         // output. On Out it re-enters Relay_In_75, so the orientation steps can run after a stop
         // as well.
-        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.Stop(this.logic_uScriptAct_PlayParticlePooled_effectObject_71, this.logic_uScriptAct_PlayParticlePooled_position_71, this.logic_uScriptAct_PlayParticlePooled_worldSpace_71, this.logic_uScriptAct_PlayParticlePooled_parent_71, this.logic_uScriptAct_PlayParticlePooled_singleInstance_71, ref this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71);
+        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.Stop(this.logic_uScriptAct_PlayParticlePooled_effectObject_71, this.logic_uScriptAct_PlayParticlePooled_position_71, this.logic_uScriptAct_PlayParticlePooled_worldSpace_71, this.logic_uScriptAct_PlayParticlePooled_parent_71, this.logic_uScriptAct_PlayParticlePooled_singleInstance_71, out this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71);
         local_ParticleInstance_UnityEngine_GameObject = this.logic_uScriptAct_PlayParticlePooled_effectInstanceObject_71;
         if ( local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || false == m_RegisteredForEvents )
         {
@@ -383,7 +383,7 @@ public partial class ImpactDamage : uScriptLogic
             local_DamageRecipient_UnityEngine_GameObject_previous = local_DamageRecipient_UnityEngine_GameObject;
         }
         this.logic_uScriptAct_GetTransform_Target_81 = this.local_DamageRecipient_UnityEngine_GameObject;
-        this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_81.In(this.logic_uScriptAct_GetTransform_Target_81, ref this.logic_uScriptAct_GetTransform_targetTransform_81);
+        this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_81.In(this.logic_uScriptAct_GetTransform_Target_81, out this.logic_uScriptAct_GetTransform_targetTransform_81);
         // The effect is parented to the damage recipient. Relay_In_86 uses the hit object's
         // transform instead, and both routes end in Relay_In_71 with local_ParticleParent set.
         local_ParticleParent_UnityEngine_Transform = this.logic_uScriptAct_GetTransform_targetTransform_81;
@@ -400,7 +400,7 @@ public partial class ImpactDamage : uScriptLogic
             local_Collision_UnityEngine_GameObject_previous = local_Collision_UnityEngine_GameObject;
         }
         this.logic_uScriptAct_GetTransform_Target_86 = this.local_Collision_UnityEngine_GameObject;
-        this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_86.In(this.logic_uScriptAct_GetTransform_Target_86, ref this.logic_uScriptAct_GetTransform_targetTransform_86);
+        this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_86.In(this.logic_uScriptAct_GetTransform_Target_86, out this.logic_uScriptAct_GetTransform_targetTransform_86);
         local_ParticleParent_UnityEngine_Transform = this.logic_uScriptAct_GetTransform_targetTransform_86;
         if ((bool)this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_86.Out )
         {
@@ -463,7 +463,7 @@ public partial class ImpactDamage : uScriptLogic
     private void Relay_In_101()
     {
         this.logic_uScriptAct_SetVector3_Value_101 = this.local_SignalVec3_UnityEngine_Vector3;
-        this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_101.In(this.logic_uScriptAct_SetVector3_Value_101, ref this.logic_uScriptAct_SetVector3_TargetVector3_101);
+        this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_101.In(this.logic_uScriptAct_SetVector3_Value_101, out this.logic_uScriptAct_SetVector3_TargetVector3_101);
         // This overwrites the position used both by the DamageLocation signal and by the particle
         // placement in Relay_In_71.
         local_Position_UnityEngine_Vector3 = this.logic_uScriptAct_SetVector3_TargetVector3_101;
@@ -534,14 +534,14 @@ public partial class ImpactDamage : uScriptLogic
 
     private void Relay_True_115()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_115.True( ref this.logic_uScriptAct_SetBool_Target_115 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_115.True( out this.logic_uScriptAct_SetBool_Target_115 );
         // These only record the flag; unlike Relay_True_44, no signal follows.
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_115;
     }
 
     private void Relay_False_115()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_115.False( ref this.logic_uScriptAct_SetBool_Target_115 );
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_115.False( out this.logic_uScriptAct_SetBool_Target_115 );
         local_ShouldDisable_System_Boolean = this.logic_uScriptAct_SetBool_Target_115;
     }
 

@@ -7,11 +7,11 @@ using UnityEngine;
 [FriendlyName("Set Game Object Rotation (Single Axis)","An action for setting a single axis rotation on a targeted Game Object.  This action uses either local coordinate rotation or World coordinate rotation.")]
 public class uScriptAct_SetGameObjectRotationSingle : uScriptLogic
 {
-   public event System.EventHandler<System.EventArgs> Out;
+   public bool Out { get { return true; } }
 
    /// <summary>
    /// Rotate adds to the current rotation, so repeated calls build up. A null target skips the
-   /// turn, but Out is still raised.
+   /// turn, but Out is still true.
    /// </summary>
    public void In(  GameObject target,
                     Quaternion rotation,
@@ -20,10 +20,6 @@ public class uScriptAct_SetGameObjectRotationSingle : uScriptLogic
       if(target != null)
       {
          target.transform.Rotate(rotation.eulerAngles,coordinateSystem);
-      }
-      if (null != Out)
-      {
-         Out(this, System.EventArgs.Empty);
       }
    }
 }
