@@ -4256,6 +4256,7 @@ public class ProjectilePoolManager : uScriptLogic
         // handled by In would be visited.
         logic_uScriptAct_ForEachListGameObjectAuto_Driven_180 = true;
         local_Prefab_UnityEngine_GameObject = (GameObject) logic_uScriptAct_ForEachListGameObjectAuto_go_180;
+        local_PrefabIndex_System_Int32 = (System.Int32) logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_180;
         
         // Handle Custom Event or State Machine Events : If listener is changed, remove old event handler and add new one.
         // Local_Prefab_UnityEngine_GameObject
@@ -4302,6 +4303,7 @@ public class ProjectilePoolManager : uScriptLogic
         if(logic_uScriptAct_ForEachListGameObjectAuto_Driven_180)
         {
             local_Prefab_UnityEngine_GameObject = (GameObject) logic_uScriptAct_ForEachListGameObjectAuto_go_180;
+            local_PrefabIndex_System_Int32 = (System.Int32) logic_uScriptAct_ForEachListGameObjectAuto_currentIndex_180;
             
             // Handle Custom Event or State Machine Events : If listener is changed, remove old event handler and add new one.
             // Local_Prefab_UnityEngine_GameObject
