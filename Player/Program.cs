@@ -12,7 +12,7 @@ public static class Player
 {
     const string Usage = @"Usage: dotnet run --project Player -- [options]
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
-  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER
+  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it)
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
@@ -107,7 +107,15 @@ With no --object, the startup graph Load is started as the first scene would.";
         {
             object graph = wrappers[l[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[l[0]]);
             FieldInfo f = graph.GetType().GetField(l[1]);
-            f.SetValue(graph, made.Find(g => g.name == l[2]));
+            GameObject other = made.Find(g => g.name == l[2]);
+            // A list field (GameObject[]) gets the object added at its end, so that repeated links fill it.
+            if (f.FieldType == typeof(GameObject[]))
+            {
+                List<GameObject> list = new List<GameObject>((GameObject[])f.GetValue(graph) ?? new GameObject[0]);
+                list.Add(other);
+                f.SetValue(graph, list.ToArray());
+            }
+            else f.SetValue(graph, other);
         }
         // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
         foreach (GameObject go in made) go.SetActive(true);
