@@ -70,4 +70,36 @@ public class CombatTests
         Assert.Equal(new[] { "Bolt", "Bolt", "Rocket", "Rocket", "Rocket", "Rocket" }, pooled.ToArray());
         Assert.Single(loaded);
     }
+
+    [Fact]
+    public void TargetingFindsTheRegisteredTargetableInItsRadiusOnTheRefreshTimer()
+    {
+        Start();
+        GameObject manager = new GameObject("Manager");
+        GameplayTargetingManager_Component targeting = manager.AddComponent<GameplayTargetingManager_Component>();
+        targeting.GameplayEventRoot = manager;
+        foreach (string name in new[] { "Near", "Far" })
+        {
+            GameObject enemy = new GameObject(name);
+            GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
+            targetable.TargetingManager = manager;
+            targetable.TargetableNode = enemy;
+        }
+        GameObject.Find("Near").transform.position = new Vector3(30, 0, 0);
+        GameObject.Find("Far").transform.position = new Vector3(500, 0, 0);
+        GameObject turret = new GameObject("Turret");
+        GameObject gun = new GameObject("Gun");
+        GameplayTargeting_Component unit = turret.AddComponent<GameplayTargeting_Component>();
+        unit.TargetingManager = manager;
+        unit.NodeList = new[] { gun };
+        List<object> closest = Heard(gun, "ClosestTarget");
+        EngineLoop.Run(3);
+        Assert.Empty(closest);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, manager);
+        EngineLoop.Run(20);
+
+        Assert.NotEmpty(closest);
+        Assert.All(closest, target => Assert.Equal("Near", ((GameObject)target).name));
+    }
 }
