@@ -75,23 +75,14 @@ public class CombatTests
     public void TargetingFindsTheRegisteredTargetableInItsRadiusOnTheRefreshTimer()
     {
         Start();
-        GameObject manager = new GameObject("Manager");
-        GameplayTargetingManager_Component targeting = manager.AddComponent<GameplayTargetingManager_Component>();
-        targeting.GameplayEventRoot = manager;
-        foreach (string name in new[] { "Near", "Far" })
-        {
-            GameObject enemy = new GameObject(name);
-            GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
-            targetable.TargetingManager = manager;
-            targetable.TargetableNode = enemy;
-        }
-        GameObject.Find("Near").transform.position = new Vector3(30, 0, 0);
-        GameObject.Find("Far").transform.position = new Vector3(500, 0, 0);
-        GameObject turret = new GameObject("Turret");
-        GameObject gun = new GameObject("Gun");
-        GameplayTargeting_Component unit = turret.AddComponent<GameplayTargeting_Component>();
-        unit.TargetingManager = manager;
-        unit.NodeList = new[] { gun };
+        GameObject near;
+        GameObject gun = TargetingScene(out near);
+        GameObject manager = GameObject.Find("Manager");
+        GameObject far = new GameObject("Far");
+        GameplayTargetable_Component targetable = far.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = far;
+        far.transform.position = new Vector3(500, 0, 0);
         List<object> closest = Heard(gun, "ClosestTarget");
         EngineLoop.Run(3);
         Assert.Empty(closest);
@@ -100,6 +91,60 @@ public class CombatTests
         EngineLoop.Run(20);
 
         Assert.NotEmpty(closest);
-        Assert.All(closest, target => Assert.Equal("Near", ((GameObject)target).name));
+        Assert.All(closest, target => Assert.Same(near, target));
+    }
+
+    /// <summary>The targeting scene of the targeting test: a manager, one targetable at (30,0,0), a turret with one node.</summary>
+    static GameObject TargetingScene(out GameObject enemy)
+    {
+        GameObject manager = new GameObject("Manager");
+        manager.AddComponent<GameplayTargetingManager_Component>().GameplayEventRoot = manager;
+        enemy = new GameObject("Enemy");
+        GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = enemy;
+        enemy.transform.position = new Vector3(30, 0, 0);
+        GameObject gun = new GameObject("Gun");
+        GameplayTargeting_Component unit = new GameObject("Turret").AddComponent<GameplayTargeting_Component>();
+        unit.TargetingManager = manager;
+        unit.NodeList = new[] { gun };
+        return gun;
+    }
+
+    [Fact]
+    public void ProjectileWeaponWarmsUpOnItsTargetAndRequestsProjectilesAtItsFireRate()
+    {
+        Start();
+        GameObject enemy;
+        GameObject gun = TargetingScene(out enemy);
+        GameObject pools = new GameObject("Pools");
+        ProjectilePoolManager_Component pool = pools.AddComponent<ProjectilePoolManager_Component>();
+        GameObject bolt = new GameObject("Bolt");
+        pool.PoolPrefab = new GameObject("Pool");
+        pool.ProjectilePrefabs = new[] { bolt };
+        pool.ProjectilePoolSizes = new[] { 3 };
+        AttackProjectile_Component attack = gun.AddComponent<AttackProjectile_Component>();
+        attack.ProjectileManager = pools;
+        attack.ProjectilePrefab = bolt;
+        attack.ProjectileLaunchNode = gun;
+        attack.FireRate = 0.5f;
+        List<int> requests = new List<int>();
+        List<object> targeted = Heard(enemy, "IncrementTargeted");
+        System.Action<string, object> sent = (name, value) => { if (name == "RequestProjectile" && (object)value == gun) requests.Add(Time.frameCount); };
+        uScriptAct_SendSignal.Sent += sent;
+        try
+        {
+            EngineLoop.Run(3);
+            new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadProjectiles", gun, uScriptCustomEvent.SendGroup.Source, pools);
+            EngineLoop.Run(5);
+            new uScriptAct_SendSignalInt().SendSignal(gun, "ActivateAttackNode", 0);
+            new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, GameObject.Find("Manager"));
+            EngineLoop.Run(150);
+        }
+        finally { uScriptAct_SendSignal.Sent -= sent; }
+
+        Assert.Single(targeted);
+        Assert.True(requests.Count >= 3);
+        for (int i = 1; i < requests.Count; i++) Assert.Equal(25, requests[i] - requests[i - 1]);
     }
 }
