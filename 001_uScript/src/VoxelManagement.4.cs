@@ -68,7 +68,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_143, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_27, Index_0, _PreviousValue_143.Length );
          Index_0 += _PreviousValue_143.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.AddToList( logic_uScriptAct_ModifyListGameObject_Target_27, out logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.AddToList( logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
       // The list returned by the action replaces the local array, so the local array always
       // reflects the latest change.
       local_TargetObjects_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_27;
@@ -98,7 +98,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_144, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_27, Index_0, _PreviousValue_144.Length );
          Index_0 += _PreviousValue_144.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_27, out logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
       local_TargetObjects_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_27;
       {
          bool test = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.Out;
@@ -126,7 +126,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_145, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_27, Index_0, _PreviousValue_145.Length );
          Index_0 += _PreviousValue_145.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_27, out logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27 );
       local_TargetObjects_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_27;
       {
          bool test = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.Out;
@@ -609,7 +609,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_146, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_102, Index_0, _PreviousValue_146.Length );
          Index_0 += _PreviousValue_146.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.AddToList( logic_uScriptAct_ModifyListGameObject_Target_102, out logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.AddToList( logic_uScriptAct_ModifyListGameObject_Target_102, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_102;
       {
@@ -640,7 +640,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_147, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_102, Index_0, _PreviousValue_147.Length );
          Index_0 += _PreviousValue_147.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_102, out logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_102, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_102;
       {
@@ -668,7 +668,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_148, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_102, Index_0, _PreviousValue_148.Length );
          Index_0 += _PreviousValue_148.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_102, out logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_102, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_102;
       {
@@ -708,7 +708,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_150, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_105, Index_1, _PreviousValue_150.Length );
          Index_1 += _PreviousValue_150.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.AddToList( logic_uScriptAct_ModifyListGameObject_Target_105, out logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.AddToList( logic_uScriptAct_ModifyListGameObject_Target_105, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
       // VoxelCount is overwritten here as well, so after this step it counts both the placed and
       // the allocated entries.
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_105;
@@ -749,7 +749,7 @@ public partial class VoxelManagement : uScriptLogic
       }
       // VoxelCount is refreshed from the returned list, so it drops by the number of entries
       // actually removed.
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_105, out logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_105, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_105;
       local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_105;
       {
@@ -787,7 +787,7 @@ public partial class VoxelManagement : uScriptLogic
          System.Array.Copy( _PreviousValue_154, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_105, Index_1, _PreviousValue_154.Length );
          Index_1 += _PreviousValue_154.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_105, out logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_105, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_105, out logic_uScriptAct_ModifyListGameObject_ListCount_105 );
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_105;
       local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_105;
       {

@@ -41,7 +41,7 @@ if (bHasResult_158)
         // fields this method does not set, so they keep whatever values they already hold.
         logic_uScriptAct_InstantiateGameObject_target_161 = (UnityEngine.GameObject)VoxelPrefab;
         logic_uScriptAct_InstantiateGameObject_position_161 = (UnityEngine.Vector3)local_Position_UnityEngine_Vector3;
-            logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_161.In( logic_uScriptAct_InstantiateGameObject_target_161 , logic_uScriptAct_InstantiateGameObject_position_161 , logic_uScriptAct_InstantiateGameObject_rotation_161 , logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_161 , ref logic_uScriptAct_InstantiateGameObject_instance_161 );
+            logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_161.In( logic_uScriptAct_InstantiateGameObject_target_161 , logic_uScriptAct_InstantiateGameObject_position_161 , logic_uScriptAct_InstantiateGameObject_rotation_161 , logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_161 , out logic_uScriptAct_InstantiateGameObject_instance_161 );
         // The new instance is copied into local_Instance before the Out branch. Code reached
         // through Relay_In_571 therefore sees the freshly created object, not the previous one.
         local_Instance_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_InstantiateGameObject_instance_161;
@@ -77,7 +77,7 @@ if (logic_uScriptAct_Concatenate_B_170.Length <= nCurrentIndex)
 // The integer index is stored as the second part of the name, so each voxel's name depends on
 // local_Index when this runs. If two calls use the same index, they produce the same name.
 logic_uScriptAct_Concatenate_B_170[nCurrentIndex++] = (System.Int32)local_Index_System_Int32;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_170.In( logic_uScriptAct_Concatenate_A_170 , logic_uScriptAct_Concatenate_B_170 , logic_uScriptAct_Concatenate_Separator_170 , ref logic_uScriptAct_Concatenate_Result_170 );
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_170.In( logic_uScriptAct_Concatenate_A_170 , logic_uScriptAct_Concatenate_B_170 , logic_uScriptAct_Concatenate_Separator_170 , out logic_uScriptAct_Concatenate_Result_170 );
         // The concatenated result replaces local_VoxName before the Out branch. Relay_In_155 then
         // reads the new name.
         local_VoxName_System_String = (System.String)logic_uScriptAct_Concatenate_Result_170;
@@ -112,7 +112,7 @@ if (bHasResult_173)
             // Immediate and AfterDelay are read from the delay action after this call. They are
             // separate flags, so one call can fire Relay_True_733, Relay_SendCustomEvent_173, or
             // both.
-            logic_uScriptAct_Delay_uScriptAct_Delay_174.In( logic_uScriptAct_Delay_Duration_174 , ref logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
+            logic_uScriptAct_Delay_uScriptAct_Delay_174.In( logic_uScriptAct_Delay_Duration_174 , out logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
         // Setting this to true keeps Relay_DrivenDelay_174 polling the timer. Without it, the
         // recall event after the delay would never fire.
         logic_uScriptAct_Delay_DrivenDelay_174 = true;
@@ -136,7 +136,7 @@ if (bHasResult_174)
             // Stop takes the same duration, remaining-time and single-frame inputs as In. Its
             // outputs are routed the same way, so a stop that reports AfterDelay still sends the
             // recall event.
-            logic_uScriptAct_Delay_uScriptAct_Delay_174.Stop( logic_uScriptAct_Delay_Duration_174 , ref logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
+            logic_uScriptAct_Delay_uScriptAct_Delay_174.Stop( logic_uScriptAct_Delay_Duration_174 , out logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
         logic_uScriptAct_Delay_DrivenDelay_174 = true;
         bool bHasResult_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.Immediate;
         bool bAfterDelay_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.AfterDelay;
@@ -157,7 +157,7 @@ if (bHasResult_174)
     {
             // Remaining only queries the timer, but its outputs are still checked and routed like
             // In and Stop.
-            logic_uScriptAct_Delay_uScriptAct_Delay_174.Remaining( logic_uScriptAct_Delay_Duration_174 , ref logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
+            logic_uScriptAct_Delay_uScriptAct_Delay_174.Remaining( logic_uScriptAct_Delay_Duration_174 , out logic_uScriptAct_Delay_TimeRemaining_174 , logic_uScriptAct_Delay_SingleFrame_174 );
         logic_uScriptAct_Delay_DrivenDelay_174 = true;
         bool bHasResult_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.Immediate;
         bool bAfterDelay_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.AfterDelay;
@@ -178,7 +178,7 @@ if (bHasResult_174)
     {
         // The action returns whether driving should continue. That result is stored back so the
         // next frame knows whether to keep calling this method.
-        logic_uScriptAct_Delay_DrivenDelay_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_174 );
+        logic_uScriptAct_Delay_DrivenDelay_174 = logic_uScriptAct_Delay_uScriptAct_Delay_174.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_174 );
         // Outputs are read only while the delay is still being driven. Once it returns false, this
         // method fires nothing further.
         if (logic_uScriptAct_Delay_DrivenDelay_174)
@@ -345,7 +345,7 @@ if (bHasResult_174)
         System.Array.Copy(srcArray, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_182, nCopyStart, srcArray.Length); 
         nCopyStart += srcArray.Length;
         // The list is passed by reference, so the action may return a different array.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.AddToList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , ref logic_uScriptAct_ModifyListGameObject_ListCount_182 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.AddToList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , out logic_uScriptAct_ModifyListGameObject_ListCount_182 );
         // The list and the count are written back from the same call, so local_Voxels and
         // local_VoxelCount stay consistent with each other.
         local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_182;
@@ -386,7 +386,7 @@ if (bHasResult_174)
         nCopyStart += srcArray.Length;
         // The result replaces local_Voxels even when the target was not in the list. The count is
         // still taken from what the action reports.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , ref logic_uScriptAct_ModifyListGameObject_ListCount_182 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , out logic_uScriptAct_ModifyListGameObject_ListCount_182 );
         local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_182;
         local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_182;
         bool bHasResult_182 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.Out;
@@ -425,7 +425,7 @@ if (bHasResult_174)
         nCopyStart += srcArray.Length;
         // After this call, local_Voxels and local_VoxelCount hold whatever the action returns for
         // an empty list.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , ref logic_uScriptAct_ModifyListGameObject_ListCount_182 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_182 , ref logic_uScriptAct_ModifyListGameObject_GameObjectList_182 , out logic_uScriptAct_ModifyListGameObject_ListCount_182 );
         local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_182;
         local_VoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_182;
         bool bHasResult_182 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.Out;

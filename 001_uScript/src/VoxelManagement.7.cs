@@ -45,7 +45,7 @@ private void Relay_In_207()
       local_Voxel_UnityEngine_GameObject_previous = local_Voxel_UnityEngine_GameObject;
    }
    logic_uScriptAct_GetParent_Target_207 = local_Voxel_UnityEngine_GameObject;
-   logic_uScriptAct_GetParent_uScriptAct_GetParent_207.In(logic_uScriptAct_GetParent_Target_207, ref logic_uScriptAct_GetParent_Parent_207);
+   logic_uScriptAct_GetParent_uScriptAct_GetParent_207.In(logic_uScriptAct_GetParent_Target_207, out logic_uScriptAct_GetParent_Parent_207);
    // Parent is copied into the local even when Out is false. In that case the comparison step
    // simply does not run.
    local_Parent_UnityEngine_GameObject = logic_uScriptAct_GetParent_Parent_207;
@@ -505,7 +505,7 @@ private void Relay_In_236()
 {
    logic_uScriptAct_SubtractInt_A_236 = local_MaxVoxels_System_Int32;
    logic_uScriptAct_SubtractInt_B_236 = local_CurrentVoxels_System_Int32;
-   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_236.In(logic_uScriptAct_SubtractInt_A_236, logic_uScriptAct_SubtractInt_B_236, ref logic_uScriptAct_SubtractInt_IntResult_236, ref logic_uScriptAct_SubtractInt_FloatResult_236);
+   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_236.In(logic_uScriptAct_SubtractInt_A_236, logic_uScriptAct_SubtractInt_B_236, out logic_uScriptAct_SubtractInt_IntResult_236, out logic_uScriptAct_SubtractInt_FloatResult_236);
    local_VoxelsAvail_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_236;
    bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_236.Out;
    if (true == test_0) 
@@ -540,7 +540,7 @@ private void Relay_In_249()
 {
    logic_uScriptAct_SubtractInt_A_249 = local_AllocateCount_System_Int32;
    logic_uScriptAct_SubtractInt_B_249 = local_VoxelCount_System_Int32;
-   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_249.In(logic_uScriptAct_SubtractInt_A_249, logic_uScriptAct_SubtractInt_B_249, ref logic_uScriptAct_SubtractInt_IntResult_249, ref logic_uScriptAct_SubtractInt_FloatResult_249);
+   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_249.In(logic_uScriptAct_SubtractInt_A_249, logic_uScriptAct_SubtractInt_B_249, out logic_uScriptAct_SubtractInt_IntResult_249, out logic_uScriptAct_SubtractInt_FloatResult_249);
    local_ActiveCount_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_249;
    bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_249.Out;
    if (true == test_0) 
@@ -576,7 +576,7 @@ private void Relay_In_259()
 {
    logic_uScriptAct_SubtractInt_A_259 = local_Count_System_Int32;
    logic_uScriptAct_SubtractInt_B_259 = local_ActiveCount_System_Int32;
-   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_259.In(logic_uScriptAct_SubtractInt_A_259, logic_uScriptAct_SubtractInt_B_259, ref logic_uScriptAct_SubtractInt_IntResult_259, ref logic_uScriptAct_SubtractInt_FloatResult_259);
+   logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_259.In(logic_uScriptAct_SubtractInt_A_259, logic_uScriptAct_SubtractInt_B_259, out logic_uScriptAct_SubtractInt_IntResult_259, out logic_uScriptAct_SubtractInt_FloatResult_259);
    local_Count_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_259;
    bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_259.Out;
    if (true == test_0) 
