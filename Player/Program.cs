@@ -12,15 +12,19 @@ public static class Player
 {
     const string Usage = @"Usage: dotnet run --project Player -- [options]
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
-  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER
+  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a field of another
+                            type: to the value OTHER, a number, true/false or a string)
+  --pd COLLECTION/KEY=VALUE set a session persistent-data value before the start, as the game's other graphs do
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
   --signal FRAME:NAME[=VALUE]  send the signal NAME at FRAME with no target, as the game's Send Signal nodes do
-                            (VALUE an int, a float, true/false or else a string; none: a plain signal)
-  --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false or a string)
+                            (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y,Z a vector or else
+                            a string; none: a plain signal)
+  --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false,
+                            @OBJECT or a string)
   --help                    this text
 With no --object, the startup graph Load is started as the first scene would.";
 
@@ -33,6 +37,7 @@ With no --object, the startup graph Load is started as the first scene would.";
         List<string[]> objects = new List<string[]>();
         List<string[]> links = new List<string[]>();
         List<Input_> inputs = new List<Input_>();
+        List<string[]> pd = new List<string[]>();
         int frames = 100;
         for (int i = 0; i < args.Length; i++)
         {
@@ -42,7 +47,8 @@ With no --object, the startup graph Load is started as the first scene would.";
             {
                 case "--help": case "-h": output.WriteLine(Usage); return 0;
                 case "--object": objects.Add(v.Split(new[] { ':' }, 2)); i++; break;
-                case "--link": links.Add(v.Split('.', '=')); i++; break;
+                case "--link": { string[] nv = v.Split(new[] { '=' }, 2); string[] of = nv[0].Split(new[] { '.' }, 2); links.Add(new[] { of[0], of[1], nv[1] }); i++; break; }
+                case "--pd": { string[] nv = v.Split(new[] { '=' }, 2); string[] ck = nv[0].Split(new[] { '/' }, 2); pd.Add(new[] { ck[0], ck[1], nv[1] }); i++; break; }
                 case "--frames": frames = int.Parse(v, CultureInfo.InvariantCulture); i++; break;
                 case "--step": Time.frameStep = float.Parse(v, CultureInfo.InvariantCulture); i++; break;
                 case "--data": Application.dataRoot = v; i++; break;
@@ -107,7 +113,17 @@ With no --object, the startup graph Load is started as the first scene would.";
         {
             object graph = wrappers[l[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[l[0]]);
             FieldInfo f = graph.GetType().GetField(l[1]);
-            f.SetValue(graph, made.Find(g => g.name == l[2]));
+            f.SetValue(graph, f.FieldType == typeof(GameObject) ? made.Find(g => g.name == l[2])
+                : f.FieldType == typeof(LayerMask) ? (LayerMask)int.Parse(l[2], CultureInfo.InvariantCulture)
+                : Convert.ChangeType(l[2], f.FieldType, CultureInfo.InvariantCulture));
+        }
+        PersistentData.DataType session = PersistentData.DataType.End_Session;
+        foreach (string[] d in pd)
+        {
+            if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], session, i);
+            else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], session, f);
+            else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], session, b);
+            else PersistentData.Instance.SetString(d[1], d[0], session, d[2]);
         }
         // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
         foreach (GameObject go in made) go.SetActive(true);
@@ -133,6 +149,9 @@ With no --object, the startup graph Load is started as the first scene would.";
     static Action Signal(string name, string value)
     {
         if (value == null) return () => new uScriptAct_SendSignal().SendSignal(null, name);
+        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(null, name, GameObject.Find(value.Substring(1)));
+        string[] xyz = value.Split(',');
+        if (xyz.Length == 3) return () => new uScriptAct_SendSignalVector3().SendSignal(null, name, new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])));
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
         if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
@@ -142,10 +161,12 @@ With no --object, the startup graph Load is started as the first scene would.";
     {
         uScriptCustomEvent.SendGroup all = uScriptCustomEvent.SendGroup.All;
         if (value == null) return () => new uScriptAct_SendCustomEvent().SendCustomEvent(name, all, null);
+        if (value.StartsWith("@")) return () => new uScriptAct_SendCustomEventGameObject().SendCustomEvent(name, GameObject.Find(value.Substring(1)), all, null);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendCustomEventFloat().SendCustomEvent(name, f, all, null);
         if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendCustomEventBool().SendCustomEvent(name, b, all, null);
         return () => new uScriptAct_SendCustomEventString().SendCustomEvent(name, value, all, null);
     }
+    static float Single(string text) { return float.Parse(text, CultureInfo.InvariantCulture); }
     static string Shown(object value)
     {
         if (value == null) return "";
