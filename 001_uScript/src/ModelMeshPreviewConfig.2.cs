@@ -5,9 +5,6 @@ using System;
 using UnityEngine;
 
 
-[Serializable]
-[FriendlyName("Model Mesh Preivew Config","")]
-[NodePath("Graphs")]
 
 public partial class ModelMeshPreviewConfig : uScriptLogic
 {

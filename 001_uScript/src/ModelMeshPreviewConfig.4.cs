@@ -674,7 +674,7 @@ Relay_In_190();
 {
 // Value_71 is copied into PreviewMesh before the MeshObject comparison. The MeshFilter write in
 // Relay_In_74 therefore uses this new mesh.
-logic_uScriptAct_SetMesh_uScriptAct_SetMesh_71.In(logic_uScriptAct_SetMesh_Value_71, out logic_uScriptAct_SetMesh_Target_71);
+logic_uScriptAct_SetMesh_uScriptAct_SetMesh_71.In(logic_uScriptAct_SetMesh_Value_71, ref logic_uScriptAct_SetMesh_Target_71);
 }
 {
 local_PreviewMesh_UnityEngine_Mesh = logic_uScriptAct_SetMesh_Target_71;

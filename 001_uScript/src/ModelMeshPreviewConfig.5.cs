@@ -2,13 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Serialization;
 using UnityEngine.Networking;
-using MarbleConstants;
-using MarbleUtilities;
-using ModdingUtilities;
-using ModelUtilities;
-using ObjexLoader;
-using UMA;
-using uScriptAct;
 
 public partial class ModelMeshPreviewConfig : uScriptLogic
 {

@@ -2,9 +2,6 @@ using UnityEngine;
 
 using System;
 
-[FriendlyName("Model Mesh Preivew Config", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class ModelMeshPreviewConfig : uScriptLogic
 {
 private void Relay_SendCustomEvent_199()    
@@ -264,7 +261,7 @@ Relay_In_24();
 private void Relay_In_230()
 {
 logic_uScriptAct_SetString_Value_230 = local_Variant_System_String;
-logic_uScriptAct_SetString_uScriptAct_SetString_230.In(logic_uScriptAct_SetString_Value_230, logic_uScriptAct_SetString_ToUpperCase_230, logic_uScriptAct_SetString_ToLowerCase_230, logic_uScriptAct_SetString_TrimWhitespace_230, ref logic_uScriptAct_SetString_Target_230);
+logic_uScriptAct_SetString_uScriptAct_SetString_230.In(logic_uScriptAct_SetString_Value_230, logic_uScriptAct_SetString_ToUpperCase_230, logic_uScriptAct_SetString_ToLowerCase_230, logic_uScriptAct_SetString_TrimWhitespace_230, out logic_uScriptAct_SetString_Target_230);
 local_CurrentFileName_System_String = logic_uScriptAct_SetString_Target_230;
 }
 
@@ -365,7 +362,7 @@ Relay_In_236();
 private void Relay_In_243()
 {
 logic_uScriptAct_SetString_Value_243 = local_Base_System_String;
-logic_uScriptAct_SetString_uScriptAct_SetString_243.In(logic_uScriptAct_SetString_Value_243, logic_uScriptAct_SetString_ToUpperCase_243, logic_uScriptAct_SetString_ToLowerCase_243, logic_uScriptAct_SetString_TrimWhitespace_243, ref logic_uScriptAct_SetString_Target_243);
+logic_uScriptAct_SetString_uScriptAct_SetString_243.In(logic_uScriptAct_SetString_Value_243, logic_uScriptAct_SetString_ToUpperCase_243, logic_uScriptAct_SetString_ToLowerCase_243, logic_uScriptAct_SetString_TrimWhitespace_243, out logic_uScriptAct_SetString_Target_243);
 local_Source_System_String = logic_uScriptAct_SetString_Target_243;
 bool Out = logic_uScriptAct_SetString_uScriptAct_SetString_243.Out;
 if ( Out == true )
@@ -378,7 +375,7 @@ Relay_In_231();
 private void Relay_In_244()
 {
 logic_uScriptAct_SetString_Value_244 = local_CurrentFileName_System_String;
-logic_uScriptAct_SetString_uScriptAct_SetString_244.In(logic_uScriptAct_SetString_Value_244, logic_uScriptAct_SetString_ToUpperCase_244, logic_uScriptAct_SetString_ToLowerCase_244, logic_uScriptAct_SetString_TrimWhitespace_244, ref logic_uScriptAct_SetString_Target_244);
+logic_uScriptAct_SetString_uScriptAct_SetString_244.In(logic_uScriptAct_SetString_Value_244, logic_uScriptAct_SetString_ToUpperCase_244, logic_uScriptAct_SetString_ToLowerCase_244, logic_uScriptAct_SetString_TrimWhitespace_244, out logic_uScriptAct_SetString_Target_244);
 local_Source_System_String = logic_uScriptAct_SetString_Target_244;
 bool Out = logic_uScriptAct_SetString_uScriptAct_SetString_244.Out;
 if ( Out == true )
@@ -394,7 +391,7 @@ Relay_In_231();
 private void Relay_In_250()
 {
 logic_uScriptAct_SetString_Value_250 = local_Source_System_String;
-logic_uScriptAct_SetString_uScriptAct_SetString_250.In(logic_uScriptAct_SetString_Value_250, logic_uScriptAct_SetString_ToUpperCase_250, logic_uScriptAct_SetString_ToLowerCase_250, logic_uScriptAct_SetString_TrimWhitespace_250, ref logic_uScriptAct_SetString_Target_250);
+logic_uScriptAct_SetString_uScriptAct_SetString_250.In(logic_uScriptAct_SetString_Value_250, logic_uScriptAct_SetString_ToUpperCase_250, logic_uScriptAct_SetString_ToLowerCase_250, logic_uScriptAct_SetString_TrimWhitespace_250, out logic_uScriptAct_SetString_Target_250);
 local_CurrentFileName_System_String = logic_uScriptAct_SetString_Target_250;
 }
 
@@ -402,7 +399,7 @@ local_CurrentFileName_System_String = logic_uScriptAct_SetString_Target_250;
 private void Relay_In_254()
 {
 logic_uScriptAct_GetComponentsVector3_InputVector3_254 = local_MeshExtent_UnityEngine_Vector3;
-logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_254.In(logic_uScriptAct_GetComponentsVector3_InputVector3_254, ref logic_uScriptAct_GetComponentsVector3_X_254, ref logic_uScriptAct_GetComponentsVector3_Y_254, ref logic_uScriptAct_GetComponentsVector3_Z_254);
+logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_254.In(logic_uScriptAct_GetComponentsVector3_InputVector3_254, out logic_uScriptAct_GetComponentsVector3_X_254, out logic_uScriptAct_GetComponentsVector3_Y_254, out logic_uScriptAct_GetComponentsVector3_Z_254);
 local_X_System_Single = logic_uScriptAct_GetComponentsVector3_X_254;
 local_Y_System_Single = logic_uScriptAct_GetComponentsVector3_Y_254;
 local_Z_System_Single = logic_uScriptAct_GetComponentsVector3_Z_254;
@@ -417,7 +414,7 @@ Relay_In_319();
 private void Relay_In_256()
 {
 logic_uScriptAct_GetComponentsVector3_InputVector3_256 = MeshExtentMax;
-logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_256.In(logic_uScriptAct_GetComponentsVector3_InputVector3_256, ref logic_uScriptAct_GetComponentsVector3_X_256, ref logic_uScriptAct_GetComponentsVector3_Y_256, ref logic_uScriptAct_GetComponentsVector3_Z_256);
+logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_256.In(logic_uScriptAct_GetComponentsVector3_InputVector3_256, out logic_uScriptAct_GetComponentsVector3_X_256, out logic_uScriptAct_GetComponentsVector3_Y_256, out logic_uScriptAct_GetComponentsVector3_Z_256);
 local_MaxX_System_Single = logic_uScriptAct_GetComponentsVector3_X_256;
 local_MaxY_System_Single = logic_uScriptAct_GetComponentsVector3_Y_256;
 local_MaxZ_System_Single = logic_uScriptAct_GetComponentsVector3_Z_256;
@@ -433,7 +430,7 @@ private void Relay_In_258()
 {
 logic_uScriptAct_DivideFloat_A_258 = local_MaxX_System_Single;
 logic_uScriptAct_DivideFloat_B_258 = local_X_System_Single;
-logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_258.In(logic_uScriptAct_DivideFloat_A_258, logic_uScriptAct_DivideFloat_B_258, ref logic_uScriptAct_DivideFloat_FloatResult_258, ref logic_uScriptAct_DivideFloat_IntResult_258 );
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_258.In(logic_uScriptAct_DivideFloat_A_258, logic_uScriptAct_DivideFloat_B_258, out logic_uScriptAct_DivideFloat_FloatResult_258, out logic_uScriptAct_DivideFloat_IntResult_258 );
 local_X_System_Single = logic_uScriptAct_DivideFloat_FloatResult_258;
 bool Out = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_258.Out;
 if ( Out == true )
@@ -447,7 +444,7 @@ private void Relay_In_267()
 {
 logic_uScriptAct_DivideFloat_A_267 = local_MaxY_System_Single;
 logic_uScriptAct_DivideFloat_B_267 = local_Y_System_Single;
-logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_267.In(logic_uScriptAct_DivideFloat_A_267, logic_uScriptAct_DivideFloat_B_267, ref logic_uScriptAct_DivideFloat_FloatResult_267, ref logic_uScriptAct_DivideFloat_IntResult_267 );
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_267.In(logic_uScriptAct_DivideFloat_A_267, logic_uScriptAct_DivideFloat_B_267, out logic_uScriptAct_DivideFloat_FloatResult_267, out logic_uScriptAct_DivideFloat_IntResult_267 );
 local_Y_System_Single = logic_uScriptAct_DivideFloat_FloatResult_267;
 bool Out = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_267.Out;
 if ( Out == true )
@@ -461,7 +458,7 @@ private void Relay_In_270()
 {
 logic_uScriptAct_DivideFloat_A_270 = local_MaxZ_System_Single;
 logic_uScriptAct_DivideFloat_B_270 = local_Z_System_Single;
-logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_270.In(logic_uScriptAct_DivideFloat_A_270, logic_uScriptAct_DivideFloat_B_270, ref logic_uScriptAct_DivideFloat_FloatResult_270, ref logic_uScriptAct_DivideFloat_IntResult_270 );
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_270.In(logic_uScriptAct_DivideFloat_A_270, logic_uScriptAct_DivideFloat_B_270, out logic_uScriptAct_DivideFloat_FloatResult_270, out logic_uScriptAct_DivideFloat_IntResult_270 );
 local_Z_System_Single = logic_uScriptAct_DivideFloat_FloatResult_270;
 bool Out = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_270.Out;
 if ( Out == true )
@@ -576,7 +573,7 @@ private void Relay_In_282()
 {
 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_282 = local_LocalScale_UnityEngine_Vector3;
 logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_282 = local_ExtentScale_System_Single;
-logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_282.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_282, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_282, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_282 );
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_282.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_282, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_282, out logic_uScriptAct_MultiplyVector3WithFloat_Result_282 );
 local_ReducedScale_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_282;
 bool Out = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_282.Out;
 if ( Out == true )
