@@ -55,7 +55,7 @@ public partial class @VoxelCollisionGroup : uScriptLogic
                 return;
             }
             #endif
-            logicNode.In( this.logic_uScriptAct_SetBoundsCenter_target_11 , this.logic_uScriptAct_SetBoundsCenter_center_11 , out this.logic_uScriptAct_SetBoundsCenter_result_11 );
+            logicNode.In( this.logic_uScriptAct_SetBoundsCenter_target_11 , this.logic_uScriptAct_SetBoundsCenter_center_11 , ref this.logic_uScriptAct_SetBoundsCenter_result_11 );
             this.local_Bounds_UnityEngine_Bounds = this.logic_uScriptAct_SetBoundsCenter_result_11;
             bool isLogicTrue = logicNode.Out;
             if ( isLogicTrue == true )
@@ -210,7 +210,7 @@ public partial class @VoxelCollisionGroup : uScriptLogic
                 return;
             }
             #endif
-            logicNode.In( this.logic_uScriptAct_ExpandBounds_target_33 , this.logic_uScriptAct_ExpandBounds_amount_33 , out this.logic_uScriptAct_ExpandBounds_result_33 );
+            logicNode.In( this.logic_uScriptAct_ExpandBounds_target_33 , this.logic_uScriptAct_ExpandBounds_amount_33 , ref this.logic_uScriptAct_ExpandBounds_result_33 );
             this.local_Bounds_UnityEngine_Bounds = this.logic_uScriptAct_ExpandBounds_result_33;
             bool isLogicTrue = logicNode.Out;
             if ( isLogicTrue == true )

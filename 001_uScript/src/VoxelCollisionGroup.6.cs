@@ -277,7 +277,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         // The node hands back both the new list and its count through out parameters, and both are
         // stored together below. This keeps GroupListZY and local_CountZY from coming out of
         // different calls.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_137.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_137, logic_uScriptAct_AddToListGameObject_Index_137, out logic_uScriptAct_AddToListGameObject_GameObjectList_137, out logic_uScriptAct_AddToListGameObject_ListCount_137);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_137.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_137, logic_uScriptAct_AddToListGameObject_Index_137, ref logic_uScriptAct_AddToListGameObject_GameObjectList_137, out logic_uScriptAct_AddToListGameObject_ListCount_137);
         // GroupListZY is replaced by the node's output array rather than edited in place. Any code
         // holding the old array reference will not see this add.
         GroupListZY = logic_uScriptAct_AddToListGameObject_GameObjectList_137;
@@ -304,7 +304,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         index_0 += temp_0.Length;
         // AddAtIndex uses Index_137 as it stands. This method does not set or range-check that
         // index.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_137.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_137, logic_uScriptAct_AddToListGameObject_Index_137, out logic_uScriptAct_AddToListGameObject_GameObjectList_137, out logic_uScriptAct_AddToListGameObject_ListCount_137);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_137.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_137, logic_uScriptAct_AddToListGameObject_Index_137, ref logic_uScriptAct_AddToListGameObject_GameObjectList_137, out logic_uScriptAct_AddToListGameObject_ListCount_137);
         GroupListZY = logic_uScriptAct_AddToListGameObject_GameObjectList_137;
         local_CountZY_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_137;
     }
@@ -325,7 +325,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
         // The list and the count are written back before the Out test. This way the comparison in
         // Relay_In_128 reads the count this removal just produced.
         GroupListZY = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138;
@@ -359,7 +359,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         index_0 += temp_0.Length;
         // RemoveFromEnd still receives Target_138 and Index_138. Those two values are what the
         // node is given on this path, whatever it uses of them.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
         GroupListZY = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138;
         local_CountZY_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_138;
         {
@@ -389,7 +389,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         index_0 += temp_0.Length;
         // RemoveAtIndex uses Index_138 as it stands. This method does not set or range-check that
         // index.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_138, logic_uScriptAct_RemoveFromListGameObject_Index_138, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138, out logic_uScriptAct_RemoveFromListGameObject_ListCount_138);
         GroupListZY = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_138;
         local_CountZY_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_138;
         {
@@ -419,7 +419,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
         GroupListXZ = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143;
         // Storing the XZ count before the Out test lets Relay_In_129 compare the fresh value.
         local_CountXZ_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_143;
@@ -448,7 +448,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
         GroupListXZ = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143;
         local_CountXZ_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_143;
         {
@@ -476,7 +476,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_143, logic_uScriptAct_RemoveFromListGameObject_Index_143, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143, out logic_uScriptAct_RemoveFromListGameObject_ListCount_143);
         GroupListXZ = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_143;
         local_CountXZ_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_143;
         {
@@ -506,7 +506,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_144, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_144.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_144, logic_uScriptAct_AddToListGameObject_Index_144, out logic_uScriptAct_AddToListGameObject_GameObjectList_144, out logic_uScriptAct_AddToListGameObject_ListCount_144);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_144.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_144, logic_uScriptAct_AddToListGameObject_Index_144, ref logic_uScriptAct_AddToListGameObject_GameObjectList_144, out logic_uScriptAct_AddToListGameObject_ListCount_144);
         GroupListXZ = logic_uScriptAct_AddToListGameObject_GameObjectList_144;
         local_CountXZ_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_144;
     }
@@ -527,7 +527,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_144, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_144.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_144, logic_uScriptAct_AddToListGameObject_Index_144, out logic_uScriptAct_AddToListGameObject_GameObjectList_144, out logic_uScriptAct_AddToListGameObject_ListCount_144);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_144.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_144, logic_uScriptAct_AddToListGameObject_Index_144, ref logic_uScriptAct_AddToListGameObject_GameObjectList_144, out logic_uScriptAct_AddToListGameObject_ListCount_144);
         GroupListXZ = logic_uScriptAct_AddToListGameObject_GameObjectList_144;
         local_CountXZ_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_144;
     }
@@ -550,7 +550,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_148, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_148.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_148, logic_uScriptAct_AddToListGameObject_Index_148, out logic_uScriptAct_AddToListGameObject_GameObjectList_148, out logic_uScriptAct_AddToListGameObject_ListCount_148);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_148.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_148, logic_uScriptAct_AddToListGameObject_Index_148, ref logic_uScriptAct_AddToListGameObject_GameObjectList_148, out logic_uScriptAct_AddToListGameObject_ListCount_148);
         GroupListXY = logic_uScriptAct_AddToListGameObject_GameObjectList_148;
         // The XY list and count come from the same node call. Neither add path for XY reaches
         // Relay_In_130, so adding never runs the collider check.
@@ -573,7 +573,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         System.Array.Copy(temp_0, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_148, index_0, temp_0.Length);
         index_0 += temp_0.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_148.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_148, logic_uScriptAct_AddToListGameObject_Index_148, out logic_uScriptAct_AddToListGameObject_GameObjectList_148, out logic_uScriptAct_AddToListGameObject_ListCount_148);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_148.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_148, logic_uScriptAct_AddToListGameObject_Index_148, ref logic_uScriptAct_AddToListGameObject_GameObjectList_148, out logic_uScriptAct_AddToListGameObject_ListCount_148);
         GroupListXY = logic_uScriptAct_AddToListGameObject_GameObjectList_148;
         local_CountXY_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_148;
     }

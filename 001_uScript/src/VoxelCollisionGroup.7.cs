@@ -23,7 +23,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
             System.Array.Copy(sourceArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, flattenIndex, sourceArray.Length);
             flattenIndex += sourceArray.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
         // The node returns the list through an out parameter, so the removal only lands in
         // GroupListXY because of this write-back. The count is refreshed alongside so the list and
         // its count stay in step.
@@ -59,7 +59,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // RemoveFromEnd gets the same target, index and list as the other two removal entries;
         // only the node method differs.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
         GroupListXY = (UnityEngine.GameObject[])(logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149);
         local_CountXY_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_149;
         
@@ -94,7 +94,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // The removal is by Index_149. Target_149 is still filled from SignalObj because the node
         // takes both arguments.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_149, logic_uScriptAct_RemoveFromListGameObject_Index_149, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149, out logic_uScriptAct_RemoveFromListGameObject_ListCount_149 );
         GroupListXY = (UnityEngine.GameObject[])(logic_uScriptAct_RemoveFromListGameObject_GameObjectList_149);
         local_CountXY_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_149;
         
@@ -703,7 +703,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // Target_233 is not assigned in this method, so the node adds whatever object was placed
         // there beforehand.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.AddToList( logic_uScriptAct_ModifyListGameObject_Target_233, out logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.AddToList( logic_uScriptAct_ModifyListGameObject_Target_233, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
         GroupListZY = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_233);
         // The count is taken from the node after the change, so it matches the rewritten
         // GroupListZY.
@@ -722,7 +722,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // Removal uses the same Target_233, so that field must hold the object to drop before this
         // runs.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_233, out logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_233, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
         GroupListZY = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_233);
         local_CountZY_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_233;
     }
@@ -739,7 +739,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // After emptying, local_CountZY takes the node's reported count, which feeds the CountZY
         // check in Relay_In_226.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_233, out logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_233.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_233, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_233, out logic_uScriptAct_ModifyListGameObject_ListCount_233 );
         GroupListZY = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_233);
         local_CountZY_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_233;
     }
@@ -756,7 +756,7 @@ public partial class VoxelCollisionGroup : uScriptLogic
         }
         // Additions to the XZ list follow the same copy, modify and write-back sequence as the ZY
         // list.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_235.AddToList( logic_uScriptAct_ModifyListGameObject_Target_235, out logic_uScriptAct_ModifyListGameObject_GameObjectList_235, out logic_uScriptAct_ModifyListGameObject_ListCount_235 );
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_235.AddToList( logic_uScriptAct_ModifyListGameObject_Target_235, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_235, out logic_uScriptAct_ModifyListGameObject_ListCount_235 );
         GroupListXZ = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_235);
         local_CountXZ_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_235;
     }
