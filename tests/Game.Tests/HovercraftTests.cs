@@ -67,4 +67,21 @@ public class HovercraftTests
         Assert.True(body.velocity.y > 0f);
         Assert.True(craft.transform.position.y > 1.5f);
     }
+
+    // HoverCraft start-up: its iterator objects are created and parented to the craft.
+    [Fact]
+    public void CraftStartCreatesItsIterators()
+    {
+        EngineLoop.Reset();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<Rigidbody>();
+        craft.AddComponent<HoverCraft_Component>();
+        EngineLoop.Run(2);
+        foreach (string name in new[] { "VoxelRegisterIterator", "VoxelAdjacentIterator", "CenterOfMassIterator", "CoreInitIterator", "CoreDisableIterator" })
+        {
+            GameObject iterator = GameObject.Find(name);
+            Assert.NotNull(iterator);
+            Assert.Same(craft.transform, iterator.transform.parent);
+        }
+    }
 }
