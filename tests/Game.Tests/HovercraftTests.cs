@@ -5,12 +5,19 @@ using Xunit;
 [Collection("Engine")]
 public class HovercraftTests
 {
+    static void Start()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hover-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
     // GameplayInputRecording writes key, press and time; GameplayInputPlayback gives them back in time order,
     // each only once the run time has reached it.
     [Fact]
     public void RecordedInputIsPlayedBackInTimeOrder()
     {
-        EngineLoop.Reset();
+        Start();
         GameObject craft = new GameObject("Craft");
         var recording = new GameplayInputRecording();
         recording.SetParent(craft);
@@ -39,7 +46,7 @@ public class HovercraftTests
     [Fact]
     public void HoverNodesLiftTheCraftOverAPlatform()
     {
-        EngineLoop.Reset();
+        Start();
         GameObject ground = new GameObject("Ground");
         ground.layer = 8;
         ground.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 50f);
@@ -72,7 +79,7 @@ public class HovercraftTests
     [Fact]
     public void CraftStartCreatesItsIterators()
     {
-        EngineLoop.Reset();
+        Start();
         GameObject craft = new GameObject("Craft");
         craft.AddComponent<Rigidbody>();
         craft.AddComponent<HoverCraft_Component>();
