@@ -561,7 +561,7 @@ public partial class ForceControlHovering : uScriptLogic
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_442;
    private float local_449_System_Single;
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_442;
-   private float local_450_System_Single;
+   private float local_450_System_Single = 1f;
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_442;
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442 = new uScriptAct_InterpolateFloatLinearSmooth( );
    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_442;

@@ -91,4 +91,24 @@ public class HovercraftTests
             Assert.Same(craft.transform, iterator.transform.parent);
         }
     }
+
+    // ForceControlHovering: with input enabled, the steering axis pushes the craft sideways by its handling force,
+    // ramped in over the launch delay after HoverStart.
+    [Fact]
+    public void SteeringAxisPushesTheCraftSideways()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        craft.AddComponent<ForceControlHovering_Component>();
+        EngineLoop.Run(3);
+        new uScriptAct_SetPersistentDataBool().In("InputEnabled", "", PersistentData.DataType.Shared, true);
+        new uScriptAct_SetPersistentDataFloat().In("Handling0", "Upgrades", PersistentData.DataType.Shared, 40f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        new uScriptAct_SendSignalQuaternion().SendSignal(craft, "TrackOrientation", Quaternion.identity);
+        Input.SetAxis("Horizontal", -1f);
+        EngineLoop.Run(60);
+        Assert.True(body.velocity.x < -1f);
+        Assert.Equal(0f, body.velocity.z);
+    }
 }
