@@ -1456,7 +1456,7 @@ public class PauseMenu : uScriptLogic
         void Relay_In_40()
         {
             logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_40.In( out logic_uScriptAct_ApplicationInfo_levelCount_40, out logic_uScriptAct_ApplicationInfo_loadedLevel_40, out logic_uScriptAct_ApplicationInfo_loadedLevelName_40, out logic_uScriptAct_ApplicationInfo_isEditor_40, out logic_uScriptAct_ApplicationInfo_isLoadingLevel_40, out logic_uScriptAct_ApplicationInfo_isPlaying_40, out logic_uScriptAct_ApplicationInfo_isWebPlayer_40, out logic_uScriptAct_ApplicationInfo_streamedBytes_40, out logic_uScriptAct_ApplicationInfo_platform_40, out logic_uScriptAct_ApplicationInfo_dataPath_40, out logic_uScriptAct_ApplicationInfo_persistentDataPath_40, out logic_uScriptAct_ApplicationInfo_temporaryCachePath_40, out logic_uScriptAct_ApplicationInfo_streamingAssetPath_40, out logic_uScriptAct_ApplicationInfo_srcValue_40, out logic_uScriptAct_ApplicationInfo_absoluteURL_40, out logic_uScriptAct_ApplicationInfo_systemLanguage_40, out logic_uScriptAct_ApplicationInfo_internetReachability_40, out logic_uScriptAct_ApplicationInfo_webSecurityEnabled_40, out logic_uScriptAct_ApplicationInfo_webSecurityHostUrl_40, out logic_uScriptAct_ApplicationInfo_runInBackground_40, out logic_uScriptAct_ApplicationInfo_targetFrameRate_40, out logic_uScriptAct_ApplicationInfo_backgroundLoadingPriority_40, out logic_uScriptAct_ApplicationInfo_unityVersion_40 );
-            // Only isEditor is kept. The other ref outputs are filled and not read.
+            // Only isEditor is kept. The other outputs are filled and not read.
             local_IsEditor_System_Boolean = logic_uScriptAct_ApplicationInfo_isEditor_40;
         }
 
