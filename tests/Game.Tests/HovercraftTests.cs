@@ -111,4 +111,19 @@ public class HovercraftTests
         Assert.True(body.velocity.x < -1f);
         Assert.Equal(0f, body.velocity.z);
     }
+
+    // HoverCraft model load: while the saved bool ModelLoadInProgress is true the craft is reset and held kinematic.
+    [Fact]
+    public void ModelLoadInProgressHoldsTheCraft()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        craft.AddComponent<HoverCraft_Component>();
+        EngineLoop.Run(3);
+        Assert.False(body.isKinematic);
+        new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, true);
+        EngineLoop.Run(2);
+        Assert.True(body.isKinematic);
+    }
 }
