@@ -10,7 +10,7 @@ public partial class GameSummarySystem : uScriptLogic
     private void Relay_In_551()
     {
         this.logic_uScriptAct_SetInt_Value_551 = this.local_MiniMax_System_Int32;
-        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_551.In(this.logic_uScriptAct_SetInt_Value_551, ref this.logic_uScriptAct_SetInt_Target_551);
+        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_551.In(this.logic_uScriptAct_SetInt_Value_551, out this.logic_uScriptAct_SetInt_Target_551);
         // SetInt writes into its ref target field. Copying that field back into
         // local_GiftMins_System_Int32 is what later nodes see.
         this.local_GiftMins_System_Int32 = this.logic_uScriptAct_SetInt_Target_551;
@@ -92,7 +92,7 @@ public partial class GameSummarySystem : uScriptLogic
         // ones stay in place and go to Concatenate as well. The result is Pack1 and GiftIndex
         // joined with Separator_567; a GiftIndex of 3, for example, contributes the text "3". The
         // int is boxed to object because B is an object array.
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.In(this.logic_uScriptAct_Concatenate_A_567, this.logic_uScriptAct_Concatenate_B_567, this.logic_uScriptAct_Concatenate_Separator_567, ref this.logic_uScriptAct_Concatenate_Result_567);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.In(this.logic_uScriptAct_Concatenate_A_567, this.logic_uScriptAct_Concatenate_B_567, this.logic_uScriptAct_Concatenate_Separator_567, out this.logic_uScriptAct_Concatenate_Result_567);
         this.local_570_System_String = this.logic_uScriptAct_Concatenate_Result_567;
         bool test = this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.Out;
         if (test)
@@ -138,7 +138,7 @@ public partial class GameSummarySystem : uScriptLogic
         // FullMax replaces GiftMinsFull only on the equal branch of Relay_In_579. Either way the
         // flow continues to the prize-cost read.
         this.logic_uScriptAct_SetInt_Value_578 = this.local_FullMax_System_Int32;
-        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_578.In(this.logic_uScriptAct_SetInt_Value_578, ref this.logic_uScriptAct_SetInt_Target_578);
+        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_578.In(this.logic_uScriptAct_SetInt_Value_578, out this.logic_uScriptAct_SetInt_Target_578);
         this.local_GiftMinsFull_System_Int32 = this.logic_uScriptAct_SetInt_Target_578;
         bool test = this.logic_uScriptAct_SetInt_uScriptAct_SetInt_578.Out;
         if (test)
@@ -183,7 +183,7 @@ public partial class GameSummarySystem : uScriptLogic
         this.logic_uScriptAct_Concatenate_B_580[index2++] = (object)this.local_GiftIndexFull_System_Int32;
         // This follows the same pattern as Relay_In_567, but with Pack2 and GiftIndexFull. The
         // result becomes the key that Relay_In_575 uses to read GiftMinsFull.
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.In(this.logic_uScriptAct_Concatenate_A_580, this.logic_uScriptAct_Concatenate_B_580, this.logic_uScriptAct_Concatenate_Separator_580, ref this.logic_uScriptAct_Concatenate_Result_580);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.In(this.logic_uScriptAct_Concatenate_A_580, this.logic_uScriptAct_Concatenate_B_580, this.logic_uScriptAct_Concatenate_Separator_580, out this.logic_uScriptAct_Concatenate_Result_580);
         this.local_585_System_String = this.logic_uScriptAct_Concatenate_Result_580;
         bool test = this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.Out;
         if (test)
@@ -217,7 +217,7 @@ public partial class GameSummarySystem : uScriptLogic
         // GiftSecs is GiftMinsFull times local_594, for example 3 × 7 = 21. C# int multiplication
         // is unchecked unless a checked context is set, so a product beyond the int range wraps
         // instead of throwing.
-        this.logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_593.In(this.logic_uScriptAct_MultiplyTwoInts_A_593, this.logic_uScriptAct_MultiplyTwoInts_B_593, ref this.logic_uScriptAct_MultiplyTwoInts_IntResult_593);
+        this.logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_593.In(this.logic_uScriptAct_MultiplyTwoInts_A_593, this.logic_uScriptAct_MultiplyTwoInts_B_593, out this.logic_uScriptAct_MultiplyTwoInts_IntResult_593);
         this.local_GiftSecs_System_Int32 = this.logic_uScriptAct_MultiplyTwoInts_IntResult_593;
         bool test = this.logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_593.Out;
         if (test)
@@ -260,7 +260,7 @@ public partial class GameSummarySystem : uScriptLogic
             Array.Resize(ref this.logic_uScriptAct_Concatenate_B_600, index2 + 1);
         }
         this.logic_uScriptAct_Concatenate_B_600[index2++] = this.local_EarnedTxt_System_String;
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.In(this.logic_uScriptAct_Concatenate_A_600, this.logic_uScriptAct_Concatenate_B_600, this.logic_uScriptAct_Concatenate_Separator_600, ref this.logic_uScriptAct_Concatenate_Result_600);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.In(this.logic_uScriptAct_Concatenate_A_600, this.logic_uScriptAct_Concatenate_B_600, this.logic_uScriptAct_Concatenate_Separator_600, out this.logic_uScriptAct_Concatenate_Result_600);
         this.local_EarnedString_System_String = this.logic_uScriptAct_Concatenate_Result_600;
         bool test = this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.Out;
         if (test)
@@ -405,13 +405,13 @@ public partial class GameSummarySystem : uScriptLogic
     {
         // SetBool writes into the ref target field. The value is then copied to
         // local_ExitSession_System_Boolean, which Relay_In_612 reads.
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_617.True(ref this.logic_uScriptAct_SetBool_Target_617);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_617.True(out this.logic_uScriptAct_SetBool_Target_617);
         this.local_ExitSession_System_Boolean = this.logic_uScriptAct_SetBool_Target_617;
     }
     
     private void Relay_False_617()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_617.False(ref this.logic_uScriptAct_SetBool_Target_617);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_617.False(out this.logic_uScriptAct_SetBool_Target_617);
         this.local_ExitSession_System_Boolean = this.logic_uScriptAct_SetBool_Target_617;
     }
     

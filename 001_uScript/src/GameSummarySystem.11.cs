@@ -308,7 +308,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          // The return value overwrites the flag that was set on start. Outputs are tested only
          // while it is true.
-         logic_uScriptAct_Delay_DrivenDelay_670 = logic_uScriptAct_Delay_uScriptAct_Delay_670.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_670);
+         logic_uScriptAct_Delay_DrivenDelay_670 = logic_uScriptAct_Delay_uScriptAct_Delay_670.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_670);
          if (logic_uScriptAct_Delay_DrivenDelay_670 == true)
          {
             {
@@ -832,7 +832,7 @@ public partial class GameSummarySystem : uScriptLogic
    private void Relay_DrivenDelay_1479()
    {
       {
-         logic_uScriptAct_Delay_DrivenDelay_1479 = logic_uScriptAct_Delay_uScriptAct_Delay_1479.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_1479);
+         logic_uScriptAct_Delay_DrivenDelay_1479 = logic_uScriptAct_Delay_uScriptAct_Delay_1479.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_1479);
          if (logic_uScriptAct_Delay_DrivenDelay_1479 == true)
          {
             {

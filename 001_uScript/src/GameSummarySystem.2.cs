@@ -1,6 +1,4 @@
 using System;
-using uScriptAct;
-using uScriptCon;
 using UnityEngine;
 
 using UnityEngine.Networking;

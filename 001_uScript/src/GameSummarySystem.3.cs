@@ -558,7 +558,7 @@ public partial class GameSummarySystem : uScriptLogic
 
     void Relay_DrivenDelay_43()
     {
-        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_43);
+        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_43);
         // The signal fires only when the delay was driven this call and has finished. A Stop or
         // Remaining call that leaves AfterDelay false sends nothing.
         bool test_0 = (logic_uScriptAct_Delay_DrivenDelay_43 && logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay);

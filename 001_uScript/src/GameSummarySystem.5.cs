@@ -28,7 +28,7 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_Concatenate_B_163[i0++] = local_VidCo_System_String;
       // The result comes back through ref into the shared Result_163 field, so VidCoSignal is
       // copied from that field afterwards rather than from a return value.
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_163.In(logic_uScriptAct_Concatenate_A_163, logic_uScriptAct_Concatenate_B_163, logic_uScriptAct_Concatenate_Separator_163, ref logic_uScriptAct_Concatenate_Result_163);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_163.In(logic_uScriptAct_Concatenate_A_163, logic_uScriptAct_Concatenate_B_163, logic_uScriptAct_Concatenate_Separator_163, out logic_uScriptAct_Concatenate_Result_163);
       local_VidCoSignal_System_String = (string)logic_uScriptAct_Concatenate_Result_163;
       bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_163.Out;
 
@@ -285,7 +285,7 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    private void Relay_True_186()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_186.True(ref logic_uScriptAct_SetBool_Target_186);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_186.True(out logic_uScriptAct_SetBool_Target_186);
       local_TutorialActive__System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_186;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
@@ -299,7 +299,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_False_186()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_186.False(ref logic_uScriptAct_SetBool_Target_186);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_186.False(out logic_uScriptAct_SetBool_Target_186);
       local_TutorialActive__System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_186;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
@@ -377,7 +377,7 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    private void Relay_True_195()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_195.True(ref logic_uScriptAct_SetBool_Target_195);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_195.True(out logic_uScriptAct_SetBool_Target_195);
       local_TutorialActive__System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_195;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_195.Out;
@@ -391,7 +391,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_False_195()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_195.False(ref logic_uScriptAct_SetBool_Target_195);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_195.False(out logic_uScriptAct_SetBool_Target_195);
       local_TutorialActive__System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_195;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_195.Out;
@@ -549,7 +549,7 @@ public partial class GameSummarySystem : uScriptLogic
    private void Relay_In_209()
    {
 
-      logic_uScriptAct_Delay_uScriptAct_Delay_209.In(logic_uScriptAct_Delay_Duration_209, ref logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
+      logic_uScriptAct_Delay_uScriptAct_Delay_209.In(logic_uScriptAct_Delay_Duration_209, out logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
       // Marks the delay as driven. Relay_DrivenDelay_209 later replaces this with the value the
       // node returns.
       logic_uScriptAct_Delay_DrivenDelay_209 = true;
@@ -565,7 +565,7 @@ public partial class GameSummarySystem : uScriptLogic
    private void Relay_Stop_209()
    {
       // Stop and Remaining still fire Relay_In_231 if the node reports AfterDelay at that moment.
-      logic_uScriptAct_Delay_uScriptAct_Delay_209.Stop(logic_uScriptAct_Delay_Duration_209, ref logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
+      logic_uScriptAct_Delay_uScriptAct_Delay_209.Stop(logic_uScriptAct_Delay_Duration_209, out logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
       logic_uScriptAct_Delay_DrivenDelay_209 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_209.AfterDelay;
 
@@ -578,7 +578,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Remaining_209()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_209.Remaining(logic_uScriptAct_Delay_Duration_209, ref logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
+      logic_uScriptAct_Delay_uScriptAct_Delay_209.Remaining(logic_uScriptAct_Delay_Duration_209, out logic_uScriptAct_Delay_TimeRemaining_209, logic_uScriptAct_Delay_SingleFrame_209);
       logic_uScriptAct_Delay_DrivenDelay_209 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_209.AfterDelay;
 
@@ -591,7 +591,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_DrivenDelay_209()
    {
-      logic_uScriptAct_Delay_DrivenDelay_209 = logic_uScriptAct_Delay_uScriptAct_Delay_209.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_209);
+      logic_uScriptAct_Delay_DrivenDelay_209 = logic_uScriptAct_Delay_uScriptAct_Delay_209.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_209);
 
       // The follow-up fires only when the node still reports itself driven and its delay has
       // elapsed.
@@ -607,7 +607,7 @@ public partial class GameSummarySystem : uScriptLogic
 
       // Opens the Google Play leaderboard once AfterDelay is reached. This is the same start,
       // stop, remaining and driven pattern as delay 209.
-      logic_uScriptAct_Delay_uScriptAct_Delay_210.In(logic_uScriptAct_Delay_Duration_210, ref logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
+      logic_uScriptAct_Delay_uScriptAct_Delay_210.In(logic_uScriptAct_Delay_Duration_210, out logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
       logic_uScriptAct_Delay_DrivenDelay_210 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_210.AfterDelay;
 
@@ -620,7 +620,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Stop_210()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_210.Stop(logic_uScriptAct_Delay_Duration_210, ref logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
+      logic_uScriptAct_Delay_uScriptAct_Delay_210.Stop(logic_uScriptAct_Delay_Duration_210, out logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
       logic_uScriptAct_Delay_DrivenDelay_210 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_210.AfterDelay;
 
@@ -633,7 +633,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Remaining_210()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_210.Remaining(logic_uScriptAct_Delay_Duration_210, ref logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
+      logic_uScriptAct_Delay_uScriptAct_Delay_210.Remaining(logic_uScriptAct_Delay_Duration_210, out logic_uScriptAct_Delay_TimeRemaining_210, logic_uScriptAct_Delay_SingleFrame_210);
       logic_uScriptAct_Delay_DrivenDelay_210 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_210.AfterDelay;
 
@@ -646,7 +646,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_DrivenDelay_210()
    {
-      logic_uScriptAct_Delay_DrivenDelay_210 = logic_uScriptAct_Delay_uScriptAct_Delay_210.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_210);
+      logic_uScriptAct_Delay_DrivenDelay_210 = logic_uScriptAct_Delay_uScriptAct_Delay_210.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_210);
 
       if (logic_uScriptAct_Delay_DrivenDelay_210 == true && logic_uScriptAct_Delay_uScriptAct_Delay_210.AfterDelay == true)
       {
@@ -692,7 +692,7 @@ public partial class GameSummarySystem : uScriptLogic
 
       // Relay_In_152 runs only once AfterDelay is reached, whether from In, Stop, Remaining or the
       // driven relay.
-      logic_uScriptAct_Delay_uScriptAct_Delay_214.In(logic_uScriptAct_Delay_Duration_214, ref logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
+      logic_uScriptAct_Delay_uScriptAct_Delay_214.In(logic_uScriptAct_Delay_Duration_214, out logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
       logic_uScriptAct_Delay_DrivenDelay_214 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_214.AfterDelay;
 
@@ -705,7 +705,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Stop_214()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_214.Stop(logic_uScriptAct_Delay_Duration_214, ref logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
+      logic_uScriptAct_Delay_uScriptAct_Delay_214.Stop(logic_uScriptAct_Delay_Duration_214, out logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
       logic_uScriptAct_Delay_DrivenDelay_214 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_214.AfterDelay;
 
@@ -718,7 +718,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Remaining_214()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_214.Remaining(logic_uScriptAct_Delay_Duration_214, ref logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
+      logic_uScriptAct_Delay_uScriptAct_Delay_214.Remaining(logic_uScriptAct_Delay_Duration_214, out logic_uScriptAct_Delay_TimeRemaining_214, logic_uScriptAct_Delay_SingleFrame_214);
       logic_uScriptAct_Delay_DrivenDelay_214 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_214.AfterDelay;
 
@@ -731,7 +731,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_DrivenDelay_214()
    {
-      logic_uScriptAct_Delay_DrivenDelay_214 = logic_uScriptAct_Delay_uScriptAct_Delay_214.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_214);
+      logic_uScriptAct_Delay_DrivenDelay_214 = logic_uScriptAct_Delay_uScriptAct_Delay_214.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_214);
 
       if (logic_uScriptAct_Delay_DrivenDelay_214 == true && logic_uScriptAct_Delay_uScriptAct_Delay_214.AfterDelay == true)
       {
@@ -754,7 +754,7 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    private void Relay_True_218()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True(ref logic_uScriptAct_SetBool_Target_218);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True(out logic_uScriptAct_SetBool_Target_218);
       local_BlockPrize_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_218;
 
       local_ExitSession_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_218;
@@ -771,7 +771,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_False_218()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False(ref logic_uScriptAct_SetBool_Target_218);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False(out logic_uScriptAct_SetBool_Target_218);
       local_BlockPrize_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_218;
 
       local_ExitSession_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_218;
@@ -825,7 +825,7 @@ public partial class GameSummarySystem : uScriptLogic
    {
 
       // The delay follows the same driven pattern as delay 210, and its follow-up is Relay_In_224.
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.In(logic_uScriptAct_Delay_Duration_223, ref logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.In(logic_uScriptAct_Delay_Duration_223, out logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
       logic_uScriptAct_Delay_DrivenDelay_223 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_223.AfterDelay;
 
@@ -838,7 +838,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Stop_223()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop(logic_uScriptAct_Delay_Duration_223, ref logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop(logic_uScriptAct_Delay_Duration_223, out logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
       logic_uScriptAct_Delay_DrivenDelay_223 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_223.AfterDelay;
 
@@ -851,7 +851,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_Remaining_223()
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining(logic_uScriptAct_Delay_Duration_223, ref logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining(logic_uScriptAct_Delay_Duration_223, out logic_uScriptAct_Delay_TimeRemaining_223, logic_uScriptAct_Delay_SingleFrame_223);
       logic_uScriptAct_Delay_DrivenDelay_223 = true;
       bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_223.AfterDelay;
 
@@ -864,7 +864,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_DrivenDelay_223()
    {
-      logic_uScriptAct_Delay_DrivenDelay_223 = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_223);
+      logic_uScriptAct_Delay_DrivenDelay_223 = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_223);
 
       if (logic_uScriptAct_Delay_DrivenDelay_223 == true && logic_uScriptAct_Delay_uScriptAct_Delay_223.AfterDelay == true)
       {
@@ -938,7 +938,7 @@ public partial class GameSummarySystem : uScriptLogic
    {
       // Both outputs store into local_Amazon and continue at Relay_In_144. Every path through
       // Relay_In_226 therefore reaches Relay_In_144 when the SetBool node reports Out.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_228.True(ref logic_uScriptAct_SetBool_Target_228);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_228.True(out logic_uScriptAct_SetBool_Target_228);
       local_Amazon_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_228;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_228.Out;
@@ -952,7 +952,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_False_228()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_228.False(ref logic_uScriptAct_SetBool_Target_228);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_228.False(out logic_uScriptAct_SetBool_Target_228);
       local_Amazon_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_228;
 
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_228.Out;

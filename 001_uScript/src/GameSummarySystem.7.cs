@@ -12,7 +12,7 @@ public partial class GameSummarySystem : uScriptLogic
          // Stop still writes currentValue back and runs the Started, Interpolating and Finished
          // checks below. A stop can therefore still push a slider value, and it goes on to node
          // 300 if the interpolator reports Finished.
-         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_time_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_303, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_303, ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303 );
+         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_time_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_303, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_303, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303 );
          // Marks the node as driven after an explicit Stop. Relay_Driven_303 replaces this flag
          // with the result of Driven() on its next call.
          logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_303 = true;
@@ -47,7 +47,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          // Resume is handed the same start, end and timing values as Stop, then the same three
          // outputs are checked.
-         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Resume(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_time_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_303, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_303, ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303 );
+         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Resume(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_303, logic_uScriptAct_InterpolateFloatLinearSmooth_time_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_303, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_303, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_303, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303 );
          logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_303 = true;
          local_CoinSliding_System_Single = (float)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303;
          bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Started;
@@ -73,7 +73,7 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_303 = local_StartNorm_System_Single;
       logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_303 = local_CoinNorm_System_Single;
       {
-         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_303 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Driven(ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303);
+         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_303 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_303.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_303);
          // Nothing is forwarded on a call where Driven() returns false. The slider keeps its last
          // value, and node 300 is not reached from this relay.
          if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_303)
@@ -528,7 +528,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          // Starts the bar animation from local_StartNorm toward local_CoinNorm and reads back the
          // first value at once. Because of that, the slider can move on the same call.
-         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
+         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
          logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323 = true;
          local_CoinSliding_System_Single = (float)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323;
          bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Started;
@@ -556,7 +556,7 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323 = local_StartNorm_System_Single;
       logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323 = local_CoinNorm_System_Single;
       {
-         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
+         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
          logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323 = true;
          local_CoinSliding_System_Single = (float)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323;
          bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Started;
@@ -584,7 +584,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          // Resume is handed the same start, end and timing values as Begin, then the same three
          // outputs are checked.
-         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Resume(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
+         logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Resume(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_323, logic_uScriptAct_InterpolateFloatLinearSmooth_time_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_323, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_323, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_323, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323 );
          logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323 = true;
          local_CoinSliding_System_Single = (float)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323;
          bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Started;
@@ -612,7 +612,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          // Only a true return from Driven() forwards the value. A false return skips the slider
          // update and the prize-button check for this call.
-         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Driven(ref logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323);
+         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_323.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323);
          if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_323)
          {
             local_CoinSliding_System_Single = (float)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_323;

@@ -762,4 +762,29 @@ public partial class GameSummarySystem : uScriptLogic
          logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_417.In( logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_417, logic_uScriptAct_NGUI_Set_SliderValue_targetValue_417 );
       }
    }
+
+   /// <summary>
+   /// One frame after the earn-coins button is shown, the static ad for the summary is picked.
+   /// </summary>
+   private void Relay_In_1486()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_1486.In(logic_uScriptAct_Delay_Duration_1486, out logic_uScriptAct_Delay_TimeRemaining_1486, logic_uScriptAct_Delay_SingleFrame_1486);
+      logic_uScriptAct_Delay_DrivenDelay_1486 = true;
+      if ( logic_uScriptAct_Delay_uScriptAct_Delay_1486.AfterDelay == true )
+      {
+         Relay_Initialize_661();
+      }
+   }
+
+   private void Relay_DrivenDelay_1486()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_1486 = logic_uScriptAct_Delay_uScriptAct_Delay_1486.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_1486);
+      if ( logic_uScriptAct_Delay_DrivenDelay_1486 )
+      {
+         if ( logic_uScriptAct_Delay_uScriptAct_Delay_1486.AfterDelay == true )
+         {
+            Relay_Initialize_661();
+         }
+      }
+   }
 }
