@@ -20,10 +20,18 @@ public class StartupTests
 
     static void Signal(GameObject to, string name) { new uScriptAct_SendSignal().SendSignal(to, name); }
 
+    /// <summary>A fresh engine and an empty saved-data folder.</summary>
+    static void Fresh()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "startup-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
     [Fact]
     public void LoadAllocatesTheVoxelsLoadsTheDestinationSceneAndCountsTheStagesToLoadComplete()
     {
-        EngineLoop.Reset();
+        Fresh();
         List<string> events = new List<string>();
         Action<string, object> sent = (name, value) => events.Add(name);
         // The destination scene's objects appear as it loads.
@@ -73,7 +81,7 @@ public class StartupTests
     [Fact]
     public void PauseMenuPausesOnThePauseSignalAndOnFocusLossAndExitSessionResetsTheScene()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject menu = new GameObject("Pause Menu");
         menu.SetActive(false);
         PauseMenu_Component pause = menu.AddComponent<PauseMenu_Component>();
@@ -113,7 +121,7 @@ public class StartupTests
     [Fact]
     public void MainMenuLaunchesOnTapToStartAndHandsOverToTheHudWithTheCountdownOnHoverStart()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject go = new GameObject("Main Menu");
         go.SetActive(false);
         MainMenu_Component menu = go.AddComponent<MainMenu_Component>();
@@ -150,7 +158,7 @@ public class StartupTests
     [Fact]
     public void ButtonClickOpensOneMenuAndClosesThePrevious()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject go = new GameObject("Shop Button Graph");
         go.SetActive(false);
         ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
@@ -172,7 +180,7 @@ public class StartupTests
     [Fact]
     public void SessionButtonsAreShownOnceTheSessionCountPassesShowSessionCount()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject go = new GameObject("Session Show Control");
         go.SetActive(false);
         SessionShowControl_Component graph = go.AddComponent<SessionShowControl_Component>();
@@ -195,7 +203,7 @@ public class StartupTests
     [Fact]
     public void RecenterWorldPutsTheWorldBackAndMovesItsChildrenByTheChange()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject world = new GameObject("World");
         world.SetActive(false);
         RecenterWorldHandler_Component graph = world.AddComponent<RecenterWorldHandler_Component>();
@@ -222,7 +230,7 @@ public class StartupTests
     [Fact]
     public void OverlayProjectsAWorldPointToTheHudAndKeepsItWithinTheMargins()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject worldCamera = new GameObject("Gameplay Camera");
         worldCamera.AddComponent<Camera>();
         GameObject hudCamera = new GameObject("HUD Camera");
@@ -244,7 +252,7 @@ public class StartupTests
     [Fact]
     public void BeautyRollMovesTheMenuCameraAlongThePathItIsSignalled()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject go = new GameObject("Beauty Roll");
         go.SetActive(false);
         BeautyRollCameraControl_Component graph = go.AddComponent<BeautyRollCameraControl_Component>();
@@ -272,7 +280,7 @@ public class StartupTests
     [Fact]
     public void TheButtonsMappedInputIsThePlatformsNameForIt()
     {
-        EngineLoop.Reset();
+        Fresh();
         GameObject go = new GameObject("Shop Button Graph");
         go.SetActive(false);
         ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
@@ -296,5 +304,28 @@ public class StartupTests
         Input.Release("button:" + graph.InputAxisName);
         EngineLoop.Run(2);
         Assert.Equal(new[] { "MenuOpen" }, open);
+    }
+
+    [Fact]
+    public void GameSummaryShowsTheCoinsStillToGoAndWithdrawsTheVideoOfferWhenNoNetworkHasOne()
+    {
+        Fresh();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", default(PersistentData.DataType), 150);
+        new uScriptAct_SetPersistentDataInt().In("Pack1Cost", "Default", PersistentData.DataType.Global, 1000);
+        GameObject go = new GameObject("Game Summary");
+        go.SetActive(false);
+        GameSummarySystem_Component summary = go.AddComponent<GameSummarySystem_Component>();
+        summary.CoinsToGoLabel = new GameObject("Coins To Go Label");
+        UILabel coinsToGo = summary.CoinsToGoLabel.AddComponent<UILabel>();
+        summary.EarnCoins = new GameObject("Earn Coins");
+        summary.AdsManager = new GameObject("Ads Manager");
+        List<string> ads = new List<string>();
+        summary.AdsManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => ads.Add(e.Signal + ":" + e.EventData);
+        go.SetActive(true);
+        EngineLoop.Run(20);
+
+        Assert.Equal("850 summary coins remain", coinsToGo.text);
+        Assert.Equal(new[] { "EarnCoinsDone:<none>" }, ads);
+        Assert.False(summary.EarnCoins.activeSelf);
     }
 }
