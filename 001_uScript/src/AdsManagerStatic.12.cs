@@ -58,7 +58,7 @@ public partial class AdsManagerStatic : uScriptLogic
    /// </summary>
    private void Relay_DrivenDelay_696()
    {
-      logic_uScriptAct_Delay_DrivenDelay_696 = logic_uScriptAct_Delay_uScriptAct_Delay_696.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_696);
+      logic_uScriptAct_Delay_DrivenDelay_696 = logic_uScriptAct_Delay_uScriptAct_Delay_696.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_696);
       if  ( (logic_uScriptAct_Delay_DrivenDelay_696)
        && logic_uScriptAct_Delay_uScriptAct_Delay_696.AfterDelay )
       {
@@ -154,7 +154,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_DrivenDelay_701()
    {
       // Continues to 775 only when still driven and the delay has elapsed.
-      logic_uScriptAct_Delay_DrivenDelay_701 = logic_uScriptAct_Delay_uScriptAct_Delay_701.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_701);
+      logic_uScriptAct_Delay_DrivenDelay_701 = logic_uScriptAct_Delay_uScriptAct_Delay_701.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_701);
       if  ( (logic_uScriptAct_Delay_DrivenDelay_701)
        && logic_uScriptAct_Delay_uScriptAct_Delay_701.AfterDelay )
       {
@@ -297,7 +297,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_DrivenDelay_719()
    {
       // Continues to 778 only when still driven and the delay has elapsed.
-      logic_uScriptAct_Delay_DrivenDelay_719 = logic_uScriptAct_Delay_uScriptAct_Delay_719.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_719);
+      logic_uScriptAct_Delay_DrivenDelay_719 = logic_uScriptAct_Delay_uScriptAct_Delay_719.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_719);
       if  ( (logic_uScriptAct_Delay_DrivenDelay_719)
        && logic_uScriptAct_Delay_uScriptAct_Delay_719.AfterDelay )
       {

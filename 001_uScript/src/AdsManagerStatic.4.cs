@@ -14,7 +14,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         // The node's return value replaces the driven flag. AfterDelay is checked only while that
         // flag is true.
-        logic_uScriptAct_Delay_DrivenDelay_83 = logic_uScriptAct_Delay_uScriptAct_Delay_83.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_83);
+        logic_uScriptAct_Delay_DrivenDelay_83 = logic_uScriptAct_Delay_uScriptAct_Delay_83.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_83);
         if (logic_uScriptAct_Delay_DrivenDelay_83 == true)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_83.AfterDelay == true)
@@ -283,7 +283,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         // Polling ends once DrivenDelay returns false. Relay_In_135 runs at most through this
         // check or an AfterDelay on In, Stop or Remaining.
-        logic_uScriptAct_Delay_DrivenDelay_102 = logic_uScriptAct_Delay_uScriptAct_Delay_102.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_102);
+        logic_uScriptAct_Delay_DrivenDelay_102 = logic_uScriptAct_Delay_uScriptAct_Delay_102.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_102);
         if (logic_uScriptAct_Delay_DrivenDelay_102 == true)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_102.AfterDelay == true)
@@ -416,7 +416,7 @@ public partial class AdsManagerStatic : uScriptLogic
 
     private void Relay_DrivenDelay_115()
     {
-        logic_uScriptAct_Delay_DrivenDelay_115 = logic_uScriptAct_Delay_uScriptAct_Delay_115.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_115);
+        logic_uScriptAct_Delay_DrivenDelay_115 = logic_uScriptAct_Delay_uScriptAct_Delay_115.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_115);
         if (logic_uScriptAct_Delay_DrivenDelay_115 == true)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_115.AfterDelay == true)
@@ -575,7 +575,7 @@ public partial class AdsManagerStatic : uScriptLogic
 
     private void Relay_DrivenDelay_126()
     {
-        logic_uScriptAct_Delay_DrivenDelay_126 = logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_126);
+        logic_uScriptAct_Delay_DrivenDelay_126 = logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_126);
         if (logic_uScriptAct_Delay_DrivenDelay_126 == true)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_126.AfterDelay == true)

@@ -240,4 +240,32 @@ public class AdsTests
 
         Assert.True(GetBool("AdMob", "AdPriorityVideo"));
     }
+
+    [Fact]
+    public void MainMenuInterstitialBlocksInputAndItsDoneSignalReloadsTheFallback()
+    {
+        Start();
+        SetString("AdStaticFallback", "Ads", "Facebook");
+        Input.touchSupported = true;
+        var listener = new GameObject("AdEventListener");
+        var toListener = Heard(listener);
+        var blocker = new GameObject("InputBlocker");
+        blocker.SetActive(false);
+        var go = new GameObject("AdsManager");
+        var ads = Graph<AdsManagerStatic_Component>(go);
+        ads.AdEventListener = listener;
+        ads.InputBlocker = blocker;
+        go.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "MainMenuFacebook");
+        EngineLoop.Run(5);
+        Input.touchSupported = false;
+        Assert.True(blocker.activeSelf);
+        Assert.True(GetBool("FullScreenAdActive", "Ads"));
+
+        new uScriptAct_SendSignalString().SendSignal(go, "MainMenuDone", "<none>");
+        EngineLoop.Run(2);
+        Assert.Contains("ReloadMain:Facebook", toListener);
+    }
 }
