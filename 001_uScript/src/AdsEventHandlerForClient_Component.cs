@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 
 [AddComponentMenu("uScript/Graphs/AdsEventHandlerForClient")]
 public class AdsEventHandlerForClient_Component : uScriptCode
