@@ -147,4 +147,65 @@ public class CombatTests
         Assert.True(requests.Count >= 3);
         for (int i = 1; i < requests.Count; i++) Assert.Equal(25, requests[i] - requests[i - 1]);
     }
+
+    [Fact]
+    public void ImpactFindsTheDamageReceiverOfWhatItHitsAndDealsItsDamage()
+    {
+        Start();
+        GameObject bolt = new GameObject("Bolt");
+        bolt.AddComponent<Rigidbody>().isKinematic = true;
+        bolt.AddComponent<SphereCollider>().isTrigger = true;
+        ImpactDamage_Component impact = bolt.AddComponent<ImpactDamage_Component>();
+        impact.Collider = bolt;
+        impact.Damage = 7f;
+        GameObject hull = new GameObject("Hull");
+        hull.AddComponent<BoxCollider>();
+        hull.transform.position = new Vector3(0, 0, 5);
+        GameObject receiver = new GameObject("Receiver");
+        List<object> damage = Heard(receiver, "DealDamage");
+        // The hit collider answers with its damage receiver, as a DamageHandler on it does.
+        hull.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetDamageReceiverFromCollider") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "SetDamageReceiverFromCollider", receiver);
+        };
+        EngineLoop.Run(3);
+        Assert.Empty(damage);
+
+        bolt.transform.position = new Vector3(0, 0, 5);
+        EngineLoop.Run(5);
+
+        Assert.Equal(new object[] { 7f }, damage.ToArray());
+    }
+
+    [Fact]
+    public void LoadoutStreamSavedByWeaponLoadoutIOLoadsBackTheSamePoints()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        // Driven as WeaponLoadout drives its node 626: Awake, SetParent, Start, OnEnable, then Update each frame.
+        WeaponLoadoutIO io = new WeaponLoadoutIO();
+        io.Awake();
+        io.SetParent(craft);
+        io.Start();
+        io.OnEnable();
+        object stream = null;
+        WeaponLoadoutIO.LogicEventArgs loaded = null;
+        io.Save_Complete += (o, e) => stream = ((WeaponLoadoutIO.LogicEventArgs)e).Save_Stream;
+        io.Load_Complete += (o, e) => loaded = (WeaponLoadoutIO.LogicEventArgs)e;
+        Vector3[] positions = { new Vector3(1, 2, 3), new Vector3(-4, 0, 5) };
+        int[] types = { 2, 7 };
+        int[] variants = { 0, 1 };
+        io.Save(null, ref positions, ref types, ref variants);
+        for (int frame = 0; frame < 10 && stream == null; frame++) io.Update();
+        Assert.NotNull(stream);
+
+        Vector3[] noPositions = new Vector3[0];
+        int[] noTypes = new int[0], noVariants = new int[0];
+        io.Load(stream, ref noPositions, ref noTypes, ref noVariants);
+        for (int frame = 0; frame < 10 && loaded == null; frame++) io.Update();
+
+        Assert.Equal(positions, loaded.Point_Positions);
+        Assert.Equal(types, loaded.Point_Types);
+        Assert.Equal(variants, loaded.Point_Variants);
+    }
 }
