@@ -756,7 +756,7 @@ public partial class DamageHandler : uScriptLogic
     {
         // The poll writes its result back into the flag, so it keeps running only while
         // DrivenDelay returns true.
-        logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_93 );
+        logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_93 );
         if ( logic_uScriptAct_Delay_DrivenDelay_93 == true )
         {
             
