@@ -1,0 +1,300 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+[Collection("Engine")]
+public class StartupTests
+{
+    static readonly string[] MainMenuScene = { "Multiplayer Manager", "Main Menu UI", "Modeling UI", "Gameplay Camera",
+        "Gameplay Manager Objects", "Modeling Root", "Gameplay Voxel Manager", "Modeling Voxel Manager" };
+
+    static List<string> Heard(GameObject go)
+    {
+        List<string> heard = new List<string>();
+        go.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        go.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + ":" + e.EventData.name);
+        return heard;
+    }
+
+    static void Signal(GameObject to, string name) { new uScriptAct_SendSignal().SendSignal(to, name); }
+
+    [Fact]
+    public void LoadAllocatesTheVoxelsLoadsTheDestinationSceneAndCountsTheStagesToLoadComplete()
+    {
+        EngineLoop.Reset();
+        List<string> events = new List<string>();
+        Action<string, object> sent = (name, value) => events.Add(name);
+        // The destination scene's objects appear as it loads.
+        Dictionary<string, GameObject> scene = new Dictionary<string, GameObject>();
+        Action<Scene, LoadSceneMode> loaded = (s, mode) => { foreach (string name in MainMenuScene) scene[name] = new GameObject(name); };
+        uScriptAct_SendCustomEvent.Sent += sent;
+        SceneManager.sceneLoaded += loaded;
+        try
+        {
+            GameObject boot = new GameObject("Load");
+            boot.SetActive(false);
+            Load_Component load = boot.AddComponent<Load_Component>();
+            load.GameplayVoxels = new GameObject("Gameplay Voxels");
+            load.ModelingVoxels = new GameObject("Modeling Voxels");
+            load.GameplayVoxels.transform.parent = boot.transform;
+            load.ModelingVoxels.transform.parent = boot.transform;
+            List<string> gameplay = Heard(load.GameplayVoxels), modeling = Heard(load.ModelingVoxels);
+            boot.SetActive(true);
+            EngineLoop.Run(30);
+
+            Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+            Assert.Equal(new[] { "AllocateGameplayVoxels" }, gameplay);
+            Assert.Equal(new[] { "AllocateModelingVoxels", "ParentVoxels:Modeling Voxel Manager" }, modeling);
+            Assert.Equal(new[] { "LoadVoxels" }, events);
+
+            foreach (string stage in new[] { "VoxelsLoaded", "VoxelsLoaded", "ProjectilesLoaded", "TrafficLoaded" })
+            {
+                Signal(boot, stage);
+                EngineLoop.Run(5);
+            }
+            Assert.Equal(new[] { "LoadVoxels", "LoadVoxels", "LoadProjectiles", "LoadTraffic", "LoadWillComplete" }, events);
+            Assert.False(scene["Modeling Root"].activeSelf);
+            Assert.True(scene["Main Menu UI"].activeSelf);
+            Assert.False(scene["Modeling UI"].activeSelf);
+
+            EngineLoop.Run(200);
+            Assert.Equal("LoadComplete", events[events.Count - 1]);
+            Assert.True(boot == null);
+        }
+        finally
+        {
+            uScriptAct_SendCustomEvent.Sent -= sent;
+            SceneManager.sceneLoaded -= loaded;
+        }
+    }
+
+    [Fact]
+    public void PauseMenuPausesOnThePauseSignalAndOnFocusLossAndExitSessionResetsTheScene()
+    {
+        EngineLoop.Reset();
+        GameObject menu = new GameObject("Pause Menu");
+        menu.SetActive(false);
+        PauseMenu_Component pause = menu.AddComponent<PauseMenu_Component>();
+        pause.PausePanel = new GameObject("Pause Panel");
+        pause.PausePanel.SetActive(false);
+        pause.PauseButton = new GameObject("Pause Button");
+        pause.TimeManager = new GameObject("Time Manager");
+        pause.ResetSceneListener = new GameObject("Reset Scene Listener");
+        pause.MainMenuRoot = new GameObject("Main Menu Root");
+        List<string> time = Heard(pause.TimeManager), reset = Heard(pause.ResetSceneListener);
+        menu.SetActive(true);
+        EngineLoop.Run(5);
+
+        Signal(menu, "Pause");
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "Pause" }, time);
+        Assert.True(pause.PausePanel.activeSelf);
+        Assert.False(pause.PauseButton.activeSelf);
+
+        Signal(menu, "Pause");
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "Pause", "UnPause" }, time);
+        Assert.False(pause.PausePanel.activeSelf);
+
+        EngineLoop.SendToAll("OnApplicationFocus", false);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "Pause", "UnPause", "Pause" }, time);
+        Assert.True(pause.PausePanel.activeSelf);
+
+        Signal(menu, "ExitSession");
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "ResetScene:Main Menu Root" }, reset);
+        Assert.Equal("UnPause", time[time.Count - 1]);
+        Assert.False(pause.PausePanel.activeSelf);
+    }
+
+    [Fact]
+    public void MainMenuLaunchesOnTapToStartAndHandsOverToTheHudWithTheCountdownOnHoverStart()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Main Menu");
+        go.SetActive(false);
+        MainMenu_Component menu = go.AddComponent<MainMenu_Component>();
+        menu.Hovercraft = new GameObject("Hovercraft");
+        menu.MainMenuRoot = new GameObject("Main Menu Root");
+        menu.GameplayHUD = new GameObject("Gameplay HUD");
+        menu.GameplayEventRoot = new GameObject("Gameplay Event Root");
+        menu.CountDown = new GameObject("Count Down");
+        UILabel countDown = menu.CountDown.AddComponent<UILabel>();
+        menu.CountDown.SetActive(false);
+        List<string> hovercraft = Heard(menu.Hovercraft), root = Heard(menu.MainMenuRoot), hud = Heard(menu.GameplayHUD);
+        new uScriptAct_SetPersistentDataBool().In("MultiplayerActive", "Multiplayer", PersistentData.DataType.Session, true);
+        go.SetActive(true);
+        EngineLoop.Run(5);
+
+        Signal(go, "TapToStart");
+        Signal(go, "Dismiss");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, menu.GameplayEventRoot);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "Launch" }, hovercraft);
+        Assert.Equal(new[] { "MenuClose", "MenuClose" }, root);
+        Assert.Equal(new[] { "MenuOpen" }, hud);
+        Assert.True(menu.CountDown.activeSelf);
+
+        List<string> shown = new List<string>();
+        for (int frame = 0; frame < 200; frame++)
+        {
+            EngineLoop.Step();
+            if (shown.Count == 0 || shown[shown.Count - 1] != countDown.text) shown.Add(countDown.text);
+        }
+        Assert.Equal(new[] { "3", "2", "1" }, shown.FindAll(t => t != ""));
+    }
+
+    [Fact]
+    public void ButtonClickOpensOneMenuAndClosesThePrevious()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Shop Button Graph");
+        go.SetActive(false);
+        ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
+        graph.Button = new GameObject("Shop Button");
+        graph.SignalToOpen = new GameObject("Shop Menu");
+        graph.SignalToClose = new GameObject("Main Menu Root");
+        graph.ObjectOFF = new GameObject("Main Menu Panel");
+        List<string> open = Heard(graph.SignalToOpen), close = Heard(graph.SignalToClose);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+
+        graph.Button.SendMessage("OnClick");
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "MenuOpen" }, open);
+        Assert.Equal(new[] { "MenuCloseIgnorePrevious" }, close);
+        Assert.False(graph.ObjectOFF.activeSelf);
+    }
+
+    [Fact]
+    public void SessionButtonsAreShownOnceTheSessionCountPassesShowSessionCount()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Session Show Control");
+        go.SetActive(false);
+        SessionShowControl_Component graph = go.AddComponent<SessionShowControl_Component>();
+        graph.Button1P = new GameObject("Button 1P");
+        graph.Button2P = new GameObject("Button 2P");
+        uScriptAct_SetPersistentDataInt sessions = new uScriptAct_SetPersistentDataInt();
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 1);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.False(graph.Button1P.activeSelf);
+
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 2);
+        go.SetActive(false);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.True(graph.Button1P.activeSelf);
+        Assert.True(graph.Button2P.activeSelf);
+    }
+
+    [Fact]
+    public void RecenterWorldPutsTheWorldBackAndMovesItsChildrenByTheChange()
+    {
+        EngineLoop.Reset();
+        GameObject world = new GameObject("World");
+        world.SetActive(false);
+        RecenterWorldHandler_Component graph = world.AddComponent<RecenterWorldHandler_Component>();
+        graph.SignalHandler = new GameObject("Recenter Signals");
+        GameObject track = new GameObject("Track");
+        track.transform.parent = world.transform;
+        GameObject player = new GameObject("Player");
+        player.transform.parent = world.transform;
+        List<string> replies = Heard(player);
+        world.SetActive(true);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("RegisterForRecenter", uScriptCustomEvent.SendGroup.Parents, player);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "RegisterForRecenter:World" }, replies);
+        world.transform.position = new Vector3(10, 0, 0);
+        Signal(graph.SignalHandler, "RecenterWorld");
+        EngineLoop.Run(2);
+
+        Assert.Equal(new Vector3(0, 0, 0), world.transform.position);
+        Assert.Equal(new Vector3(10, 0, 0), track.transform.position);
+    }
+
+    [Fact]
+    public void OverlayProjectsAWorldPointToTheHudAndKeepsItWithinTheMargins()
+    {
+        EngineLoop.Reset();
+        GameObject worldCamera = new GameObject("Gameplay Camera");
+        worldCamera.AddComponent<Camera>();
+        GameObject hudCamera = new GameObject("HUD Camera");
+        hudCamera.AddComponent<Camera>();
+        GameplayOverlay overlay = new GameplayOverlay();
+        overlay.SetParent(new GameObject("Marker"));
+        List<GameplayOverlay.LogicEventArgs> done = new List<GameplayOverlay.LogicEventArgs>();
+        overlay.Done += (o, e) => done.Add(e);
+
+        overlay.Initiate(new Vector3(0, 0, 10), worldCamera, hudCamera, 40, 30, 0);
+        overlay.Initiate(new Vector3(100, 0, 10), worldCamera, hudCamera, 40, 30, 0);
+
+        Assert.Equal(2, done.Count);
+        Assert.Equal(new Vector2(Screen.width / 2f, Screen.height / 2f), done[0].Screen_Position);
+        Assert.Equal(10f, done[0].Depth);
+        Assert.Equal(Screen.width - 40f, done[1].Screen_Position.x);
+    }
+
+    [Fact]
+    public void BeautyRollMovesTheMenuCameraAlongThePathItIsSignalled()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Beauty Roll");
+        go.SetActive(false);
+        BeautyRollCameraControl_Component graph = go.AddComponent<BeautyRollCameraControl_Component>();
+        graph.Camera = new GameObject("Menu Camera");
+        graph.CameraTransitionRig = new GameObject("Camera Transition Rig");
+        graph.GameplayEventRoot = new GameObject("Gameplay Event Root");
+        graph.Hovercraft = new GameObject("Hovercraft");
+        graph.StartPositionCenter = new GameObject("Start Center");
+        List<string> rig = Heard(graph.CameraTransitionRig), hovercraft = Heard(graph.Hovercraft);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(2);
+        Assert.Contains("SetStartOrigin:Start Center", hovercraft);
+        Assert.Contains("Buffer1Available:Beauty Roll", rig);
+
+        new uScriptAct_SendSignalVector3().SendSignal(go, "PathPosition", new Vector3(1, 2, 3));
+        new uScriptAct_SendSignalQuaternion().SendSignal(go, "PathOrientation", Quaternion.Euler(0, 90, 0));
+        EngineLoop.Run(1);
+        Assert.Equal(new Vector3(1, 2, 3), graph.Camera.transform.position);
+        Assert.Equal(Quaternion.Euler(0, 90, 0), graph.Camera.transform.rotation);
+    }
+
+    [Fact]
+    public void TheButtonsMappedInputIsThePlatformsNameForIt()
+    {
+        EngineLoop.Reset();
+        GameObject go = new GameObject("Shop Button Graph");
+        go.SetActive(false);
+        ButtonSignalOpenNewClosePrev_Component graph = go.AddComponent<ButtonSignalOpenNewClosePrev_Component>();
+        graph.Button = new GameObject("Shop Button");
+        graph.SignalToOpen = new GameObject("Shop Menu");
+        graph.InputAxisName = "Submit";
+        graph.BypassWidgetObscured = true;
+        List<string> open = Heard(graph.SignalToOpen);
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        Assert.Equal("Submit_" + Application.platform, graph.InputAxisName);
+
+        Input.Press("button:Submit");
+        EngineLoop.Run(2);
+        Input.Release("button:Submit");
+        EngineLoop.Run(2);
+        Assert.Empty(open);
+
+        Input.Press("button:" + graph.InputAxisName);
+        EngineLoop.Run(2);
+        Input.Release("button:" + graph.InputAxisName);
+        EngineLoop.Run(2);
+        Assert.Equal(new[] { "MenuOpen" }, open);
+    }
+}
