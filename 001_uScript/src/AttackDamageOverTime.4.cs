@@ -152,7 +152,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         logic_uScriptAct_PlayParticlePooled_parent_265 = local_ManipulatorTransform_UnityEngine_Transform;
         // Position, world-space and single-instance inputs are not set here, so they keep their
         // earlier values.
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_265.In(logic_uScriptAct_PlayParticlePooled_effectObject_265, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265, logic_uScriptAct_PlayParticlePooled_position_265, logic_uScriptAct_PlayParticlePooled_worldSpace_265, logic_uScriptAct_PlayParticlePooled_parent_265, logic_uScriptAct_PlayParticlePooled_singleInstance_265);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_265.In(logic_uScriptAct_PlayParticlePooled_effectObject_265, logic_uScriptAct_PlayParticlePooled_position_265, logic_uScriptAct_PlayParticlePooled_worldSpace_265, logic_uScriptAct_PlayParticlePooled_parent_265, logic_uScriptAct_PlayParticlePooled_singleInstance_265, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265);
         // local_ParticleInstance is shared with the muzzle effect. Whichever play or stop call ran
         // last owns it, and the later rotation steps act on that instance.
         this.local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265;
@@ -180,7 +180,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         }
         logic_uScriptAct_PlayParticlePooled_effectObject_265 = local_WarmUpParticleEffect_UnityEngine_GameObject;
         logic_uScriptAct_PlayParticlePooled_parent_265 = local_ManipulatorTransform_UnityEngine_Transform;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_265.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_265, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265, logic_uScriptAct_PlayParticlePooled_position_265, logic_uScriptAct_PlayParticlePooled_worldSpace_265, logic_uScriptAct_PlayParticlePooled_parent_265, logic_uScriptAct_PlayParticlePooled_singleInstance_265);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_265.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_265, logic_uScriptAct_PlayParticlePooled_position_265, logic_uScriptAct_PlayParticlePooled_worldSpace_265, logic_uScriptAct_PlayParticlePooled_parent_265, logic_uScriptAct_PlayParticlePooled_singleInstance_265, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265);
         // Stop's out value replaces the stored instance before the rotation check in 253 runs.
         this.local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_265;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -286,7 +286,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         logic_uScriptAct_PlayParticlePooled_effectObject_274 = local_MuzzleParticleEffect_UnityEngine_GameObject;
         logic_uScriptAct_PlayParticlePooled_position_274 = MuzzlePos;
         logic_uScriptAct_PlayParticlePooled_parent_274 = local_ManipulatorTransform_UnityEngine_Transform;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_274.In(logic_uScriptAct_PlayParticlePooled_effectObject_274, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274, logic_uScriptAct_PlayParticlePooled_position_274, logic_uScriptAct_PlayParticlePooled_worldSpace_274, logic_uScriptAct_PlayParticlePooled_parent_274, logic_uScriptAct_PlayParticlePooled_singleInstance_274);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_274.In(logic_uScriptAct_PlayParticlePooled_effectObject_274, logic_uScriptAct_PlayParticlePooled_position_274, logic_uScriptAct_PlayParticlePooled_worldSpace_274, logic_uScriptAct_PlayParticlePooled_parent_274, logic_uScriptAct_PlayParticlePooled_singleInstance_274, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274);
         this.local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -313,7 +313,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         logic_uScriptAct_PlayParticlePooled_effectObject_274 = local_MuzzleParticleEffect_UnityEngine_GameObject;
         logic_uScriptAct_PlayParticlePooled_position_274 = MuzzlePos;
         logic_uScriptAct_PlayParticlePooled_parent_274 = local_ManipulatorTransform_UnityEngine_Transform;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_274.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_274, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274, logic_uScriptAct_PlayParticlePooled_position_274, logic_uScriptAct_PlayParticlePooled_worldSpace_274, logic_uScriptAct_PlayParticlePooled_parent_274, logic_uScriptAct_PlayParticlePooled_singleInstance_274);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_274.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_274, logic_uScriptAct_PlayParticlePooled_position_274, logic_uScriptAct_PlayParticlePooled_worldSpace_274, logic_uScriptAct_PlayParticlePooled_parent_274, logic_uScriptAct_PlayParticlePooled_singleInstance_274, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274);
         this.local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_274;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
