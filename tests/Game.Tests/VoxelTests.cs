@@ -57,4 +57,45 @@ public class VoxelTests
         Assert.Equal(5, s_Heard.FindAll(h => h == "Recall VoxelManager").Count);
         Assert.Equal(5, Int("VoxelsAvailable", "VoxelCounts"));
     }
+
+    [Fact]
+    public void SpawnTakesAPoolVoxelIntoTheWorldAndRemoveGivesItBack()
+    {
+        Start();
+        GameObject manager;
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Gameplay", (PersistentData.DataType)1, 3);
+        manager = new GameObject("VoxelManager");
+        manager.SetActive(false);
+        VoxelManagement graph = manager.AddComponent<VoxelManagement_Component>().ExposedVariables;
+        graph.VoxelPrefab = new GameObject("VoxelPrefab");
+        graph.VoxelPrefab.AddComponent<BoxCollider>();
+        graph.VoxelWorldOwner = new GameObject("World");
+        graph.ModelingIsEnabled = false;
+        graph.VoxelLayerPool = 1 << 8;
+        graph.VoxelLayerWorld = 1 << 9;
+        manager.SetActive(true);
+        EngineLoop.Step();
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadVoxels", manager, uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(3);
+        uScriptAct_SendSignal.Sent += Heard;
+        try
+        {
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", new Vector3(0, 0, 0));
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", new Vector3(3, 0, 0));
+            EngineLoop.Run(2);
+            GameObject world = graph.VoxelWorldOwner;
+            Assert.Equal(2, world.transform.childCount);
+            Assert.Equal(2, Int("VoxelsCurrent", "VoxelCounts"));
+            Assert.Equal(2, s_Heard.FindAll(h => h == "SetSprite normal").Count);
+
+            // The voxel prefab's own graph moves a voxel to its "Detach" point; here the test does.
+            world.transform.GetChild(1).position = new Vector3(3, 0, 0);
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Remove", new Vector3(3, 0, 0));
+            EngineLoop.Run(2);
+            Assert.Equal(1, world.transform.childCount);
+            Assert.Equal(1, Int("VoxelsCurrent", "VoxelCounts"));
+            Assert.Contains("Attach", s_Heard);
+        }
+        finally { uScriptAct_SendSignal.Sent -= Heard; }
+    }
 }
