@@ -98,4 +98,39 @@ public class VoxelTests
         }
         finally { uScriptAct_SendSignal.Sent -= Heard; }
     }
+
+    static GameObject Voxel(string name, Vector3 at)
+    {
+        GameObject voxel = new GameObject(name);
+        voxel.transform.position = at;
+        voxel.AddComponent<BoxCollider>();
+        return voxel;
+    }
+
+    [Fact]
+    public void ConfigureCollidersFitsTheGroupColliderOverItsVoxels()
+    {
+        Start();
+        GameObject model = new GameObject("Model");
+        GameObject group = new GameObject("Group");
+        group.SetActive(false);
+        BoxCollider box = group.AddComponent<BoxCollider>();
+        VoxelCollisionGroup graph = group.AddComponent<VoxelCollisionGroup_Component>().ExposedVariables;
+        graph.PhysicsIterator = new GameObject("PhysicsIterator");
+        graph.BoundsIterator = new GameObject("BoundsIterator");
+        group.SetActive(true);
+        EngineLoop.Step();
+        GameObject a = Voxel("A", new Vector3(0, 0, 0)), b = Voxel("B", new Vector3(2, 0, 0));
+
+        new uScriptAct_SendSignal().SendSignal(group, "ZYPlaneGroup");
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "SetOwner", model);
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "Add", a);
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "Add", b);
+        new uScriptAct_SendSignal().SendSignal(group, "ConfigureColliders");
+        EngineLoop.Run(2);
+        Assert.Equal(new Vector3(1, 0, 0), box.center);
+        Assert.Equal(new Vector3(3, 1, 1), box.size);
+        Assert.True(box.enabled);
+        Assert.False(a.GetComponent<BoxCollider>().enabled);
+    }
 }
