@@ -133,4 +133,33 @@ public class VoxelTests
         Assert.True(box.enabled);
         Assert.False(a.GetComponent<BoxCollider>().enabled);
     }
+
+    [Fact]
+    public void CollisionManagerBuildsItsGroupsAtStart()
+    {
+        Start();
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxelCollisionGroups", "Gameplay", PersistentData.DataType.Int, 3);
+        GameObject manager = new GameObject("CollisionManager");
+        manager.SetActive(false);
+        VoxelCollisionManagement graph = manager.AddComponent<VoxelCollisionManagement_Component>().ExposedVariables;
+        graph.ColliderGroupPrefab = new GameObject("GroupPrefab");
+        graph.ColliderGroupRoot = new GameObject("Groups");
+        graph.VoxelRoot = new GameObject("Model");
+        uScriptAct_SendSignal.Sent += Heard;
+        try
+        {
+            manager.SetActive(true);
+            EngineLoop.Run(3);
+            for (int x = 0; x < 2; x++) for (int y = 0; y < 2; y++) { GameObject v = Voxel("V" + x + y, new Vector3(x, y, 0)); v.layer = 9; v.transform.SetParent(graph.VoxelRoot.transform); }
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsCenter", new Vector3(0.5f, 0.5f, 0));
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsExtent", new Vector3(1, 1, 0.5f));
+            for (int i = 0; i < 3; i++) { new uScriptAct_SendSignal().SendSignal(manager, "ConfigureColliders"); EngineLoop.Run(2); }
+        }
+        finally { uScriptAct_SendSignal.Sent -= Heard; }
+        Assert.Equal(3, graph.ColliderGroupRoot.transform.childCount);
+        Assert.Equal(3, s_Heard.FindAll(h => h == "SetOwner Model").Count);
+        Assert.Equal(3, graph.GroupsZYPlane);
+        Assert.Contains("Add V11", s_Heard);
+        Assert.Equal("ZYPlaneGroup", s_Heard[s_Heard.Count - 1]);
+    }
 }
