@@ -162,4 +162,31 @@ public class VoxelTests
         Assert.Contains("Add V11", s_Heard);
         Assert.Equal("ZYPlaneGroup", s_Heard[s_Heard.Count - 1]);
     }
+
+    [Fact]
+    public void PreviewShowsTheModelNameAndFitsTheLoadedMesh()
+    {
+        Start();
+        GameObject preview = new GameObject("Preview");
+        preview.SetActive(false);
+        ModelMeshPreviewConfig graph = preview.AddComponent<ModelMeshPreviewConfig_Component>().ExposedVariables;
+        graph.Name = new GameObject("Name");
+        UILabel label = graph.Name.AddComponent<UILabel>();
+        graph.MeshObject = new GameObject("Mesh");
+        MeshFilter filter = graph.MeshObject.AddComponent<MeshFilter>();
+        graph.MeshObject.AddComponent<MeshRenderer>();
+        preview.SetActive(true);
+        EngineLoop.Step();
+
+        new uScriptAct_SendSignalString().SendSignal(preview, "SetDisplayName", "Racer");
+        Mesh mesh = new Mesh();
+        mesh.vertices = new[] { new Vector3(2, 0, 0), new Vector3(6, 0, 0), new Vector3(2, 4, 0), new Vector3(2, 0, 4) };
+        filter.sharedMesh = mesh;
+        new uScriptAct_SendSignalBool().SendSignal(graph.MeshObject, "ModelLoadCompleted", true);
+        EngineLoop.Run(40);
+
+        Assert.Equal("Racer", label.text);
+        // The mesh reaches 2 from its centre on each axis; MeshExtentMax 0.5 scales it to a quarter.
+        Assert.Equal(new Vector3(0.25f, 0.25f, 0.25f), graph.MeshObject.transform.localScale);
+    }
 }
