@@ -12,8 +12,8 @@ public static class Player
 {
     const string Usage = @"Usage: dotnet run --project Player -- [options]
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
-  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a field of another
-                            type: to the value OTHER, a number, true/false or a string)
+  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it;
+                            a field of another type: to the value OTHER, a number, true/false or a string)
   --pd COLLECTION/KEY=VALUE set a session persistent-data value before the start, as the game's other graphs do
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
@@ -113,7 +113,15 @@ With no --object, the startup graph Load is started as the first scene would.";
         {
             object graph = wrappers[l[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[l[0]]);
             FieldInfo f = graph.GetType().GetField(l[1]);
-            f.SetValue(graph, f.FieldType == typeof(GameObject) ? made.Find(g => g.name == l[2])
+            GameObject other = made.Find(g => g.name == l[2]);
+            // A list field (GameObject[]) gets the object added at its end, so that repeated links fill it.
+            if (f.FieldType == typeof(GameObject[]))
+            {
+                List<GameObject> list = new List<GameObject>((GameObject[])f.GetValue(graph) ?? new GameObject[0]);
+                list.Add(other);
+                f.SetValue(graph, list.ToArray());
+            }
+            else f.SetValue(graph, f.FieldType == typeof(GameObject) ? other
                 : f.FieldType == typeof(LayerMask) ? (LayerMask)int.Parse(l[2], CultureInfo.InvariantCulture)
                 : Convert.ChangeType(l[2], f.FieldType, CultureInfo.InvariantCulture));
         }
@@ -155,6 +163,7 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
         if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
+        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(null, name, GameObject.Find(value.Substring(1)));
         return () => new uScriptAct_SendSignalString().SendSignal(null, name, value);
     }
     static Action CustomEvent(string name, string value)

@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class CombatTests
+{
+    static void Start()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = Path.Combine(Path.GetTempPath(), "combat-tests-" + Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
+    /// <summary>Every signal named <paramref name="name"/> that reaches the object, with its value.</summary>
+    static List<object> Heard(GameObject target, string name)
+    {
+        List<object> heard = new List<object>();
+        target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(null); };
+        target.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        return heard;
+    }
+
+    [Fact]
+    public void PowerupShieldBlocksDamageOnHoverStart()
+    {
+        Start();
+        new uScriptAct_SetPersistentDataString().In("ActivePowerup", "Default", PersistentData.DataType.Persistent, "Shield");
+        new uScriptAct_SetPersistentDataString().In("ActivePowerupCat", "Default", PersistentData.DataType.Persistent, "Shield");
+        GameObject manager = new GameObject("Manager");
+        PowerupManager_Component powerups = manager.AddComponent<PowerupManager_Component>();
+        GameObject craft = new GameObject("Craft");
+        List<object> block = Heard(craft, "BlockDamage");
+        powerups.GameplayManagerObjects = manager;
+        powerups.Hovercraft = craft;
+        powerups.GameplayHUD = new GameObject("HUD");
+        EngineLoop.Run(5);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, manager);
+        EngineLoop.Run(200);
+
+        Assert.Equal(new object[] { false, true }, block.ToArray());
+    }
+
+    [Fact]
+    public void ProjectilePoolsAreMadePerPrefabWithTheirOwnSizes()
+    {
+        Start();
+        GameObject owner = new GameObject("Pools");
+        ProjectilePoolManager_Component pools = owner.AddComponent<ProjectilePoolManager_Component>();
+        GameObject poolPrefab = new GameObject("Pool");
+        pools.PoolPrefab = poolPrefab;
+        pools.ProjectilePrefabs = new[] { new GameObject("Bolt"), new GameObject("Rocket") };
+        pools.ProjectilePoolSizes = new[] { 2, 4 };
+        GameObject loader = new GameObject("Loader");
+        List<object> loaded = Heard(loader, "ProjectilesLoaded");
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadProjectiles", loader, uScriptCustomEvent.SendGroup.Source, owner);
+        EngineLoop.Run(60);
+
+        List<string> pooled = new List<string>();
+        foreach (GameObject each in GameObject.AllLive())
+            if (each.transform.parent != null && each.transform.parent.name == "Pool") pooled.Add(each.name);
+        Assert.Equal(new[] { "Bolt", "Bolt", "Rocket", "Rocket", "Rocket", "Rocket" }, pooled.ToArray());
+        Assert.Single(loaded);
+    }
+
+    [Fact]
+    public void TargetingFindsTheRegisteredTargetableInItsRadiusOnTheRefreshTimer()
+    {
+        Start();
+        GameObject near;
+        GameObject gun = TargetingScene(out near);
+        GameObject manager = GameObject.Find("Manager");
+        GameObject far = new GameObject("Far");
+        GameplayTargetable_Component targetable = far.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = far;
+        far.transform.position = new Vector3(500, 0, 0);
+        List<object> closest = Heard(gun, "ClosestTarget");
+        EngineLoop.Run(3);
+        Assert.Empty(closest);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, manager);
+        EngineLoop.Run(20);
+
+        Assert.NotEmpty(closest);
+        Assert.All(closest, target => Assert.Same(near, target));
+    }
+
+    /// <summary>The targeting scene of the targeting test: a manager, one targetable at (30,0,0), a turret with one node.</summary>
+    static GameObject TargetingScene(out GameObject enemy)
+    {
+        GameObject manager = new GameObject("Manager");
+        manager.AddComponent<GameplayTargetingManager_Component>().GameplayEventRoot = manager;
+        enemy = new GameObject("Enemy");
+        GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = enemy;
+        enemy.transform.position = new Vector3(30, 0, 0);
+        GameObject gun = new GameObject("Gun");
+        GameplayTargeting_Component unit = new GameObject("Turret").AddComponent<GameplayTargeting_Component>();
+        unit.TargetingManager = manager;
+        unit.NodeList = new[] { gun };
+        return gun;
+    }
+
+    [Fact]
+    public void ProjectileWeaponWarmsUpOnItsTargetAndRequestsProjectilesAtItsFireRate()
+    {
+        Start();
+        GameObject enemy;
+        GameObject gun = TargetingScene(out enemy);
+        GameObject pools = new GameObject("Pools");
+        ProjectilePoolManager_Component pool = pools.AddComponent<ProjectilePoolManager_Component>();
+        GameObject bolt = new GameObject("Bolt");
+        pool.PoolPrefab = new GameObject("Pool");
+        pool.ProjectilePrefabs = new[] { bolt };
+        pool.ProjectilePoolSizes = new[] { 3 };
+        AttackProjectile_Component attack = gun.AddComponent<AttackProjectile_Component>();
+        attack.ProjectileManager = pools;
+        attack.ProjectilePrefab = bolt;
+        attack.ProjectileLaunchNode = gun;
+        attack.FireRate = 0.5f;
+        List<int> requests = new List<int>();
+        List<object> targeted = Heard(enemy, "IncrementTargeted");
+        System.Action<string, object> sent = (name, value) => { if (name == "RequestProjectile" && (object)value == gun) requests.Add(Time.frameCount); };
+        uScriptAct_SendSignal.Sent += sent;
+        try
+        {
+            EngineLoop.Run(3);
+            new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadProjectiles", gun, uScriptCustomEvent.SendGroup.Source, pools);
+            EngineLoop.Run(5);
+            new uScriptAct_SendSignalInt().SendSignal(gun, "ActivateAttackNode", 0);
+            new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.Source, GameObject.Find("Manager"));
+            EngineLoop.Run(150);
+        }
+        finally { uScriptAct_SendSignal.Sent -= sent; }
+
+        Assert.Single(targeted);
+        Assert.True(requests.Count >= 3);
+        for (int i = 1; i < requests.Count; i++) Assert.Equal(25, requests[i] - requests[i - 1]);
+    }
+}
