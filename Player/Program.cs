@@ -14,7 +14,8 @@ public static class Player
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
   --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it;
                             a field of another type: to the value OTHER, a number, true/false or a string)
-  --pd COLLECTION/KEY=VALUE set a session persistent-data value before the start, as the game's other graphs do
+  --pd COLLECTION/KEY=VALUE set a persistent-data value (of every data type) before the start, as the game's other
+                            graphs do
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
@@ -125,13 +126,13 @@ With no --object, the startup graph Load is started as the first scene would.";
                 : f.FieldType == typeof(LayerMask) ? (LayerMask)int.Parse(l[2], CultureInfo.InvariantCulture)
                 : Convert.ChangeType(l[2], f.FieldType, CultureInfo.InvariantCulture));
         }
-        PersistentData.DataType session = PersistentData.DataType.End_Session;
+        PersistentData.DataType every = PersistentData.DataType.All;
         foreach (string[] d in pd)
         {
-            if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], session, i);
-            else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], session, f);
-            else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], session, b);
-            else PersistentData.Instance.SetString(d[1], d[0], session, d[2]);
+            if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], every, i);
+            else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], every, f);
+            else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], every, b);
+            else PersistentData.Instance.SetString(d[1], d[0], every, d[2]);
         }
         // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
         foreach (GameObject go in made) go.SetActive(true);
