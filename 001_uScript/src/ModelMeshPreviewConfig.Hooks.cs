@@ -10,6 +10,14 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
       {
          if ( null != MeshObject_previous )
          {
+            uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) MeshObject_previous.GetComponent<uScript_ReceiveSignalGameObject>();
+            if ( null != instance )
+            {
+               instance.OnReceiveSignal -= Instance_OnReceiveSignal_40;
+            }
+         }
+         if ( null != MeshObject_previous )
+         {
             uScript_ReceiveSignalBool instance = (uScript_ReceiveSignalBool) MeshObject_previous.GetComponent<uScript_ReceiveSignalBool>();
             if ( null != instance )
             {
@@ -27,6 +35,18 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
             }
          }
          MeshObject_previous = this.MeshObject;
+         if ( null != this.MeshObject )
+         {
+            uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) this.MeshObject.GetComponent<uScript_ReceiveSignalGameObject>();
+            if ( null == instance )
+            {
+               instance = (uScript_ReceiveSignalGameObject) this.MeshObject.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if ( null != instance )
+            {
+               instance.OnReceiveSignal += Instance_OnReceiveSignal_40;
+            }
+         }
          if ( null != this.MeshObject )
          {
             uScript_ReceiveSignalBool instance = (uScript_ReceiveSignalBool) this.MeshObject.GetComponent<uScript_ReceiveSignalBool>();
@@ -94,22 +114,6 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
             }
          }
       }
-      if ( null == owner_Connection_7 || m_RegisteredForEvents == false )
-      {
-         owner_Connection_7 = parentGameObject;
-         if ( null != owner_Connection_7 )
-         {
-            uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) owner_Connection_7.GetComponent<uScript_ReceiveSignalGameObject>();
-            if ( null == instance )
-            {
-               instance = (uScript_ReceiveSignalGameObject) owner_Connection_7.AddComponent<uScript_ReceiveSignalGameObject>();
-            }
-            if ( null != instance )
-            {
-               instance.OnReceiveSignal += Instance_OnReceiveSignal_40;
-            }
-         }
-      }
       if ( null == owner_Connection_52 || m_RegisteredForEvents == false )
       {
          owner_Connection_52 = parentGameObject;
@@ -168,6 +172,14 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
       {
          if ( null != MeshObject_previous )
          {
+            uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) MeshObject_previous.GetComponent<uScript_ReceiveSignalGameObject>();
+            if ( null != instance )
+            {
+               instance.OnReceiveSignal -= Instance_OnReceiveSignal_40;
+            }
+         }
+         if ( null != MeshObject_previous )
+         {
             uScript_ReceiveSignalBool instance = (uScript_ReceiveSignalBool) MeshObject_previous.GetComponent<uScript_ReceiveSignalBool>();
             if ( null != instance )
             {
@@ -185,6 +197,18 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
             }
          }
          MeshObject_previous = this.MeshObject;
+         if ( null != this.MeshObject )
+         {
+            uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) this.MeshObject.GetComponent<uScript_ReceiveSignalGameObject>();
+            if ( null == instance )
+            {
+               instance = (uScript_ReceiveSignalGameObject) this.MeshObject.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if ( null != instance )
+            {
+               instance.OnReceiveSignal += Instance_OnReceiveSignal_40;
+            }
+         }
          if ( null != this.MeshObject )
          {
             uScript_ReceiveSignalBool instance = (uScript_ReceiveSignalBool) this.MeshObject.GetComponent<uScript_ReceiveSignalBool>();
@@ -242,18 +266,6 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
          if ( null != instance )
          {
             instance.OnReceiveSignal += Instance_OnReceiveSignal_19;
-         }
-      }
-      if ( m_RegisteredForEvents == false && null != owner_Connection_7 )
-      {
-         uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) owner_Connection_7.GetComponent<uScript_ReceiveSignalGameObject>();
-         if ( null == instance )
-         {
-            instance = (uScript_ReceiveSignalGameObject) owner_Connection_7.AddComponent<uScript_ReceiveSignalGameObject>();
-         }
-         if ( null != instance )
-         {
-            instance.OnReceiveSignal += Instance_OnReceiveSignal_40;
          }
       }
       if ( m_RegisteredForEvents == false && null != owner_Connection_52 )
@@ -317,9 +329,9 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
             instance.OnReceiveSignal -= Instance_OnReceiveSignal_19;
          }
       }
-      if ( null != owner_Connection_7 )
+      if ( null != MeshObject )
       {
-         uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) owner_Connection_7.GetComponent<uScript_ReceiveSignalGameObject>();
+         uScript_ReceiveSignalGameObject instance = (uScript_ReceiveSignalGameObject) MeshObject.GetComponent<uScript_ReceiveSignalGameObject>();
          if ( null != instance )
          {
             instance.OnReceiveSignal -= Instance_OnReceiveSignal_40;
