@@ -58,11 +58,8 @@ public class VoxelTests
         Assert.Equal(5, Int("VoxelsAvailable", "VoxelCounts"));
     }
 
-    [Fact]
-    public void SpawnTakesAPoolVoxelIntoTheWorldAndRemoveGivesItBack()
+    static VoxelManagement LoadedGameplayPool(out GameObject manager)
     {
-        Start();
-        GameObject manager;
         new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Gameplay", (PersistentData.DataType)1, 3);
         manager = new GameObject("VoxelManager");
         manager.SetActive(false);
@@ -77,6 +74,15 @@ public class VoxelTests
         EngineLoop.Step();
         new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadVoxels", manager, uScriptCustomEvent.SendGroup.All, null);
         EngineLoop.Run(3);
+        return graph;
+    }
+
+    [Fact]
+    public void SpawnTakesAPoolVoxelIntoTheWorldAndRemoveGivesItBack()
+    {
+        Start();
+        GameObject manager;
+        VoxelManagement graph = LoadedGameplayPool(out manager);
         uScriptAct_SendSignal.Sent += Heard;
         try
         {
@@ -188,5 +194,20 @@ public class VoxelTests
         Assert.Equal("Racer", label.text);
         // The mesh reaches 2 from its centre on each axis; MeshExtentMax 0.5 scales it to a quarter.
         Assert.Equal(new Vector3(0.25f, 0.25f, 0.25f), graph.MeshObject.transform.localScale);
+    }
+
+    [Fact]
+    public void RemoveKeepsTheSceneMinimumOfVoxels()
+    {
+        Start();
+        GameObject manager;
+        VoxelManagement graph = LoadedGameplayPool(out manager);
+        new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", Vector3.zero);
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalVector3().SendSignal(manager, "Remove", Vector3.zero);
+        EngineLoop.Run(2);
+
+        Assert.Equal(1, graph.VoxelWorldOwner.transform.childCount);
+        Assert.Equal(1, Int("VoxelsCurrent", "VoxelCounts"));
     }
 }
