@@ -151,6 +151,7 @@ public class VoxelTests
         graph.ColliderGroupPrefab = new GameObject("GroupPrefab");
         graph.ColliderGroupRoot = new GameObject("Groups");
         graph.VoxelRoot = new GameObject("Model");
+        graph.GameplayEventRoot = new GameObject("Events");
         uScriptAct_SendSignal.Sent += Heard;
         try
         {
@@ -160,13 +161,17 @@ public class VoxelTests
             new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsCenter", new Vector3(0.5f, 0.5f, 0));
             new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsExtent", new Vector3(1, 1, 0.5f));
             for (int i = 0; i < 3; i++) { new uScriptAct_SendSignal().SendSignal(manager, "ConfigureColliders"); EngineLoop.Run(2); }
+            Assert.Equal("ZYPlaneGroup", s_Heard[s_Heard.Count - 1]);
+            // A recall resets every group: its collider goes off and it is told to drop its voxels.
+            new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, null);
+            EngineLoop.Run(2);
         }
         finally { uScriptAct_SendSignal.Sent -= Heard; }
         Assert.Equal(3, graph.ColliderGroupRoot.transform.childCount);
         Assert.Equal(3, s_Heard.FindAll(h => h == "SetOwner Model").Count);
         Assert.Equal(3, graph.GroupsZYPlane);
         Assert.Contains("Add V11", s_Heard);
-        Assert.Equal("ZYPlaneGroup", s_Heard[s_Heard.Count - 1]);
+        Assert.Equal(new[] { " True", " True", " True" }, s_Heard.GetRange(s_Heard.Count - 3, 3));
     }
 
     [Fact]
