@@ -57,4 +57,162 @@ public class VoxelTests
         Assert.Equal(5, s_Heard.FindAll(h => h == "Recall VoxelManager").Count);
         Assert.Equal(5, Int("VoxelsAvailable", "VoxelCounts"));
     }
+
+    static VoxelManagement LoadedGameplayPool(out GameObject manager)
+    {
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxels", "Gameplay", (PersistentData.DataType)1, 3);
+        manager = new GameObject("VoxelManager");
+        manager.SetActive(false);
+        VoxelManagement graph = manager.AddComponent<VoxelManagement_Component>().ExposedVariables;
+        graph.VoxelPrefab = new GameObject("VoxelPrefab");
+        graph.VoxelPrefab.AddComponent<BoxCollider>();
+        graph.VoxelWorldOwner = new GameObject("World");
+        graph.ModelingIsEnabled = false;
+        graph.VoxelLayerPool = 1 << 8;
+        graph.VoxelLayerWorld = 1 << 9;
+        manager.SetActive(true);
+        EngineLoop.Step();
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadVoxels", manager, uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(3);
+        return graph;
+    }
+
+    [Fact]
+    public void SpawnTakesAPoolVoxelIntoTheWorldAndRemoveGivesItBack()
+    {
+        Start();
+        GameObject manager;
+        VoxelManagement graph = LoadedGameplayPool(out manager);
+        uScriptAct_SendSignal.Sent += Heard;
+        try
+        {
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", new Vector3(0, 0, 0));
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", new Vector3(3, 0, 0));
+            EngineLoop.Run(2);
+            GameObject world = graph.VoxelWorldOwner;
+            Assert.Equal(2, world.transform.childCount);
+            Assert.Equal(2, Int("VoxelsCurrent", "VoxelCounts"));
+            Assert.Equal(2, s_Heard.FindAll(h => h == "SetSprite normal").Count);
+
+            // The voxel prefab's own graph moves a voxel to its "Detach" point; here the test does.
+            world.transform.GetChild(1).position = new Vector3(3, 0, 0);
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "Remove", new Vector3(3, 0, 0));
+            EngineLoop.Run(2);
+            Assert.Equal(1, world.transform.childCount);
+            Assert.Equal(1, Int("VoxelsCurrent", "VoxelCounts"));
+            Assert.Contains("Attach", s_Heard);
+        }
+        finally { uScriptAct_SendSignal.Sent -= Heard; }
+    }
+
+    static GameObject Voxel(string name, Vector3 at)
+    {
+        GameObject voxel = new GameObject(name);
+        voxel.transform.position = at;
+        voxel.AddComponent<BoxCollider>();
+        return voxel;
+    }
+
+    [Fact]
+    public void ConfigureCollidersFitsTheGroupColliderOverItsVoxels()
+    {
+        Start();
+        GameObject model = new GameObject("Model");
+        GameObject group = new GameObject("Group");
+        group.SetActive(false);
+        BoxCollider box = group.AddComponent<BoxCollider>();
+        VoxelCollisionGroup graph = group.AddComponent<VoxelCollisionGroup_Component>().ExposedVariables;
+        graph.PhysicsIterator = new GameObject("PhysicsIterator");
+        graph.BoundsIterator = new GameObject("BoundsIterator");
+        group.SetActive(true);
+        EngineLoop.Step();
+        GameObject a = Voxel("A", new Vector3(0, 0, 0)), b = Voxel("B", new Vector3(2, 0, 0));
+
+        new uScriptAct_SendSignal().SendSignal(group, "ZYPlaneGroup");
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "SetOwner", model);
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "Add", a);
+        new uScriptAct_SendSignalGameObject().SendSignal(group, "Add", b);
+        new uScriptAct_SendSignal().SendSignal(group, "ConfigureColliders");
+        EngineLoop.Run(2);
+        Assert.Equal(new Vector3(1, 0, 0), box.center);
+        Assert.Equal(new Vector3(3, 1, 1), box.size);
+        Assert.True(box.enabled);
+        Assert.False(a.GetComponent<BoxCollider>().enabled);
+    }
+
+    [Fact]
+    public void CollisionManagerBuildsItsGroupsAtStart()
+    {
+        Start();
+        new uScriptAct_SetPersistentDataInt().In("MaxVoxelCollisionGroups", "Gameplay", PersistentData.DataType.Int, 3);
+        GameObject manager = new GameObject("CollisionManager");
+        manager.SetActive(false);
+        VoxelCollisionManagement graph = manager.AddComponent<VoxelCollisionManagement_Component>().ExposedVariables;
+        graph.ColliderGroupPrefab = new GameObject("GroupPrefab");
+        graph.ColliderGroupRoot = new GameObject("Groups");
+        graph.VoxelRoot = new GameObject("Model");
+        graph.GameplayEventRoot = new GameObject("Events");
+        uScriptAct_SendSignal.Sent += Heard;
+        try
+        {
+            manager.SetActive(true);
+            EngineLoop.Run(3);
+            for (int x = 0; x < 2; x++) for (int y = 0; y < 2; y++) { GameObject v = Voxel("V" + x + y, new Vector3(x, y, 0)); v.layer = 9; v.transform.SetParent(graph.VoxelRoot.transform); }
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsCenter", new Vector3(0.5f, 0.5f, 0));
+            new uScriptAct_SendSignalVector3().SendSignal(manager, "SetBoundsExtent", new Vector3(1, 1, 0.5f));
+            for (int i = 0; i < 3; i++) { new uScriptAct_SendSignal().SendSignal(manager, "ConfigureColliders"); EngineLoop.Run(2); }
+            Assert.Equal("ZYPlaneGroup", s_Heard[s_Heard.Count - 1]);
+            // A recall resets every group: its collider goes off and it is told to drop its voxels.
+            new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, null);
+            EngineLoop.Run(2);
+        }
+        finally { uScriptAct_SendSignal.Sent -= Heard; }
+        Assert.Equal(3, graph.ColliderGroupRoot.transform.childCount);
+        Assert.Equal(3, s_Heard.FindAll(h => h == "SetOwner Model").Count);
+        Assert.Equal(3, graph.GroupsZYPlane);
+        Assert.Contains("Add V11", s_Heard);
+        Assert.Equal(new[] { " True", " True", " True" }, s_Heard.GetRange(s_Heard.Count - 3, 3));
+    }
+
+    [Fact]
+    public void PreviewShowsTheModelNameAndFitsTheLoadedMesh()
+    {
+        Start();
+        GameObject preview = new GameObject("Preview");
+        preview.SetActive(false);
+        ModelMeshPreviewConfig graph = preview.AddComponent<ModelMeshPreviewConfig_Component>().ExposedVariables;
+        graph.Name = new GameObject("Name");
+        UILabel label = graph.Name.AddComponent<UILabel>();
+        graph.MeshObject = new GameObject("Mesh");
+        MeshFilter filter = graph.MeshObject.AddComponent<MeshFilter>();
+        graph.MeshObject.AddComponent<MeshRenderer>();
+        preview.SetActive(true);
+        EngineLoop.Step();
+
+        new uScriptAct_SendSignalString().SendSignal(preview, "SetDisplayName", "Racer");
+        Mesh mesh = new Mesh();
+        mesh.vertices = new[] { new Vector3(2, 0, 0), new Vector3(6, 0, 0), new Vector3(2, 4, 0), new Vector3(2, 0, 4) };
+        filter.sharedMesh = mesh;
+        new uScriptAct_SendSignalBool().SendSignal(graph.MeshObject, "ModelLoadCompleted", true);
+        EngineLoop.Run(40);
+
+        Assert.Equal("Racer", label.text);
+        // The mesh reaches 2 from its centre on each axis; MeshExtentMax 0.5 scales it to a quarter.
+        Assert.Equal(new Vector3(0.25f, 0.25f, 0.25f), graph.MeshObject.transform.localScale);
+    }
+
+    [Fact]
+    public void RemoveKeepsTheSceneMinimumOfVoxels()
+    {
+        Start();
+        GameObject manager;
+        VoxelManagement graph = LoadedGameplayPool(out manager);
+        new uScriptAct_SendSignalVector3().SendSignal(manager, "Spawn", Vector3.zero);
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalVector3().SendSignal(manager, "Remove", Vector3.zero);
+        EngineLoop.Run(2);
+
+        Assert.Equal(1, graph.VoxelWorldOwner.transform.childCount);
+        Assert.Equal(1, Int("VoxelsCurrent", "VoxelCounts"));
+    }
 }
