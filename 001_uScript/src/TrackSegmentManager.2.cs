@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Track Segment Manager", "")]
 public partial class TrackSegmentManager : uScriptLogic
 {
     /// <summary>

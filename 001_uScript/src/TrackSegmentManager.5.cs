@@ -27,7 +27,7 @@ public partial class TrackSegmentManager : uScriptLogic
 
         // SetGameObject copies Value into the ref target. SegSpline is read from that target only
         // after this call returns.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_122.In(logic_uScriptAct_SetGameObject_Value_122, ref logic_uScriptAct_SetGameObject_TargetGameObject_122);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_122.In(logic_uScriptAct_SetGameObject_Value_122, out logic_uScriptAct_SetGameObject_TargetGameObject_122);
 
         {
             {
@@ -77,7 +77,7 @@ public partial class TrackSegmentManager : uScriptLogic
 
         // The parent lands in the ref target and is copied into SurfaceParent only after this
         // call. A change to the order would compare a stale parent.
-        logic_uScriptAct_GetParent_uScriptAct_GetParent_130.In(logic_uScriptAct_GetParent_Target_130, ref logic_uScriptAct_GetParent_Parent_130);
+        logic_uScriptAct_GetParent_uScriptAct_GetParent_130.In(logic_uScriptAct_GetParent_Target_130, out logic_uScriptAct_GetParent_Parent_130);
 
         {
             {
@@ -198,7 +198,7 @@ public partial class TrackSegmentManager : uScriptLogic
             }
         }
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_135.In(logic_uScriptAct_SetGameObject_Value_135, ref logic_uScriptAct_SetGameObject_TargetGameObject_135);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_135.In(logic_uScriptAct_SetGameObject_Value_135, out logic_uScriptAct_SetGameObject_TargetGameObject_135);
 
         {
             {
@@ -470,7 +470,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_True_153()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.True( ref logic_uScriptAct_SetBool_Target_153 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.True( out logic_uScriptAct_SetBool_Target_153 );
 
         {
             {
@@ -497,7 +497,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_False_153()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.False( ref logic_uScriptAct_SetBool_Target_153 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.False( out logic_uScriptAct_SetBool_Target_153 );
 
         {
             {
@@ -635,7 +635,7 @@ public partial class TrackSegmentManager : uScriptLogic
             }
         }
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_160.In(logic_uScriptAct_SetGameObject_Value_160, ref logic_uScriptAct_SetGameObject_TargetGameObject_160);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_160.In(logic_uScriptAct_SetGameObject_Value_160, out logic_uScriptAct_SetGameObject_TargetGameObject_160);
 
         {
             {
@@ -672,7 +672,7 @@ public partial class TrackSegmentManager : uScriptLogic
             }
         }
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_162.In(logic_uScriptAct_SetGameObject_Value_162, ref logic_uScriptAct_SetGameObject_TargetGameObject_162);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_162.In(logic_uScriptAct_SetGameObject_Value_162, out logic_uScriptAct_SetGameObject_TargetGameObject_162);
 
         {
             {
@@ -935,7 +935,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_In_181()
     {
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(logic_uScriptAct_SetGameObject_Value_181, ref logic_uScriptAct_SetGameObject_TargetGameObject_181);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(logic_uScriptAct_SetGameObject_Value_181, out logic_uScriptAct_SetGameObject_TargetGameObject_181);
 
         {
             {
@@ -1004,7 +1004,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_In_186()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.In(logic_uScriptAct_Delay_Duration_186, ref logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.In(logic_uScriptAct_Delay_Duration_186, out logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
         // Set after every call, so the per-frame driver polls Relay_DrivenDelay_186 until the
         // delay reports it has finished.
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
@@ -1038,7 +1038,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_Stop_186()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.Stop(logic_uScriptAct_Delay_Duration_186, ref logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.Stop(logic_uScriptAct_Delay_Duration_186, out logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
 
         {
@@ -1068,7 +1068,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_Remaining_186()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.Remaining(logic_uScriptAct_Delay_Duration_186, ref logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.Remaining(logic_uScriptAct_Delay_Duration_186, out logic_uScriptAct_Delay_TimeRemaining_186, logic_uScriptAct_Delay_SingleFrame_186);
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
 
         {
@@ -1098,7 +1098,7 @@ public partial class TrackSegmentManager : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_186()
     {
-        logic_uScriptAct_Delay_DrivenDelay_186 = logic_uScriptAct_Delay_uScriptAct_Delay_186.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_186 );
+        logic_uScriptAct_Delay_DrivenDelay_186 = logic_uScriptAct_Delay_uScriptAct_Delay_186.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_186 );
 
         if (logic_uScriptAct_Delay_DrivenDelay_186)
         {
@@ -1188,7 +1188,7 @@ public partial class TrackSegmentManager : uScriptLogic
             }
         }
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_190.In(logic_uScriptAct_SetGameObject_Value_190, ref logic_uScriptAct_SetGameObject_TargetGameObject_190);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_190.In(logic_uScriptAct_SetGameObject_Value_190, out logic_uScriptAct_SetGameObject_TargetGameObject_190);
 
         {
             {
@@ -1270,7 +1270,7 @@ public partial class TrackSegmentManager : uScriptLogic
             }
         }
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_194.In(logic_uScriptAct_SetGameObject_Value_194, ref logic_uScriptAct_SetGameObject_TargetGameObject_194);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_194.In(logic_uScriptAct_SetGameObject_Value_194, out logic_uScriptAct_SetGameObject_TargetGameObject_194);
 
         {
             {

@@ -46,7 +46,7 @@ public partial class TrackSegmentManager : uScriptLogic
         // itself. Array.Copy handles that overlap.
         Array.Copy(array, 0, this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_209, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_209.In(this.logic_uScriptAct_GetIndexInListGameObject_Target_209, ref this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_209, ref this.logic_uScriptAct_GetIndexInListGameObject_Index_209);
+        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_209.In(this.logic_uScriptAct_GetIndexInListGameObject_Target_209, ref this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_209, out this.logic_uScriptAct_GetIndexInListGameObject_Index_209);
         // The node takes the list by ref and may replace it, so the field is set from the buffer
         // rather than kept as the old array.
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_209;
@@ -82,7 +82,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromList(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromList(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212;
         bool @out = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         if (@out)
@@ -107,7 +107,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromEnd(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromEnd(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212;
         bool @out = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         if (@out)
@@ -132,7 +132,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveAtIndex(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveAtIndex(this.logic_uScriptAct_RemoveFromListGameObject_Target_212, this.logic_uScriptAct_RemoveFromListGameObject_Index_212, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_212);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_212;
         bool @out = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         if (@out)
@@ -162,7 +162,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddToEnd(this.logic_uScriptAct_AddToListGameObject_Target_215, this.logic_uScriptAct_AddToListGameObject_Index_215, ref this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, ref this.logic_uScriptAct_AddToListGameObject_ListCount_215);
+        this.logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddToEnd(this.logic_uScriptAct_AddToListGameObject_Target_215, this.logic_uScriptAct_AddToListGameObject_Index_215, ref this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, out this.logic_uScriptAct_AddToListGameObject_ListCount_215);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_AddToListGameObject_GameObjectList_215;
         // PreviousCount must be set before Relay_In_228 reads it. Otherwise the cap check would
         // see the count from before the add.
@@ -194,7 +194,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddAtIndex(this.logic_uScriptAct_AddToListGameObject_Target_215, this.logic_uScriptAct_AddToListGameObject_Index_215, ref this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, ref this.logic_uScriptAct_AddToListGameObject_ListCount_215);
+        this.logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddAtIndex(this.logic_uScriptAct_AddToListGameObject_Target_215, this.logic_uScriptAct_AddToListGameObject_Index_215, ref this.logic_uScriptAct_AddToListGameObject_GameObjectList_215, out this.logic_uScriptAct_AddToListGameObject_ListCount_215);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_AddToListGameObject_GameObjectList_215;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_AddToListGameObject_ListCount_215;
         bool @out = this.logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.Out;
@@ -219,7 +219,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, out this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_219;
     }
@@ -239,7 +239,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, out this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_219;
     }
@@ -258,7 +258,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_219, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219, out this.logic_uScriptAct_ModifyListGameObject_ListCount_219);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_219;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_219;
     }
@@ -336,7 +336,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_230, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_230.In(this.logic_uScriptAct_GetIndexInListGameObject_Target_230, ref this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_230, ref this.logic_uScriptAct_GetIndexInListGameObject_Index_230);
+        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_230.In(this.logic_uScriptAct_GetIndexInListGameObject_Target_230, ref this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_230, out this.logic_uScriptAct_GetIndexInListGameObject_Index_230);
         // TrackSegments is replaced by the node's buffer, so after this call the field and the
         // buffer are the same array.
         this.TrackSegments = this.logic_uScriptAct_GetIndexInListGameObject_GameObjectList_230;
@@ -369,7 +369,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.First(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, ref this.logic_uScriptAct_AccessListGameObject_GameObj_235);
+        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.First(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, out this.logic_uScriptAct_AccessListGameObject_GameObj_235);
         // Current is written before Relay_In_230, which reads it as the lookup target.
         this.local_Current_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_235;
         if (this.local_Current_UnityEngine_GameObject_previous != this.local_Current_UnityEngine_GameObject || !this.m_RegisteredForEvents)
@@ -402,7 +402,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.Last(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, ref this.logic_uScriptAct_AccessListGameObject_GameObj_235);
+        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.Last(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, out this.logic_uScriptAct_AccessListGameObject_GameObj_235);
         this.local_Current_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_235;
         if (this.local_Current_UnityEngine_GameObject_previous != this.local_Current_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -431,7 +431,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.Random(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, ref this.logic_uScriptAct_AccessListGameObject_GameObj_235);
+        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.Random(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, out this.logic_uScriptAct_AccessListGameObject_GameObj_235);
         this.local_Current_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_235;
         if (this.local_Current_UnityEngine_GameObject_previous != this.local_Current_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -459,7 +459,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.AtIndex(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, ref this.logic_uScriptAct_AccessListGameObject_GameObj_235);
+        this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.AtIndex(this.logic_uScriptAct_AccessListGameObject_GameObjectList_235, this.logic_uScriptAct_AccessListGameObject_Index_235, out this.logic_uScriptAct_AccessListGameObject_GameObj_235);
         this.local_Current_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_235;
         if (this.local_Current_UnityEngine_GameObject_previous != this.local_Current_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -488,7 +488,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromList(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromList(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236;
     }
@@ -508,7 +508,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromEnd(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveFromEnd(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236;
     }
@@ -528,7 +528,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, ref this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
+        this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex(this.logic_uScriptAct_RemoveFromListGameObject_Target_236, this.logic_uScriptAct_RemoveFromListGameObject_Index_236, ref this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236, out this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236);
         this.local_PreviousSurfaces_UnityEngine_GameObjectArray = this.logic_uScriptAct_RemoveFromListGameObject_GameObjectList_236;
         this.local_PreviousCount_System_Int32 = this.logic_uScriptAct_RemoveFromListGameObject_ListCount_236;
     }
@@ -573,7 +573,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, out this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
         this.TrackSegments = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242;
         bool @out = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.Out;
         if (@out)
@@ -596,7 +596,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, out this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
         this.TrackSegments = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242;
         bool @out = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.Out;
         if (@out)
@@ -619,7 +619,7 @@ public partial class TrackSegmentManager : uScriptLogic
         }
         Array.Copy(array, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, num, array.Length);
         num += array.Length;
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, ref this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_242, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242, out this.logic_uScriptAct_ModifyListGameObject_ListCount_242);
         this.TrackSegments = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_242;
         bool @out = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_242.Out;
         if (@out)

@@ -52,7 +52,7 @@ private void Relay_AddToEnd_375()
          logic_uScriptAct_AddToListGameObject_GameObjectList_375_destIdx += logic_uScriptAct_AddToListGameObject_GameObjectList_375_ext.Length;
 }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_375, logic_uScriptAct_AddToListGameObject_Index_375, ref logic_uScriptAct_AddToListGameObject_GameObjectList_375, ref logic_uScriptAct_AddToListGameObject_ListCount_375 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_375, logic_uScriptAct_AddToListGameObject_Index_375, ref logic_uScriptAct_AddToListGameObject_GameObjectList_375, out logic_uScriptAct_AddToListGameObject_ListCount_375 );
       
       // Writing the working array back is what publishes the addition. Without it RecenterOnLoop
       // keeps its old contents, and the next call recopies from it and loses the add.
@@ -84,7 +84,7 @@ private void Relay_AddAtIndex_375()
          logic_uScriptAct_AddToListGameObject_GameObjectList_375_destIdx += logic_uScriptAct_AddToListGameObject_GameObjectList_375_ext.Length;
 }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_375, logic_uScriptAct_AddToListGameObject_Index_375, ref logic_uScriptAct_AddToListGameObject_GameObjectList_375, ref logic_uScriptAct_AddToListGameObject_ListCount_375 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_375, logic_uScriptAct_AddToListGameObject_Index_375, ref logic_uScriptAct_AddToListGameObject_GameObjectList_375, out logic_uScriptAct_AddToListGameObject_ListCount_375 );
       
       RecenterOnLoop = logic_uScriptAct_AddToListGameObject_GameObjectList_375;
 }
@@ -98,7 +98,7 @@ private void Relay_In_380()
 
       logic_uScriptAct_SubtractVector3_A_380 = local_CurrentPos_UnityEngine_Vector3;
          logic_uScriptAct_SubtractVector3_B_380 = local_Delta_UnityEngine_Vector3;
-      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_380.In(logic_uScriptAct_SubtractVector3_A_380, logic_uScriptAct_SubtractVector3_B_380, ref logic_uScriptAct_SubtractVector3_Result_380);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_380.In(logic_uScriptAct_SubtractVector3_A_380, logic_uScriptAct_SubtractVector3_B_380, out logic_uScriptAct_SubtractVector3_Result_380);
       
          local_CurrentPos_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_Result_380;
       
@@ -152,7 +152,7 @@ private void Relay_In_381()
       // The velocity is read only after the rebind, so it comes from the craft that currently owns
       // the listener.
       logic_uScriptAct_GetRigidbodyVelocity_Target_381 = Hovercraft;
-      logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_381.In(logic_uScriptAct_GetRigidbodyVelocity_Target_381, ref logic_uScriptAct_GetRigidbodyVelocity_Velocity_381, ref logic_uScriptAct_GetRigidbodyVelocity_Magnitude_381 );
+      logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_381.In(logic_uScriptAct_GetRigidbodyVelocity_Target_381, out logic_uScriptAct_GetRigidbodyVelocity_Velocity_381, out logic_uScriptAct_GetRigidbodyVelocity_Magnitude_381 );
       
          local_Velocity_UnityEngine_Vector3 = logic_uScriptAct_GetRigidbodyVelocity_Velocity_381;
       
@@ -213,7 +213,7 @@ private void Relay_In_388()
 
       logic_uScriptAct_MultiplyQuaternionVector3_a_388 = local_InverseRot_UnityEngine_Quaternion;
          logic_uScriptAct_MultiplyQuaternionVector3_b_388 = local_Velocity_UnityEngine_Vector3;
-      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_388.In(logic_uScriptAct_MultiplyQuaternionVector3_a_388, logic_uScriptAct_MultiplyQuaternionVector3_b_388, ref logic_uScriptAct_MultiplyQuaternionVector3_result_388);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_388.In(logic_uScriptAct_MultiplyQuaternionVector3_a_388, logic_uScriptAct_MultiplyQuaternionVector3_b_388, out logic_uScriptAct_MultiplyQuaternionVector3_result_388);
       
          local_Velocity_UnityEngine_Vector3 = logic_uScriptAct_MultiplyQuaternionVector3_result_388;
       
@@ -287,7 +287,7 @@ private void Relay_First_399()
          logic_uScriptAct_AccessListGameObject_GameObjectList_399_destIdx += logic_uScriptAct_AccessListGameObject_GameObjectList_399_ext.Length;
 }
       logic_uScriptAct_AccessListGameObject_Index_399 = local_SignalInt_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.First(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, ref logic_uScriptAct_AccessListGameObject_GameObj_399 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.First(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, out logic_uScriptAct_AccessListGameObject_GameObj_399 );
       
          local_FoundSegment_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_399;
          if(local_FoundSegment_UnityEngine_GameObject_previous!=local_FoundSegment_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -317,7 +317,7 @@ private void Relay_Last_399()
          logic_uScriptAct_AccessListGameObject_GameObjectList_399_destIdx += logic_uScriptAct_AccessListGameObject_GameObjectList_399_ext.Length;
 }
       logic_uScriptAct_AccessListGameObject_Index_399 = local_SignalInt_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, ref logic_uScriptAct_AccessListGameObject_GameObj_399 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, out logic_uScriptAct_AccessListGameObject_GameObj_399 );
       
          local_FoundSegment_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_399;
          if(local_FoundSegment_UnityEngine_GameObject_previous!=local_FoundSegment_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -347,7 +347,7 @@ private void Relay_Random_399()
          logic_uScriptAct_AccessListGameObject_GameObjectList_399_destIdx += logic_uScriptAct_AccessListGameObject_GameObjectList_399_ext.Length;
 }
       logic_uScriptAct_AccessListGameObject_Index_399 = local_SignalInt_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, ref logic_uScriptAct_AccessListGameObject_GameObj_399 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, out logic_uScriptAct_AccessListGameObject_GameObj_399 );
       
          local_FoundSegment_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_399;
          if(local_FoundSegment_UnityEngine_GameObject_previous!=local_FoundSegment_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -377,7 +377,7 @@ private void Relay_AtIndex_399()
          logic_uScriptAct_AccessListGameObject_GameObjectList_399_destIdx += logic_uScriptAct_AccessListGameObject_GameObjectList_399_ext.Length;
 }
       logic_uScriptAct_AccessListGameObject_Index_399 = local_SignalInt_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, ref logic_uScriptAct_AccessListGameObject_GameObj_399 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_399.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_399, logic_uScriptAct_AccessListGameObject_Index_399, out logic_uScriptAct_AccessListGameObject_GameObj_399 );
       
          local_FoundSegment_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_399;
          if(local_FoundSegment_UnityEngine_GameObject_previous!=local_FoundSegment_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -457,7 +457,7 @@ private void Relay_In_410()
          Array.Copy(logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410_ext, 0, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410_destIdx, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410_ext.Length);
          logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410_destIdx += logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410_ext.Length;
 }
-      logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_410.In(logic_uScriptAct_GetIndexInListGameObject_Target_410, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410, ref logic_uScriptAct_GetIndexInListGameObject_Index_410);
+      logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_410.In(logic_uScriptAct_GetIndexInListGameObject_Target_410, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410, out logic_uScriptAct_GetIndexInListGameObject_Index_410);
       // The list is passed by reference, so the working array is written back into TrackSegments.
       TrackSegments = logic_uScriptAct_GetIndexInListGameObject_GameObjectList_410;
       
@@ -483,7 +483,7 @@ private void Relay_In_415()
       }
       
          logic_uScriptAct_GetSplineLength_splineObject_415 = local_SegSpline_UnityEngine_GameObject;
-      logic_uScriptAct_GetSplineLength_uScriptAct_GetSplineLength_415.In(logic_uScriptAct_GetSplineLength_splineObject_415, ref logic_uScriptAct_GetSplineLength_length_415);
+      logic_uScriptAct_GetSplineLength_uScriptAct_GetSplineLength_415.In(logic_uScriptAct_GetSplineLength_splineObject_415, out logic_uScriptAct_GetSplineLength_length_415);
       
          local_SplineLength_System_Single = logic_uScriptAct_GetSplineLength_length_415;
       
@@ -563,7 +563,7 @@ private void Relay_SendSignal_424()
 private void Relay_True_429()
 {
 
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_429.True(ref logic_uScriptAct_SetBool_Target_429);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_429.True(out logic_uScriptAct_SetBool_Target_429);
       local_SurfaceChanged_System_Boolean = logic_uScriptAct_SetBool_Target_429;
       
          bool logic_uScriptAct_SetBool_SetTrue_429 = logic_uScriptAct_SetBool_uScriptAct_SetBool_429.SetTrue;
@@ -588,7 +588,7 @@ private void Relay_True_429()
 private void Relay_False_429()
 {
 
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_429.False(ref logic_uScriptAct_SetBool_Target_429);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_429.False(out logic_uScriptAct_SetBool_Target_429);
       local_SurfaceChanged_System_Boolean = logic_uScriptAct_SetBool_Target_429;
       
          bool logic_uScriptAct_SetBool_SetTrue_429 = logic_uScriptAct_SetBool_uScriptAct_SetBool_429.SetTrue;
@@ -666,7 +666,7 @@ private void Relay_In_445()
 {
 
             logic_uScriptAct_SetFloat_Value_445 = local_SignalFloat_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_445.In(logic_uScriptAct_SetFloat_Value_445, ref logic_uScriptAct_SetFloat_Target_445);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_445.In(logic_uScriptAct_SetFloat_Value_445, out logic_uScriptAct_SetFloat_Target_445);
       
          local_DistanceAccumBase_System_Single = logic_uScriptAct_SetFloat_Target_445;
 }
@@ -680,7 +680,7 @@ private void Relay_In_449()
 
       logic_uScriptAct_AddTwoFloats_A_449 = local_DistanceAccum_System_Single;
          logic_uScriptAct_AddTwoFloats_B_449 = local_DistanceAccumBase_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_449.In(logic_uScriptAct_AddTwoFloats_A_449, logic_uScriptAct_AddTwoFloats_B_449, ref logic_uScriptAct_AddTwoFloats_FloatResult_449);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_449.In(logic_uScriptAct_AddTwoFloats_A_449, logic_uScriptAct_AddTwoFloats_B_449, out logic_uScriptAct_AddTwoFloats_FloatResult_449);
       
          local_AccumTotal_System_Single = logic_uScriptAct_AddTwoFloats_FloatResult_449;
       
@@ -793,7 +793,7 @@ private void Relay_In_466()
          Array.Copy(logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466_ext, 0, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466_destIdx, logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466_ext.Length);
          logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466_destIdx += logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466_ext.Length;
 }
-      logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_466.In(logic_uScriptAct_GetIndexInListGameObject_Target_466, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466, ref logic_uScriptAct_GetIndexInListGameObject_Index_466);
+      logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_466.In(logic_uScriptAct_GetIndexInListGameObject_Target_466, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466, out logic_uScriptAct_GetIndexInListGameObject_Index_466);
       // The list is passed by reference, so the working array is written back into TrackSegments.
       TrackSegments = logic_uScriptAct_GetIndexInListGameObject_GameObjectList_466;
       

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class TrafficTests
+{
+    static void Start()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = Path.Combine(Path.GetTempPath(), "traffic-tests-" + Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
+    /// <summary>Every signal named <paramref name="name"/> that reaches the object, with its value.</summary>
+    static List<object> Heard(GameObject target, string name)
+    {
+        List<object> heard = new List<object>();
+        target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(null); };
+        target.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        target.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
+        return heard;
+    }
+
+    /// <summary>A track segment whose spline runs <paramref name="length"/> along z from <paramref name="z"/>.</summary>
+    static GameObject Segment(string name, float z, float length)
+    {
+        GameObject segment = new GameObject(name);
+        Spline spline = segment.AddComponent<Spline>();
+        foreach (float at in new[] { z, z + length })
+        {
+            GameObject node = new GameObject(name + "Node");
+            node.transform.position = new Vector3(0, 0, at);
+            node.transform.parent = segment.transform;
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        spline.UpdateSpline();
+        return segment;
+    }
+
+    [Fact]
+    public void TrackManagerReportsTheDistanceTravelledOnItsSegment()
+    {
+        Start();
+        GameObject manager = new GameObject("TrackManager");
+        TrackSegmentManager_Component track = manager.AddComponent<TrackSegmentManager_Component>();
+        GameObject first = Segment("Straight", 0, 100);
+        track.TrackSegments = new[] { first, Segment("Curve", 100, 50) };
+        List<object> segment = Heard(manager, "SetSegment");
+        List<object> travelled = Heard(manager, "DistanceTravelled");
+        EngineLoop.Run(3);
+
+        foreach (float param in new[] { 0.25f, 0.5f, 0.75f })
+        {
+            // The craft reports the surface under it with each spline position, as a frame does.
+            new uScriptAct_SendSignalGameObject().SendSignal(manager, "SurfaceObject", first);
+            new uScriptAct_SendSignalFloat().SendSignal(manager, "SurfaceSplineParam", param);
+            EngineLoop.Run(1);
+        }
+        Assert.Equal(first, segment[0]);
+        Assert.Equal(new object[] { 0f, 25f, 50f }, travelled.ToArray());
+    }
+
+    [Fact]
+    public void WreckedTrafficShowsItsDebrisInsteadOfItsBody()
+    {
+        Start();
+        GameObject owner = new GameObject("Debris");
+        TrafficObjectDebrisManager_Component debris = owner.AddComponent<TrafficObjectDebrisManager_Component>();
+        GameObject car = new GameObject("Car");
+        GameObject body = new GameObject("Body");
+        GameObject root = new GameObject("DebrisRoot");
+        GameObject piece = new GameObject("Piece");
+        piece.AddComponent<Rigidbody>();
+        piece.transform.parent = root.transform;
+        root.SetActive(false);
+        debris.TrafficObject = car;
+        debris.TrafficObjectVisuals = body;
+        debris.DebrisRoot = root;
+        debris.DebrisList = new[] { piece };
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalBool().SendSignal(owner, "SetDebrisActive", true);
+        EngineLoop.Run(2);
+
+        Assert.True(root.activeSelf);
+        Assert.False(body.activeSelf);
+    }
+}
