@@ -2,7 +2,6 @@ using System;
 
 using UnityEngine;
 using UnityEngine.Networking;
-using Variables = uScriptGlobalVariables;
 
 public partial class TrafficCoordinator : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uREQUIRE = uScriptRequirement;
 using UnityEngineInternal;
 
 public partial class TrafficObjectMovement : uScriptLogic

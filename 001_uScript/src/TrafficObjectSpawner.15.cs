@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Networking;
-using MessageBusSystem;
 
 
 public partial class TrafficObjectSpawner : uScriptLogic
