@@ -6,8 +6,8 @@ using UnityEngine;
 public partial class TrafficObjectMovement : uScriptLogic
 {
    /// <summary>
-   /// The segment named by the signal becomes the current segment, and the distance tracker starts
-   /// over on it at the current distance.
+   /// The segment named by the signal becomes the current segment, and the tracker places the object
+   /// on it at the current distance (which gives it the spline the per-frame step waits for).
    /// </summary>
    private void Relay_In_376()
    {
@@ -25,7 +25,7 @@ public partial class TrafficObjectMovement : uScriptLogic
       bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_376.Out;
       if(test_0)
       {
-         Relay_Reset_368();
+         Relay_Update_Distance_368();
       }
    }
 

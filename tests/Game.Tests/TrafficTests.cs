@@ -89,4 +89,38 @@ public class TrafficTests
         Assert.True(root.activeSelf);
         Assert.False(body.activeSelf);
     }
+
+    /// <summary>The segment's own answers to the distance tracker (its logic is not in the project).</summary>
+    static void AnswersAsSegment(GameObject segment)
+    {
+        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetSegmentSpline") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "SegmentSpline", segment);
+            if (e.Signal == "GetNextSegment") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "NextSegment", segment);
+            if (e.Signal == "GetPreviousSegment") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "PreviousSegment", segment);
+        };
+    }
+
+    [Fact]
+    public void TrafficObjectMovesAlongTheTrack()
+    {
+        Start();
+        GameObject road = Segment("Road", 0, 100);
+        AnswersAsSegment(road);
+        GameObject car = new GameObject("Car");
+        TrafficObjectMovement_Component movement = car.AddComponent<TrafficObjectMovement_Component>();
+        movement.LinkForNormalUpdate = car;
+        movement.Visuals = new GameObject("CarBody");
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalFloat().SendSignal(car, "SetSpeedScale", 1f);
+        new uScriptAct_SendSignalFloat().SendSignal(car, "SetCurrentSpeed", 10f);
+        new uScriptAct_SendSignalFloat().SendSignal(car, "SetDistance", 5f);
+        new uScriptAct_SendSignalGameObject().SendSignal(car, "SetSegment", road);
+        new uScriptAct_SendSignalBool().SendSignal(car, "SetActive", true);
+        EngineLoop.Run(50);
+
+        // From 5 along the road at 10 a second, for 50 frames of 0.02 s.
+        Assert.Equal(15f, car.transform.position.z, 2);
+    }
 }
