@@ -438,7 +438,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private bool logic_uScriptCon_CompareString_Same_146 = true;
     private bool logic_uScriptCon_CompareString_Different_146 = true;
     private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_148 = new uScriptAct_Log( );
-    private System.Object logic_uScriptAct_Log_Prefix_148 = "Ads Manager Static - AdMob failure: ";
+    private System.Object logic_uScriptAct_Log_Prefix_148 = "Ads Manager Video - AdMob failure: ";
     private System.Object[] logic_uScriptAct_Log_Target_148 = new System.Object[]{};
     private System.Object logic_uScriptAct_Log_Postfix_148 = (string.Empty);
     private bool logic_uScriptAct_Log_Out_148 = true;
@@ -801,7 +801,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_411 = new uScriptAct_SetPersistentDataInt( );
     private System.String logic_uScriptAct_SetPersistentDataInt_keyName_411 = (string.Empty);
     private System.String logic_uScriptAct_SetPersistentDataInt_collection_411 = "Default";
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_411 = PersistentData.DataType.Value;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_411 = PersistentData.DataType.End_Session;
     private bool logic_uScriptAct_SetPersistentDataInt_Out_411 = true;
     private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_415 = new uScriptAct_SendSignalGameObject( );
     private System.String logic_uScriptAct_SendSignalGameObject_signalName_415 = (string.Empty);

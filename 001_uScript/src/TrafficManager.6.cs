@@ -3,9 +3,6 @@ using System;
 using UnityEngine;
 
 
-[Serializable()]
-[FriendlyName("Traffic Manager", "")]
-[NodePath("Graphs")]
 
 public partial class TrafficManager : uScriptLogic
 {
