@@ -123,4 +123,31 @@ public class TrafficTests
         // From 5 along the road at 10 a second, for 50 frames of 0.02 s.
         Assert.Equal(15f, car.transform.position.z, 2);
     }
+
+    [Fact]
+    public void LoadTrafficFillsAPoolPerPrefabAndAnswersTheLoader()
+    {
+        Start();
+        GameObject owner = new GameObject("Traffic");
+        TrafficManager_Component traffic = owner.AddComponent<TrafficManager_Component>();
+        traffic.TrafficPrefabs = new[] { new GameObject("Van"), new GameObject("Truck") };
+        traffic.TrafficPrefabPoolSizes = new[] { 2, 3 };
+        GameObject loader = new GameObject("Loader");
+        List<object> loaded = Heard(loader, "TrafficLoaded");
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", loader, uScriptCustomEvent.SendGroup.Source, owner);
+        EngineLoop.Run(20);
+
+        Assert.Single(loaded);
+        GameObject vans = GameObject.Find("Van"), trucks = GameObject.Find("Truck");
+        int pooledVans = 0, pooledTrucks = 0;
+        foreach (GameObject each in GameObject.AllLive())
+        {
+            if (each.transform.parent == null) continue;
+            if (each.transform.parent.name == "Van" && each.transform.parent.gameObject != vans) pooledVans++;
+            if (each.transform.parent.name == "Truck" && each.transform.parent.gameObject != trucks) pooledTrucks++;
+        }
+        Assert.Equal(new[] { 2, 3 }, new[] { pooledVans, pooledTrucks });
+    }
 }
