@@ -150,4 +150,40 @@ public class TrafficTests
         }
         Assert.Equal(new[] { 2, 3 }, new[] { pooledVans, pooledTrucks });
     }
+
+    [Fact]
+    public void HoverStartSendsPooledTrafficOutAheadOfTheCraft()
+    {
+        Start();
+        GameObject owner = new GameObject("Traffic");
+        TrafficManager_Component traffic = owner.AddComponent<TrafficManager_Component>();
+        GameObject van = new GameObject("Van");
+        traffic.TrafficPrefabs = new[] { van };
+        traffic.TrafficPrefabPoolSizes = new[] { 2 };
+        traffic.LaneCount = 3;
+        traffic.UpdateInterval = 0.1f;
+        traffic.SpawnOffsetMin = 50;
+        traffic.SpawnOffsetMax = 60;
+        traffic.ActiveObjectsOverTime = new AnimationCurve(new Keyframe(0, 2), new Keyframe(100, 2));
+        traffic.Hovercraft = new GameObject("Hovercraft");
+        traffic.TrackManager = new GameObject("TrackManager");
+        EngineLoop.Run(3);
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", owner, uScriptCustomEvent.SendGroup.Source, owner);
+        EngineLoop.Run(20);
+        List<object> activated = new List<object>();
+        List<object> distances = new List<object>();
+        foreach (GameObject each in GameObject.AllLive())
+        {
+            if (each.transform.parent == null || each.transform.parent.name != "Van") continue;
+            each.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetActive") activated.Add(e.EventData); };
+            each.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetDistance") distances.Add(e.EventData); };
+        }
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
+        EngineLoop.Run(100);
+
+        // As many as the curve allows at this run time, each placed 50 to 60 ahead of the track distance (0).
+        Assert.Equal(new object[] { true, true }, activated.ToArray());
+        Assert.All(distances, d => Assert.InRange((float)d, 50f, 60f));
+    }
 }
