@@ -164,7 +164,6 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
         if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
-        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(null, name, GameObject.Find(value.Substring(1)));
         return () => new uScriptAct_SendSignalString().SendSignal(null, name, value);
     }
     static Action CustomEvent(string name, string value)
