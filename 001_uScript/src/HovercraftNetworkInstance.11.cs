@@ -546,7 +546,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
          local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_ServerSendCustomMessage_playerObject_279 = (GameObject) local_SignalObj_UnityEngine_GameObject;
-      logic_uScriptAct_ServerSendCustomMessage_targetObj_279 = (object) owner_Connection_278;
+      logic_uScriptAct_ServerSendCustomMessage_targetObj_279 = (UnityEngine.GameObject) owner_Connection_278;
       // Model data is sent on the fragmented channel, so payloads larger than one packet can be
       // split by the transport.
       logic_uScriptAct_ServerSendCustomMessage_channelId_279 = (int) local_FragmentedChannel_System_Int32;

@@ -1,4 +1,3 @@
-using uScript_MessageHandler;
 using UnityEngine;
 
 public partial class HovercraftNetworkInstance : uScriptLogic

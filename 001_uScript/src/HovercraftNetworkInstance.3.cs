@@ -4,9 +4,6 @@ using UnityEngine.Networking;
 using Object = UnityEngine.Object;
 using Component = UnityEngine.Component;
 
-[FriendlyName("Hovercraft Network Instance", "")]
-[System.Serializable]
-[NodePath("Graphs")]
 public partial class HovercraftNetworkInstance : uScriptLogic
 {
     /// <summary>

@@ -3,9 +3,6 @@ using UnityEngine.Networking;
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Hovercraft Network Instance Movement","")]
 public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {
     private void Relay_In_260()

@@ -146,7 +146,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         if (logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240.Length != _count + logicArray.Length) {System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count + logicArray.Length);}
         System.Array.Copy(logicArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count, logicArray.Length);
         _count += logicArray.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, out logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
         // Both results must be written back; skipping either leaves NewPlayers and NewPlayerCount
         // out of step. Example: removing one of three players leaves a two-element array and a
         // count of 2.
@@ -167,7 +167,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         if (logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240.Length != _count + logicArray.Length) {System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count + logicArray.Length);}
         System.Array.Copy(logicArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count, logicArray.Length);
         _count += logicArray.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, out logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
         local_NewPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240;
         local_NewPlayerCount_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_240;
     }
@@ -185,7 +185,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         if (logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240.Length != _count + logicArray.Length) {System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count + logicArray.Length);}
         System.Array.Copy(logicArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, _count, logicArray.Length);
         _count += logicArray.Length;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_240, logic_uScriptAct_RemoveFromListGameObject_Index_240, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240, out logic_uScriptAct_RemoveFromListGameObject_ListCount_240);
         local_NewPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_240;
         local_NewPlayerCount_System_Int32 = (System.Int32)logic_uScriptAct_RemoveFromListGameObject_ListCount_240;
     }
@@ -208,7 +208,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         // The manager is passed as plain object data, so the receiving craft gets the reference
         // itself rather than a name.
-        logic_uScriptAct_SendSignalGameObject_signalData_246 = (System.Object)ProjectileManager;
+        logic_uScriptAct_SendSignalGameObject_signalData_246 = (UnityEngine.GameObject)ProjectileManager;
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_246.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_246, logic_uScriptAct_SendSignalGameObject_signalName_246, logic_uScriptAct_SendSignalGameObject_signalData_246);
         bool test_0 = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_246.Out;
         if (true == test_0)
@@ -229,7 +229,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         {
             TrafficCoordinator_previous = TrafficCoordinator;
         }
-        logic_uScriptAct_SendSignalGameObject_signalData_251 = (System.Object)TrafficCoordinator;
+        logic_uScriptAct_SendSignalGameObject_signalData_251 = (UnityEngine.GameObject)TrafficCoordinator;
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_251.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_251, logic_uScriptAct_SendSignalGameObject_signalName_251, logic_uScriptAct_SendSignalGameObject_signalData_251);
         bool test_0 = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_251.Out;
         if (true == test_0)
@@ -262,7 +262,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     private void Relay_In_258()
     {
         logic_uScriptAct_SetFloat_Value_258 = (System.Single)local_MinDist_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_258.In(logic_uScriptAct_SetFloat_Value_258, ref logic_uScriptAct_SetFloat_Target_258);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_258.In(logic_uScriptAct_SetFloat_Value_258, out logic_uScriptAct_SetFloat_Target_258);
         local_DistAccum_System_Single = (System.Single)logic_uScriptAct_SetFloat_Target_258;
     }
 
@@ -282,7 +282,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 
     private void Relay_In_263()
     {
-        logic_uScriptAct_GetClientReturnTripTime_uScriptAct_GetClientReturnTripTime_263.In(ref logic_uScriptAct_GetClientReturnTripTime_returnTripTime_263);
+        logic_uScriptAct_GetClientReturnTripTime_uScriptAct_GetClientReturnTripTime_263.In(out logic_uScriptAct_GetClientReturnTripTime_returnTripTime_263);
         // On a client the single round-trip time is stored as AveragePing directly, with no count
         // or division.
         local_AveragePing_System_Int32 = (System.Int32)logic_uScriptAct_GetClientReturnTripTime_returnTripTime_263;
@@ -300,7 +300,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             local_Instance_UnityEngine_GameObject_previous = local_Instance_UnityEngine_GameObject;
         }
         logic_uScriptAct_GetServerReturnTripTime_playerObject_264 = (UnityEngine.GameObject)local_Instance_UnityEngine_GameObject;
-        logic_uScriptAct_GetServerReturnTripTime_uScriptAct_GetServerReturnTripTime_264.In(logic_uScriptAct_GetServerReturnTripTime_playerObject_264, ref logic_uScriptAct_GetServerReturnTripTime_returnTripTime_264);
+        logic_uScriptAct_GetServerReturnTripTime_uScriptAct_GetServerReturnTripTime_264.In(logic_uScriptAct_GetServerReturnTripTime_playerObject_264, out logic_uScriptAct_GetServerReturnTripTime_returnTripTime_264);
         local_269_System_Int32 = (System.Int32)logic_uScriptAct_GetServerReturnTripTime_returnTripTime_264;
         bool test_0 = logic_uScriptAct_GetServerReturnTripTime_uScriptAct_GetServerReturnTripTime_264.Out;
         if (true == test_0)
@@ -337,7 +337,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         logic_uScriptAct_AddTwoInts_A_270 = (System.Int32)local_269_System_Int32;
         logic_uScriptAct_AddTwoInts_B_270 = (System.Int32)local_AveragePing_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_270.In(logic_uScriptAct_AddTwoInts_A_270, logic_uScriptAct_AddTwoInts_B_270, ref logic_uScriptAct_AddTwoInts_IntResult_270);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_270.In(logic_uScriptAct_AddTwoInts_A_270, logic_uScriptAct_AddTwoInts_B_270, out logic_uScriptAct_AddTwoInts_IntResult_270);
         // AveragePing holds a running sum here, not an average; it only becomes a mean once
         // Relay_In_281 divides it. Example: remote times of 40 and 60 leave a sum of 100.
         local_AveragePing_System_Int32 = (System.Int32)logic_uScriptAct_AddTwoInts_IntResult_270;
@@ -352,7 +352,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         logic_uScriptAct_AddTwoInts_A_272 = (System.Int32)local_273_System_Int32;
         logic_uScriptAct_AddTwoInts_B_272 = (System.Int32)local_PingCount_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_272.In(logic_uScriptAct_AddTwoInts_A_272, logic_uScriptAct_AddTwoInts_B_272, ref logic_uScriptAct_AddTwoInts_IntResult_272);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_272.In(logic_uScriptAct_AddTwoInts_A_272, logic_uScriptAct_AddTwoInts_B_272, out logic_uScriptAct_AddTwoInts_IntResult_272);
         // PingCount grows by local_273 for each remote player measured, so it must stay in step
         // with the additions to AveragePing above.
         local_PingCount_System_Int32 = (System.Int32)logic_uScriptAct_AddTwoInts_IntResult_272;
@@ -360,7 +360,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 
     private void Relay_In_277()
     {
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_277.In(logic_uScriptAct_SetInt_Value_277, ref logic_uScriptAct_SetInt_Target_277);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_277.In(logic_uScriptAct_SetInt_Value_277, out logic_uScriptAct_SetInt_Target_277);
         local_AveragePing_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_Target_277;
         // Both accumulators take the same value from one SetInt target before Relay_In_188 runs,
         // so the sum and the count start each round together.
@@ -395,7 +395,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         logic_uScriptAct_DivideInt_A_281 = (System.Int32)local_AveragePing_System_Int32;
         logic_uScriptAct_DivideInt_B_281 = (System.Int32)local_PingCount_System_Int32;
-        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_281.In(logic_uScriptAct_DivideInt_A_281, logic_uScriptAct_DivideInt_B_281, ref logic_uScriptAct_DivideInt_IntResult_281, ref logic_uScriptAct_DivideInt_FloatResult_281);
+        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_281.In(logic_uScriptAct_DivideInt_A_281, logic_uScriptAct_DivideInt_B_281, out logic_uScriptAct_DivideInt_IntResult_281, out logic_uScriptAct_DivideInt_FloatResult_281);
         // AveragePing is replaced by sum divided by count, so this must run once per measuring
         // round; a second run would divide the mean again. Example: a sum of 100 over a count of 2
         // stores 50.
@@ -422,7 +422,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     private void Relay_In_289()
     {
         logic_uScriptAct_SetInt_Value_289 = (System.Int32)local_291_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_289.In(logic_uScriptAct_SetInt_Value_289, ref logic_uScriptAct_SetInt_Target_289);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_289.In(logic_uScriptAct_SetInt_Value_289, out logic_uScriptAct_SetInt_Target_289);
         local_AveragePing_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_Target_289;
         bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_289.Out;
         if (true == test_0)
@@ -478,7 +478,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_299 = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_299.In(logic_uScriptAct_SetGameObject_Value_299, ref logic_uScriptAct_SetGameObject_TargetGameObject_299);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_299.In(logic_uScriptAct_SetGameObject_Value_299, out logic_uScriptAct_SetGameObject_TargetGameObject_299);
         // Copying SignalObj into ObjToUnspawn keeps the target fixed for the removal and shutdown
         // steps even if SignalObj is reassigned later.
         local_ObjToUnspawn_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SetGameObject_TargetGameObject_299;

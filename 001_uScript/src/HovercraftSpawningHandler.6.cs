@@ -73,7 +73,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         // The object that sent the spawn request becomes the callback that later receives
         // PlayerSpawned.
         logic_uScriptAct_SetGameObject_Value_18 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.In(logic_uScriptAct_SetGameObject_Value_18, ref logic_uScriptAct_SetGameObject_TargetGameObject_18);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.In(logic_uScriptAct_SetGameObject_Value_18, out logic_uScriptAct_SetGameObject_TargetGameObject_18);
         local_SpawnCallback_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_18;
         if ( ((UnityEngine.Object)local_SpawnCallback_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_SpawnCallback_UnityEngine_GameObject) || (false == m_RegisteredForEvents) )
         {
@@ -90,7 +90,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         // Works like Relay_In_18, except the callback comes from Value_21 rather than from the
         // received signal.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(logic_uScriptAct_SetGameObject_Value_21, ref logic_uScriptAct_SetGameObject_TargetGameObject_21);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(logic_uScriptAct_SetGameObject_Value_21, out logic_uScriptAct_SetGameObject_TargetGameObject_21);
         local_SpawnCallback_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_21;
         if ( ((UnityEngine.Object)local_SpawnCallback_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_SpawnCallback_UnityEngine_GameObject) || (false == m_RegisteredForEvents) )
         {
@@ -150,7 +150,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             HovercraftInstancePrefab_previous = HovercraftInstancePrefab;
         }
         logic_uScriptAct_InstantiateGameObject_target_30 = HovercraftInstancePrefab;
-        logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_30.In(logic_uScriptAct_InstantiateGameObject_target_30, logic_uScriptAct_InstantiateGameObject_position_30, logic_uScriptAct_InstantiateGameObject_rotation_30, logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_30, ref logic_uScriptAct_InstantiateGameObject_instance_30);
+        logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_30.In(logic_uScriptAct_InstantiateGameObject_target_30, logic_uScriptAct_InstantiateGameObject_position_30, logic_uScriptAct_InstantiateGameObject_rotation_30, logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_30, out logic_uScriptAct_InstantiateGameObject_instance_30);
         // The new instance replaces ObjToSpawn. Every later step targets it: the player and
         // voxel-manager signals, the instance list, the spawn-handler registration and the
         // callback signal.
@@ -232,7 +232,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         System.Array.Copy(tempList, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_42, si, tempList.Length);
         si += tempList.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_42, logic_uScriptAct_AddToListGameObject_Index_42, ref logic_uScriptAct_AddToListGameObject_GameObjectList_42, ref logic_uScriptAct_AddToListGameObject_ListCount_42);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_42, logic_uScriptAct_AddToListGameObject_Index_42, ref logic_uScriptAct_AddToListGameObject_GameObjectList_42, out logic_uScriptAct_AddToListGameObject_ListCount_42);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_42 as GameObject[];
         local_InstanceCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_42;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.Out;
@@ -260,7 +260,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         System.Array.Copy(tempList, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_42, si, tempList.Length);
         si += tempList.Length;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_42, logic_uScriptAct_AddToListGameObject_Index_42, ref logic_uScriptAct_AddToListGameObject_GameObjectList_42, ref logic_uScriptAct_AddToListGameObject_ListCount_42);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_42, logic_uScriptAct_AddToListGameObject_Index_42, ref logic_uScriptAct_AddToListGameObject_GameObjectList_42, out logic_uScriptAct_AddToListGameObject_ListCount_42);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_42 as GameObject[];
         local_InstanceCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_42;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.Out;
@@ -342,7 +342,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         System.Array.Copy(tempList, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_49, si, tempList.Length);
         si += tempList.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.AddToList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, ref logic_uScriptAct_ModifyListGameObject_ListCount_49);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.AddToList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, out logic_uScriptAct_ModifyListGameObject_ListCount_49);
         // Both locals receive the same array reference, so from here on they alias each other. All
         // three counts are likewise set to the single list count.
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_49 as GameObject[];
@@ -379,7 +379,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         System.Array.Copy(tempList, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_49, si, tempList.Length);
         si += tempList.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, ref logic_uScriptAct_ModifyListGameObject_ListCount_49);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, out logic_uScriptAct_ModifyListGameObject_ListCount_49);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_49 as GameObject[];
         local_ValidPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_49 as GameObject[];
         local_InstanceCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_49;
@@ -414,7 +414,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         si += tempList.Length;
         // Emptying the combined buffer clears both the instance list and the valid-player list,
         // since both are written back from it below.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, ref logic_uScriptAct_ModifyListGameObject_ListCount_49);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_49, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_49, out logic_uScriptAct_ModifyListGameObject_ListCount_49);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_49 as GameObject[];
         local_ValidPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_49 as GameObject[];
         local_InstanceCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_49;
@@ -457,7 +457,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         // Each call creates a new GameObject named from local_58, so it never equals the previous
         // iterator. The loop handlers are therefore always moved onto the new object.
         logic_uScriptAct_CreateGameObject_Name_55 = local_58_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_55.In(logic_uScriptAct_CreateGameObject_Name_55, logic_uScriptAct_CreateGameObject_Location_55, ref logic_uScriptAct_CreateGameObject_newGameObject_55);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_55.In(logic_uScriptAct_CreateGameObject_Name_55, logic_uScriptAct_CreateGameObject_Location_55, out logic_uScriptAct_CreateGameObject_newGameObject_55);
         local_DistanceIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_55;
         if ( ((UnityEngine.Object)local_DistanceIterator_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_DistanceIterator_UnityEngine_GameObject) || (false == m_RegisteredForEvents) )
         {

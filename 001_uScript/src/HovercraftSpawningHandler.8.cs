@@ -119,7 +119,7 @@ private void Relay_In_86()
          }
          // The list and count come back through out parameters, so local_InstanceList may be a
          // different array after this call.
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
          local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112;
          local_InstanceCount_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_112;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.Out == true)
@@ -150,7 +150,7 @@ private void Relay_In_86()
          }
          // Only DistanceAccumulation signals feed the minimum. Any other signal name is ignored
          // here.
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
          local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112;
          // DistAccum holds the latest reported distance. Relay_In_146 then decides whether it
          // seeds LowestAccum.
@@ -186,7 +186,7 @@ private void Relay_In_86()
             System.Array.Copy(jTmpSource, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, 0, jSouceLength);
             jPrevLength = 0 + jSouceLength;
          }
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, out logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Target_112, logic_uScriptAct_RemoveFromListGameObject_Index_112, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112, out logic_uScriptAct_RemoveFromListGameObject_ListCount_112);	
          // The signalling object becomes the local player node. The later speed-scale signal and
          // the unspawn comparison both target it.
          local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_112;

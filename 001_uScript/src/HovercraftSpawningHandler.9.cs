@@ -248,7 +248,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          int_0 += array_0.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_207, logic_uScriptAct_AddToListGameObject_Index_207, out logic_uScriptAct_AddToListGameObject_GameObjectList_207, out logic_uScriptAct_AddToListGameObject_ListCount_207 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_207, logic_uScriptAct_AddToListGameObject_Index_207, ref logic_uScriptAct_AddToListGameObject_GameObjectList_207, out logic_uScriptAct_AddToListGameObject_ListCount_207 );
       // NewPlayers and NewPlayerCount are replaced by the node's output list and count.
       // Relay_In_224 later tests that count.
       local_NewPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_207;
@@ -277,7 +277,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          int_0 += array_0.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_207, logic_uScriptAct_AddToListGameObject_Index_207, out logic_uScriptAct_AddToListGameObject_GameObjectList_207, out logic_uScriptAct_AddToListGameObject_ListCount_207 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_207, logic_uScriptAct_AddToListGameObject_Index_207, ref logic_uScriptAct_AddToListGameObject_GameObjectList_207, out logic_uScriptAct_AddToListGameObject_ListCount_207 );
       local_NewPlayers_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_207;
       local_NewPlayerCount_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_207;
    }

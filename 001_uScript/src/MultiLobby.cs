@@ -1,5 +1,3 @@
-using uScript;
-using uScriptConditional;
 using UnityEngine;
 
 using UnityEngine.EventSystems;

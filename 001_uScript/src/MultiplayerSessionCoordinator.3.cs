@@ -698,7 +698,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
         logic_uScriptAct_SendSignalGameObject_objectToSignal_66 = (UnityEngine.GameObject)(PlayerSpawnManager);
         logic_uScriptAct_SendSignalGameObject_signalName_66 = (System.String)(local_SpawnPlayer_System_String);
-        logic_uScriptAct_SendSignalGameObject_signalData_66 = (System.Object)(owner_Connection_69);
+        logic_uScriptAct_SendSignalGameObject_signalData_66 = (UnityEngine.GameObject)(owner_Connection_69);
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_66.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_66, logic_uScriptAct_SendSignalGameObject_signalName_66, logic_uScriptAct_SendSignalGameObject_signalData_66);
 
 

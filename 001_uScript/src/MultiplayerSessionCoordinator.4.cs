@@ -41,7 +41,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Mode is overwritten from local_242 before Relay_In_240, so the rest of that chain sees
         // the new mode.
         logic_uScriptAct_SetInt_Value_87 = local_242_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_87.In(logic_uScriptAct_SetInt_Value_87, ref logic_uScriptAct_SetInt_Target_87);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_87.In(logic_uScriptAct_SetInt_Value_87, out logic_uScriptAct_SetInt_Target_87);
         local_Mode_System_Int32 = logic_uScriptAct_SetInt_Target_87;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_87.Out)
         {
@@ -123,7 +123,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // ErrorId is resolved from the type name in local_91. Relay_In_95 matches against whatever
         // ErrorId holds, so error messages are recognised only after this has run.
         logic_uScriptAct_ResolveMessageTypeNameToId_messageTypeName_92 = local_91_System_String;
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_92.In(logic_uScriptAct_ResolveMessageTypeNameToId_messageTypeName_92, ref logic_uScriptAct_ResolveMessageTypeNameToId_outputId_92);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_92.In(logic_uScriptAct_ResolveMessageTypeNameToId_messageTypeName_92, out logic_uScriptAct_ResolveMessageTypeNameToId_outputId_92);
         local_ErrorId_System_Int32 = logic_uScriptAct_ResolveMessageTypeNameToId_outputId_92;
         if (logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_92.Out)
         {
@@ -169,7 +169,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_In_100()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.In(logic_uScriptAct_Delay_Duration_100, ref logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.In(logic_uScriptAct_Delay_Duration_100, out logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
         // DrivenDelay is set true after starting so that the per-frame driven call keeps ticking
         // this delay.
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
@@ -183,7 +183,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_Stop_100()
     {
         // Stopping still fires Relay_In_3 if the component reports AfterDelay at that moment.
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.Stop(logic_uScriptAct_Delay_Duration_100, ref logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.Stop(logic_uScriptAct_Delay_Duration_100, out logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_100.AfterDelay)
         {
@@ -194,7 +194,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_Remaining_100()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.Remaining(logic_uScriptAct_Delay_Duration_100, ref logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.Remaining(logic_uScriptAct_Delay_Duration_100, out logic_uScriptAct_Delay_TimeRemaining_100, logic_uScriptAct_Delay_SingleFrame_100);
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_100.AfterDelay)
         {
@@ -206,7 +206,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_DrivenDelay_100()
     {
         // The driven tick fires Relay_In_3 only when the delay is still driven and has finished.
-        logic_uScriptAct_Delay_DrivenDelay_100 = logic_uScriptAct_Delay_uScriptAct_Delay_100.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_100);
+        logic_uScriptAct_Delay_DrivenDelay_100 = logic_uScriptAct_Delay_uScriptAct_Delay_100.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_100);
         if (logic_uScriptAct_Delay_DrivenDelay_100 && logic_uScriptAct_Delay_uScriptAct_Delay_100.AfterDelay)
         {
             Relay_In_3();
@@ -216,7 +216,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_In_101()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.In(logic_uScriptAct_Delay_Duration_101, ref logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.In(logic_uScriptAct_Delay_Duration_101, out logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
         // As with the delay above, the driven flag keeps the per-frame tick active.
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay)
@@ -228,7 +228,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_Stop_101()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.Stop(logic_uScriptAct_Delay_Duration_101, ref logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.Stop(logic_uScriptAct_Delay_Duration_101, out logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay)
         {
@@ -239,7 +239,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_Remaining_101()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.Remaining(logic_uScriptAct_Delay_Duration_101, ref logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.Remaining(logic_uScriptAct_Delay_Duration_101, out logic_uScriptAct_Delay_TimeRemaining_101, logic_uScriptAct_Delay_SingleFrame_101);
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay)
         {
@@ -251,7 +251,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_DrivenDelay_101()
     {
         // Relay_In_7 fires only when the delay is still driven and has finished.
-        logic_uScriptAct_Delay_DrivenDelay_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_101);
+        logic_uScriptAct_Delay_DrivenDelay_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_101);
         if (logic_uScriptAct_Delay_DrivenDelay_101 && logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay)
         {
             Relay_In_7();
@@ -291,7 +291,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         logic_uScriptAct_SetString_Value_108 = local_110_System_String;
         // IPAddress is taken from local_110, with the case and trim flags applied, before
         // Relay_In_9 runs.
-        logic_uScriptAct_SetString_uScriptAct_SetString_108.In(logic_uScriptAct_SetString_Value_108, logic_uScriptAct_SetString_ToUpperCase_108, logic_uScriptAct_SetString_ToLowerCase_108, logic_uScriptAct_SetString_TrimWhitespace_108, ref logic_uScriptAct_SetString_Target_108);
+        logic_uScriptAct_SetString_uScriptAct_SetString_108.In(logic_uScriptAct_SetString_Value_108, logic_uScriptAct_SetString_ToUpperCase_108, logic_uScriptAct_SetString_ToLowerCase_108, logic_uScriptAct_SetString_TrimWhitespace_108, out logic_uScriptAct_SetString_Target_108);
         local_IPAddress_System_String = logic_uScriptAct_SetString_Target_108;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_108.Out)
         {
@@ -357,14 +357,14 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void 
             Relay_True_121()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.True(ref logic_uScriptAct_SetBool_Target_121);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.True(out logic_uScriptAct_SetBool_Target_121);
         local_AppQuit_System_Boolean = logic_uScriptAct_SetBool_Target_121;
     }
     
     private void 
             Relay_False_121()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.False(ref logic_uScriptAct_SetBool_Target_121);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.False(out logic_uScriptAct_SetBool_Target_121);
         local_AppQuit_System_Boolean = logic_uScriptAct_SetBool_Target_121;
     }
     
@@ -446,7 +446,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // that list changes which message type carries the seed. The send at Relay_In_129 and the
         // receive check at Relay_In_137 both use this one value.
         logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_130 = local_132_System_Int32;
-        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_130.In(logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_handlerObject_130, logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_130, ref logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_130);
+        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_130.In(logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_handlerObject_130, logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_130, out logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_130);
         // SetRandomId is assigned before the Out check, so it may change even when Relay_In_264
         // does not run.
         local_SetRandomId_System_Int32 = logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_130;
@@ -476,7 +476,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // MessageData is shared by the writer, the sender and the reader. A received payload
         // replaces whatever was staged for sending.
         logic_uScriptAct_ProcessCustomMessage_netMessage_140 = local_MessageObj_UnityEngine_Networking_NetworkMessage;
-        logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_140.In(logic_uScriptAct_ProcessCustomMessage_netMessage_140, ref logic_uScriptAct_ProcessCustomMessage_bytePayload_140, ref logic_uScriptAct_ProcessCustomMessage_targetObj_140);
+        logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_140.In(logic_uScriptAct_ProcessCustomMessage_netMessage_140, out logic_uScriptAct_ProcessCustomMessage_bytePayload_140, out logic_uScriptAct_ProcessCustomMessage_targetObj_140);
         // The payload is stored before the Out check, so MessageData changes even if Relay_In_151
         // does not run.
         local_MessageData_System_Object = logic_uScriptAct_ProcessCustomMessage_bytePayload_140;
@@ -490,7 +490,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadByte_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadByte(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadByte(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         // Every read kind copies the reader's int output into Seed, not its byte, float, vector or
         // colour output. Seed therefore follows the int output whichever read is requested.
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
@@ -505,7 +505,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadInt_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadInt(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadInt(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -517,7 +517,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadFloat_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadFloat(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadFloat(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -529,7 +529,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadVector3_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector3(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector3(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -541,7 +541,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadVector4_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector4(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector4(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -553,7 +553,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_ReadColor_142()
     {
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadColor(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadColor(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -567,7 +567,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Resetting the read also copies the int output into Seed and can reach Relay_In_426 if
         // the reader reports end of stream.
         logic_uScriptAct_MemoryStreamReader_streamData_142 = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ResetRead(logic_uScriptAct_MemoryStreamReader_streamData_142, ref logic_uScriptAct_MemoryStreamReader_byteData_142, ref logic_uScriptAct_MemoryStreamReader_intData_142, ref logic_uScriptAct_MemoryStreamReader_floatData_142, ref logic_uScriptAct_MemoryStreamReader_vector3Data_142, ref logic_uScriptAct_MemoryStreamReader_vector4Data_142, ref logic_uScriptAct_MemoryStreamReader_colorData_142);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ResetRead(logic_uScriptAct_MemoryStreamReader_streamData_142, out logic_uScriptAct_MemoryStreamReader_byteData_142, out logic_uScriptAct_MemoryStreamReader_intData_142, out logic_uScriptAct_MemoryStreamReader_floatData_142, out logic_uScriptAct_MemoryStreamReader_vector3Data_142, out logic_uScriptAct_MemoryStreamReader_vector4Data_142, out logic_uScriptAct_MemoryStreamReader_colorData_142);
         local_Seed_System_Int32 = logic_uScriptAct_MemoryStreamReader_intData_142;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream)
         {
@@ -581,7 +581,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Every write kind sets only the int input from Seed. The byte, float, vector and colour
         // inputs keep whatever values they already hold.
         logic_uScriptAct_MemoryStreamWriter_intData_146 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteByte(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, ref logic_uScriptAct_MemoryStreamWriter_streamData_146);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteByte(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, out logic_uScriptAct_MemoryStreamWriter_streamData_146);
         // MessageData is replaced with the writer's stream before the flush check, even when no
         // send follows.
         local_MessageData_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_146;
@@ -596,7 +596,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_WriteInt_146()
     {
         logic_uScriptAct_MemoryStreamWriter_intData_146 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteInt(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, ref logic_uScriptAct_MemoryStreamWriter_streamData_146);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteInt(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, out logic_uScriptAct_MemoryStreamWriter_streamData_146);
         local_MessageData_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_146;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData)
         {
@@ -608,7 +608,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_WriteFloat_146()
     {
         logic_uScriptAct_MemoryStreamWriter_intData_146 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteFloat(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, ref logic_uScriptAct_MemoryStreamWriter_streamData_146);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteFloat(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, out logic_uScriptAct_MemoryStreamWriter_streamData_146);
         local_MessageData_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_146;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData)
         {
@@ -620,7 +620,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_WriteVector3_146()
     {
         logic_uScriptAct_MemoryStreamWriter_intData_146 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector3(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, ref logic_uScriptAct_MemoryStreamWriter_streamData_146);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector3(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, out logic_uScriptAct_MemoryStreamWriter_streamData_146);
         local_MessageData_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_146;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData)
         {
@@ -632,7 +632,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             Relay_WriteVector4_146()
     {
         logic_uScriptAct_MemoryStreamWriter_intData_146 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector4(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, ref logic_uScriptAct_MemoryStreamWriter_streamData_146);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector4(logic_uScriptAct_MemoryStreamWriter_byteData_146, logic_uScriptAct_MemoryStreamWriter_intData_146, logic_uScriptAct_MemoryStreamWriter_floatData_146, logic_uScriptAct_MemoryStreamWriter_vector3Data_146, logic_uScriptAct_MemoryStreamWriter_vector4Data_146, logic_uScriptAct_MemoryStreamWriter_colorData_146, out logic_uScriptAct_MemoryStreamWriter_streamData_146);
         local_MessageData_System_Object = logic_uScriptAct_MemoryStreamWriter_streamData_146;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData)
         {

@@ -570,7 +570,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
     void Relay_In_393()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_393.In(logic_uScriptAct_Delay_Duration_393, ref logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
+        logic_uScriptAct_Delay_uScriptAct_Delay_393.In(logic_uScriptAct_Delay_Duration_393, out logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
         // Setting the flag lets Relay_DrivenDelay_393 keep ticking the countdown on later calls.
         // Relay_In_330 runs only once AfterDelay reports true.
         logic_uScriptAct_Delay_DrivenDelay_393 = true;
@@ -586,7 +586,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
     void Relay_Stop_393()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_393.Stop(logic_uScriptAct_Delay_Duration_393, ref logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
+        logic_uScriptAct_Delay_uScriptAct_Delay_393.Stop(logic_uScriptAct_Delay_Duration_393, out logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
         logic_uScriptAct_Delay_DrivenDelay_393 = true;
         bool test = logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay;
 
@@ -599,7 +599,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
     void Relay_Remaining_393()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_393.Remaining(logic_uScriptAct_Delay_Duration_393, ref logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
+        logic_uScriptAct_Delay_uScriptAct_Delay_393.Remaining(logic_uScriptAct_Delay_Duration_393, out logic_uScriptAct_Delay_TimeRemaining_393, logic_uScriptAct_Delay_SingleFrame_393);
         logic_uScriptAct_Delay_DrivenDelay_393 = true;
         bool test = logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay;
 
@@ -612,7 +612,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
     void Relay_DrivenDelay_393()
     {
-        logic_uScriptAct_Delay_DrivenDelay_393 = logic_uScriptAct_Delay_uScriptAct_Delay_393.DrivenDelay(ref logic_uScriptAct_Delay_TimeRemaining_393);
+        logic_uScriptAct_Delay_DrivenDelay_393 = logic_uScriptAct_Delay_uScriptAct_Delay_393.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_393);
         // Fires only while the delay is still being driven and its time has run out.
         if (logic_uScriptAct_Delay_DrivenDelay_393 && logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay)
         {
@@ -826,7 +826,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     void Relay_In_435()
     {
         // Relay_SendSignal_296 runs only on a call where AfterDelay is already true.
-        logic_uScriptAct_Delay_uScriptAct_Delay_435.In(logic_uScriptAct_Delay_Duration_435, ref logic_uScriptAct_Delay_TimeRemaining_435, logic_uScriptAct_Delay_SingleFrame_435);
+        logic_uScriptAct_Delay_uScriptAct_Delay_435.In(logic_uScriptAct_Delay_Duration_435, out logic_uScriptAct_Delay_TimeRemaining_435, logic_uScriptAct_Delay_SingleFrame_435);
         logic_uScriptAct_Delay_DrivenDelay_435 = true;
 
         bool test = logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay;

@@ -93,6 +93,8 @@ namespace UnityEngine.Networking
         void Join(string address)
         {
             NetworkConnection serverEnd = NetworkServer.Accept(this, address);
+            m_Connection.hostId = serverEnd.hostId;
+            m_Connection.connectionId = serverEnd.connectionId;
             m_Connection.isConnected = true;
             m_Connection.m_Peer = serverEnd;
             serverEnd.m_Peer = m_Connection;
