@@ -22,7 +22,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         this.logic_uScriptAct_GetGameObjectPosition_target_482 = this.local_HardPoint_UnityEngine_GameObject;
         // The position is read in the coordinate system held in the node's coordinateSystem field.
         // local_VoxelPos must be in the same space for the comparison in node 485 to match.
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_482.In(logic_uScriptAct_GetGameObjectPosition_target_482, ref logic_uScriptAct_GetGameObjectPosition_position_482, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_482);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_482.In(logic_uScriptAct_GetGameObjectPosition_target_482, out logic_uScriptAct_GetGameObjectPosition_position_482, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_482);
         // PointPos is stored before Out is tested, so it changes even when the chain stops here.
         this.local_PointPos_UnityEngine_Vector3 = this.logic_uScriptAct_GetGameObjectPosition_position_482;
         //uScriptAct_GetGameObjectPosition requires manual mapping from actions output sockets to nodes connected to the Exit socket
@@ -130,7 +130,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
             logic_uScriptAct_AccessListGameObject_GameObjectList_496[iLoop] = list_0[i];
         }
         this.logic_uScriptAct_AccessListGameObject_Index_496 = this.local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.First(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, ref logic_uScriptAct_AccessListGameObject_GameObj_496);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.First(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, out logic_uScriptAct_AccessListGameObject_GameObj_496);
         this.local_WeaponSystem_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_496;
         if ((this.local_WeaponSystem_UnityEngine_GameObject_previous != this.local_WeaponSystem_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
@@ -158,7 +158,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
             logic_uScriptAct_AccessListGameObject_GameObjectList_496[iLoop] = list_0[i];
         }
         this.logic_uScriptAct_AccessListGameObject_Index_496 = this.local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, ref logic_uScriptAct_AccessListGameObject_GameObj_496);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, out logic_uScriptAct_AccessListGameObject_GameObj_496);
         this.local_WeaponSystem_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_496;
         if ((this.local_WeaponSystem_UnityEngine_GameObject_previous != this.local_WeaponSystem_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
@@ -186,7 +186,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
             logic_uScriptAct_AccessListGameObject_GameObjectList_496[iLoop] = list_0[i];
         }
         this.logic_uScriptAct_AccessListGameObject_Index_496 = this.local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, ref logic_uScriptAct_AccessListGameObject_GameObj_496);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, out logic_uScriptAct_AccessListGameObject_GameObj_496);
         this.local_WeaponSystem_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_496;
         if ((this.local_WeaponSystem_UnityEngine_GameObject_previous != this.local_WeaponSystem_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
@@ -219,7 +219,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         // The lookup index is local_Iteration. The weapon system chosen is the HardPointSystems
         // entry at the current iteration count, not one derived from the hard point.
         this.logic_uScriptAct_AccessListGameObject_Index_496 = this.local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, ref logic_uScriptAct_AccessListGameObject_GameObj_496);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_496.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_496, logic_uScriptAct_AccessListGameObject_Index_496, out logic_uScriptAct_AccessListGameObject_GameObj_496);
         this.local_WeaponSystem_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_496;
         if ((this.local_WeaponSystem_UnityEngine_GameObject_previous != this.local_WeaponSystem_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
         {
@@ -294,7 +294,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         // Nothing follows an append, because no Out socket is tested after this call. AddAtIndex
         // behaves the same way.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_500, logic_uScriptAct_AddToListGameObject_Index_500, ref logic_uScriptAct_AddToListGameObject_GameObjectList_500, ref logic_uScriptAct_AddToListGameObject_ListCount_500);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_500, logic_uScriptAct_AddToListGameObject_Index_500, ref logic_uScriptAct_AddToListGameObject_GameObjectList_500, out logic_uScriptAct_AddToListGameObject_ListCount_500);
         // After this assignment the field and this node's buffer are the same array, so on the
         // next call the copy loop writes each element onto itself. Node 504 keeps a separate
         // buffer, so the field points at the buffer of whichever node wrote it last.
@@ -319,7 +319,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         {
             logic_uScriptAct_AddToListGameObject_GameObjectList_500[iLoop] = list_0[i];
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_500, logic_uScriptAct_AddToListGameObject_Index_500, ref logic_uScriptAct_AddToListGameObject_GameObjectList_500, ref logic_uScriptAct_AddToListGameObject_ListCount_500);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_500, logic_uScriptAct_AddToListGameObject_Index_500, ref logic_uScriptAct_AddToListGameObject_GameObjectList_500, out logic_uScriptAct_AddToListGameObject_ListCount_500);
         this.local_HardPointSystems_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_500;
     }
 
@@ -342,7 +342,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         // The Target for add, remove and empty is the node's own field, which this method does not
         // set. After the call the field takes the node's buffer, and node 224 follows only on Out.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.AddToList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, ref logic_uScriptAct_ModifyListGameObject_ListCount_504);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.AddToList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, out logic_uScriptAct_ModifyListGameObject_ListCount_504);
         this.local_HardPointSystems_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_504;
         //uScriptAct_ModifyListGameObject requires manual mapping from actions output sockets to nodes connected to the Exit socket
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.Out;
@@ -365,7 +365,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         {
             logic_uScriptAct_ModifyListGameObject_GameObjectList_504[iLoop] = list_0[i];
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, ref logic_uScriptAct_ModifyListGameObject_ListCount_504);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, out logic_uScriptAct_ModifyListGameObject_ListCount_504);
         this.local_HardPointSystems_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_504;
         //uScriptAct_ModifyListGameObject requires manual mapping from actions output sockets to nodes connected to the Exit socket
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.Out;
@@ -388,7 +388,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         {
             logic_uScriptAct_ModifyListGameObject_GameObjectList_504[iLoop] = list_0[i];
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, ref logic_uScriptAct_ModifyListGameObject_ListCount_504);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_504, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_504, out logic_uScriptAct_ModifyListGameObject_ListCount_504);
         this.local_HardPointSystems_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_504;
         //uScriptAct_ModifyListGameObject requires manual mapping from actions output sockets to nodes connected to the Exit socket
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.Out;
@@ -476,7 +476,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 
     private void Relay_True_519()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.True(ref this.logic_uScriptAct_SetBool_Target_519);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.True(out this.logic_uScriptAct_SetBool_Target_519);
         // The node writes into its own target, which is then copied to the field. Node 521 reads
         // the field.
         this.LocalHovercraftReady = this.logic_uScriptAct_SetBool_Target_519;
@@ -484,7 +484,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 
     private void Relay_False_519()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.False(ref this.logic_uScriptAct_SetBool_Target_519);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.False(out this.logic_uScriptAct_SetBool_Target_519);
         this.LocalHovercraftReady = this.logic_uScriptAct_SetBool_Target_519;
     }
 
@@ -625,13 +625,13 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 
     private void Relay_True_529()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_529.True(ref this.logic_uScriptAct_SetBool_Target_529);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_529.True(out this.logic_uScriptAct_SetBool_Target_529);
         this.local_SessionActive_System_Boolean = this.logic_uScriptAct_SetBool_Target_529;
     }
 
     private void Relay_False_529()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_529.False(ref this.logic_uScriptAct_SetBool_Target_529);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_529.False(out this.logic_uScriptAct_SetBool_Target_529);
         this.local_SessionActive_System_Boolean = this.logic_uScriptAct_SetBool_Target_529;
     }
 
@@ -726,7 +726,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_In_548()
     {
         this.logic_uScriptAct_CreateGameObject_Name_548 = this.local_549_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_548.In(logic_uScriptAct_CreateGameObject_Name_548, logic_uScriptAct_CreateGameObject_Location_548, ref logic_uScriptAct_CreateGameObject_newGameObject_548);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_548.In(logic_uScriptAct_CreateGameObject_Name_548, logic_uScriptAct_CreateGameObject_Location_548, out logic_uScriptAct_CreateGameObject_newGameObject_548);
         this.local_WeaponDisableIterator_UnityEngine_GameObject = this.logic_uScriptAct_CreateGameObject_newGameObject_548;
         // Rebinding runs only when the created object differs from the one last bound, or before
         // events are registered. If the object is unchanged and registration has not happened yet,

@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class MultiplayerTests
+{
+    static NetworkMessageHandler Handler(string name, bool server, short customType)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        var handler = go.AddComponent<NetworkMessageHandler>();
+        handler.serverMessages = server;
+        handler.messagesToHandle = new[] { new NetworkMessageHandler.MessageToHandle { Name = "Custom", TypeId = customType } };
+        go.SetActive(true);
+        return handler;
+    }
+
+    [Fact]
+    public void ClientAndServerExchangeTheGamesCustomMessagesThroughTheNetworkNodes()
+    {
+        EngineLoop.Reset();
+        var server = Handler("ServerMessageHandler", true, 60);
+        var client = Handler("ClientMessageHandler", false, 61);
+        var atServer = new List<int>();
+        var bytesAtServer = new List<byte[]>();
+        server.gameObject.AddComponent<uScript_NeworkMessageHandler>().MessageEvent += (o, e) => atServer.Add(e.Type);
+        server.gameObject.AddComponent<uScript_NeworkCustomMessageHandler>().MessageEvent += (o, e) => bytesAtServer.Add((byte[])e.Bytes);
+        object atClient = null;
+        client.gameObject.AddComponent<uScript_NeworkMessageHandler>().MessageEvent += (o, e) =>
+        {
+            GameObject target = null;
+            if (e.Type == 61) new uScriptAct_ProcessCustomMessage().In(e.Message, out atClient, out target);
+        };
+
+        var listen = new uScriptAct_ServerListen();
+        listen.In("localhost", 7777);
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777);
+        EngineLoop.Run(2);
+        var connected = new uScriptCon_ClientIsConnected();
+        connected.In();
+        int connect;
+        new uScriptAct_ResolveMessageTypeNameToId().In("Connect", out connect);
+
+        new uScriptAct_ClientSendCustomMessage().In(60, null, 0, new byte[] { 1, 2, 3 });
+        EngineLoop.Run(2);
+        new uScriptAct_ServerSendCustomMessageAll().In(61, null, 0, new byte[] { 9 }, null, true);
+        EngineLoop.Run(2);
+
+        Assert.True(listen.Success);
+        Assert.True(connected.True);
+        Assert.Equal(new[] { connect, 60 }, atServer);
+        Assert.Equal(new byte[] { 1, 2, 3 }, bytesAtServer[0]);
+        Assert.Equal(new byte[] { 9 }, (byte[])atClient);
+    }
+
+    [Fact]
+    public void AClientFindsNoServerAtAnotherPortAndGetsAnError()
+    {
+        EngineLoop.Reset();
+        var client = Handler("ClientMessageHandler", false, 61);
+        string error = null;
+        int code = 0;
+        client.gameObject.AddComponent<uScript_NeworkMessageHandler>().MessageEvent += (o, e) => new uScriptAct_ProcessErrorMessage().In(e.Message, ref error, ref code);
+        new uScriptAct_ServerListen().In("localhost", 7777);
+        new uScriptAct_ClientConnectToServer().In("localhost", 7778);
+        EngineLoop.Run(2);
+        var connected = new uScriptCon_ClientIsConnected();
+        connected.In();
+
+        Assert.True(connected.False);
+        Assert.Equal("Timeout", error);
+    }
+
+    [Fact]
+    public void LobbyLaunchesTheHovercraftOnlyWhenEnoughPlayersAreReady()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        var manager = new GameObject("MultiplayerManager");
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var lobbyObject = new GameObject("MultiLobby");
+        lobbyObject.SetActive(false);
+        var lobby = lobbyObject.AddComponent<MultiLobby_Component>();
+        lobby.MultiplayerManager = manager;
+        lobby.MainMenu = new GameObject("MainMenu");
+        lobby.MultiplayerMenu = new GameObject("MultiplayerMenu");
+        lobby.EnvironmentSettings = new GameObject("EnvironmentSettings");
+        lobby.TrackManager = new GameObject("TrackManager");
+        lobby.BeautyRollCameraRig = new GameObject("BeautyRollCameraRig");
+        lobby.IconP1 = new GameObject("IconP1");
+        lobby.IconP2 = new GameObject("IconP2");
+        lobbyObject.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SetPersistentDataInt().In("ValidPlayers", "Multiplayer", PersistentData.DataType.Persistent, 1);
+        new uScriptAct_SendSignal().SendSignal(lobbyObject, "MenuClosed");
+        EngineLoop.Run(2);
+        bool launchedAlone = heard.Contains("LaunchHovercraft");
+        new uScriptAct_SetPersistentDataInt().In("ValidPlayers", "Multiplayer", PersistentData.DataType.Persistent, 2);
+        new uScriptAct_SendSignal().SendSignal(lobbyObject, "MenuClosed");
+        EngineLoop.Run(2);
+
+        Assert.False(launchedAlone);
+        Assert.Contains("LaunchHovercraft", heard);
+    }
+}
