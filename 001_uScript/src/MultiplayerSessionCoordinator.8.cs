@@ -199,6 +199,70 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
                 }
             }
         }
+        if (!m_RegisteredForEvents && null != owner_Connection_1)
+        {
+            uScript_ReceiveSignal component = owner_Connection_1.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+                component = owner_Connection_1.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_0;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_13)
+        {
+            uScript_Global component = owner_Connection_13.GetComponent<uScript_Global>();
+            if (null == component)
+            {
+                component = owner_Connection_13.AddComponent<uScript_Global>();
+            }
+            if (null != component)
+            {
+                component.uScriptStart += Instance_uScriptStart_12;
+                component.uScriptLateStart += Instance_uScriptLateStart_12;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_56)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_56.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_56.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_54;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_235)
+        {
+            uScript_PersistentDataListenerInt component = owner_Connection_235.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == component)
+            {
+                component = owner_Connection_235.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != component)
+            {
+                component.ModificationEvent += Instance_ModificationEvent_233;
+                component.EqualToTargetEvent += Instance_EqualToTargetEvent_233;
+                component.LessThanTargetEvent += Instance_LessThanTargetEvent_233;
+                component.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_233;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_336)
+        {
+            uScript_NetworkLocalDiscoveryManager component = owner_Connection_336.GetComponent<uScript_NetworkLocalDiscoveryManager>();
+            if (null == component)
+            {
+                component = owner_Connection_336.AddComponent<uScript_NetworkLocalDiscoveryManager>();
+            }
+            if (null != component)
+            {
+                component.BroadcastReceivedEvent += Instance_BroadcastReceivedEvent_335;
+            }
+        }
     }
 
     void SyncEventListeners()

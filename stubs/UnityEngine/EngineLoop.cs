@@ -117,8 +117,8 @@ namespace UnityEngine
         /// <summary>Destroys every object and starts the clock again (a new play session, for the Player and tests).</summary>
         public static void Reset()
         {
-            Networking.NetworkTransport.Reset();
             foreach (GameObject go in GameObject.s_Live.ToArray()) if (go.transform.parent == null) go.DestroyNow();
+            Networking.NetworkTransport.Reset();
             s_PendingDestroy.Clear();
             Time.Reset();
             Input.Reset();

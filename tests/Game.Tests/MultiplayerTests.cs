@@ -106,4 +106,31 @@ public class MultiplayerTests
         Assert.False(launchedAlone);
         Assert.Contains("LaunchHovercraft", heard);
     }
+
+    [Fact]
+    public void SessionStartedAsHostListensAndConnectsItsOwnClient()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        new uScriptAct_SetPersistentDataInt().In("ListenPort", "Multiplayer", PersistentData.DataType.Settings, 7777);
+        var session = new GameObject("MultiplayerManager");
+        session.SetActive(false);
+        var msc = session.AddComponent<MultiplayerSessionCoordinator_Component>();
+        msc.ClientMessageHandler = Handler("ClientMessageHandler", false, 61).gameObject;
+        msc.ServerMessageHandler = Handler("ServerMessageHandler", true, 60).gameObject;
+        msc.PlayerSpawnManager = new GameObject("PlayerSpawnManager");
+        msc.CoreUIRoot = new GameObject("CoreUIRoot");
+        session.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(session, "StartServerLH");
+        EngineLoop.Run(150);
+        bool isHost;
+        new uScriptAct_GetPersistentDataBool().In("IsHost", "Multiplayer", PersistentData.DataType.Local, false, out isHost);
+
+        Assert.True(UnityEngine.Networking.NetworkServer.active);
+        Assert.True(NetworkClientManager.Instance.IsConnected);
+        Assert.True(isHost);
+    }
 }

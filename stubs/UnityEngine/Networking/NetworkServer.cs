@@ -9,7 +9,7 @@ namespace UnityEngine.Networking
     public static class NetworkServer
     {
         static readonly List<NetworkConnection> s_Connections = new List<NetworkConnection>();
-        static readonly Dictionary<short, NetworkMessageDelegate> s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
+        static Dictionary<short, NetworkMessageDelegate> s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
         static readonly Dictionary<NetworkInstanceId, NetworkIdentity> s_Objects = new Dictionary<NetworkInstanceId, NetworkIdentity>();
         static uint s_NextNetId = 1;
         static int s_NextConnectionId = 1;
@@ -120,7 +120,7 @@ namespace UnityEngine.Networking
         {
             foreach (NetworkConnection conn in s_Connections.ToArray()) conn.Disconnect();
             s_Connections.Clear();
-            s_Handlers.Clear();
+            s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
             s_Objects.Clear();
             active = false;
             listenPort = 0;
