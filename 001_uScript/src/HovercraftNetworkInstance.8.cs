@@ -153,7 +153,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       this.logic_uScriptAct_BuildVoxelMesh_vertColor_63 = (UnityEngine.Color)this.local_VoxelColor_UnityEngine_Color;
       this.logic_uScriptAct_BuildVoxelMesh_faceMask_63 = (System.Int32)this.local_VoxelFaces_System_Int32;
       this.logic_uScriptAct_BuildVoxelMesh_sprite_63 = (System.String)this.local_VoxelSprite_System_String;
-      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)this.VoxelAtlas;
+      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)(this.VoxelAtlas != null ? this.VoxelAtlas.texture : null);
       this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63 = (UnityEngine.Mesh)this.local_SourceMesh_UnityEngine_Mesh;
       this.logic_uScriptAct_BuildVoxelMesh_uScriptAct_BuildVoxelMesh_63.AddVoxel((UnityEngine.Vector3)this.logic_uScriptAct_BuildVoxelMesh_position_63, (UnityEngine.Color)this.logic_uScriptAct_BuildVoxelMesh_vertColor_63, (System.Int32)this.logic_uScriptAct_BuildVoxelMesh_faceMask_63, (System.String)this.logic_uScriptAct_BuildVoxelMesh_sprite_63, (UnityEngine.Texture)this.logic_uScriptAct_BuildVoxelMesh_atlas_63, (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63, out this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63);
       this.local_FinalMesh_UnityEngine_Mesh = (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63;
@@ -174,7 +174,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       this.logic_uScriptAct_BuildVoxelMesh_vertColor_63 = (UnityEngine.Color)this.local_VoxelColor_UnityEngine_Color;
       this.logic_uScriptAct_BuildVoxelMesh_faceMask_63 = (System.Int32)this.local_VoxelFaces_System_Int32;
       this.logic_uScriptAct_BuildVoxelMesh_sprite_63 = (System.String)this.local_VoxelSprite_System_String;
-      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)this.VoxelAtlas;
+      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)(this.VoxelAtlas != null ? this.VoxelAtlas.texture : null);
       this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63 = (UnityEngine.Mesh)this.local_SourceMesh_UnityEngine_Mesh;
       this.logic_uScriptAct_BuildVoxelMesh_uScriptAct_BuildVoxelMesh_63.FlushToMesh((UnityEngine.Vector3)this.logic_uScriptAct_BuildVoxelMesh_position_63, (UnityEngine.Color)this.logic_uScriptAct_BuildVoxelMesh_vertColor_63, (System.Int32)this.logic_uScriptAct_BuildVoxelMesh_faceMask_63, (System.String)this.logic_uScriptAct_BuildVoxelMesh_sprite_63, (UnityEngine.Texture)this.logic_uScriptAct_BuildVoxelMesh_atlas_63, (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63, out this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63);
       this.local_FinalMesh_UnityEngine_Mesh = (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63;
@@ -197,7 +197,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       this.logic_uScriptAct_BuildVoxelMesh_vertColor_63 = (UnityEngine.Color)this.local_VoxelColor_UnityEngine_Color;
       this.logic_uScriptAct_BuildVoxelMesh_faceMask_63 = (System.Int32)this.local_VoxelFaces_System_Int32;
       this.logic_uScriptAct_BuildVoxelMesh_sprite_63 = (System.String)this.local_VoxelSprite_System_String;
-      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)this.VoxelAtlas;
+      this.logic_uScriptAct_BuildVoxelMesh_atlas_63 = (UnityEngine.Texture)(this.VoxelAtlas != null ? this.VoxelAtlas.texture : null);
       this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63 = (UnityEngine.Mesh)this.local_SourceMesh_UnityEngine_Mesh;
       this.logic_uScriptAct_BuildVoxelMesh_uScriptAct_BuildVoxelMesh_63.Reset((UnityEngine.Vector3)this.logic_uScriptAct_BuildVoxelMesh_position_63, (UnityEngine.Color)this.logic_uScriptAct_BuildVoxelMesh_vertColor_63, (System.Int32)this.logic_uScriptAct_BuildVoxelMesh_faceMask_63, (System.String)this.logic_uScriptAct_BuildVoxelMesh_sprite_63, (UnityEngine.Texture)this.logic_uScriptAct_BuildVoxelMesh_atlas_63, (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_existingMesh_63, out this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63);
       this.local_FinalMesh_UnityEngine_Mesh = (UnityEngine.Mesh)this.logic_uScriptAct_BuildVoxelMesh_finalMesh_63;

@@ -266,7 +266,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
    /// atlas.
    /// </summary>
    private System.Int32 logic_uScriptAct_BuildVoxelMesh_faceMask_63;
-   private UIAtlas logic_uScriptAct_BuildVoxelMesh_atlas_63;
+   private UnityEngine.Texture logic_uScriptAct_BuildVoxelMesh_atlas_63;
    private UnityEngine.Mesh logic_uScriptAct_BuildVoxelMesh_existingMesh_63;
    private UnityEngine.Mesh logic_uScriptAct_BuildVoxelMesh_finalMesh_63;
    private System.Boolean logic_uScriptAct_SetBool_Target_64;
