@@ -108,7 +108,7 @@ public class MultiplayerTests
     }
 
     [Fact]
-    public void SessionStartedAsHostListensAndConnectsItsOwnClient()
+    public void SessionStartedAsHostListensConnectsItsOwnClientAndShutsDown()
     {
         EngineLoop.Reset();
         Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
@@ -121,6 +121,8 @@ public class MultiplayerTests
         msc.ServerMessageHandler = Handler("ServerMessageHandler", true, 60).gameObject;
         msc.PlayerSpawnManager = new GameObject("PlayerSpawnManager");
         msc.CoreUIRoot = new GameObject("CoreUIRoot");
+        int seeded = 0;
+        msc.CoreUIRoot.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetRandSeed") seeded++; };
         session.SetActive(true);
         EngineLoop.Run(2);
 
@@ -129,8 +131,14 @@ public class MultiplayerTests
         bool isHost;
         new uScriptAct_GetPersistentDataBool().In("IsHost", "Multiplayer", PersistentData.DataType.Local, false, out isHost);
 
-        Assert.True(UnityEngine.Networking.NetworkServer.active);
-        Assert.True(NetworkClientManager.Instance.IsConnected);
+        bool listened = UnityEngine.Networking.NetworkServer.active, connected = NetworkClientManager.Instance.IsConnected;
+        new uScriptAct_SendSignal().SendSignal(session, "Shutdown");
+        EngineLoop.Run(10);
+
+        Assert.True(listened);
+        Assert.True(connected);
         Assert.True(isHost);
+        Assert.False(UnityEngine.Networking.NetworkServer.active);
+        Assert.Equal(1, seeded);
     }
 }
