@@ -8,7 +8,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       logic_uScriptAct_GetPersistentDataString_keyName_303 = local_TestLoadoutKey_System_String;
       logic_uScriptAct_GetPersistentDataString_collection_303 = local_TestLoadoutCollection_System_String;
       logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_303.In(logic_uScriptAct_GetPersistentDataString_keyName_303, logic_uScriptAct_GetPersistentDataString_collection_303, logic_uScriptAct_GetPersistentDataString_type_303, logic_uScriptAct_GetPersistentDataString_defaultValue_303, out logic_uScriptAct_GetPersistentDataString_valueData_303);
-      local_309_System_String = logic_uScriptAct_GetPersistentDataString_valueData_303;
+      local_LoadoutData_System_String = logic_uScriptAct_GetPersistentDataString_valueData_303;
       if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_303.Out)
       {
          Relay_In_310();
