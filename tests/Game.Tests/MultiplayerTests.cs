@@ -5,13 +5,13 @@ using Xunit;
 [Collection("Engine")]
 public class MultiplayerTests
 {
-    static NetworkMessageHandler Handler(string name, bool server, short customType)
+    static NetworkMessageHandler Handler(string name, bool server, params short[] customTypes)
     {
         var go = new GameObject(name);
         go.SetActive(false);
         var handler = go.AddComponent<NetworkMessageHandler>();
         handler.serverMessages = server;
-        handler.messagesToHandle = new[] { new NetworkMessageHandler.MessageToHandle { Name = "Custom", TypeId = customType } };
+        handler.messagesToHandle = System.Array.ConvertAll(customTypes, t => new NetworkMessageHandler.MessageToHandle { Name = "Custom" + t, TypeId = t });
         go.SetActive(true);
         return handler;
     }
@@ -140,5 +140,37 @@ public class MultiplayerTests
         Assert.True(isHost);
         Assert.False(UnityEngine.Networking.NetworkServer.active);
         Assert.Equal(1, seeded);
+    }
+
+    [Fact]
+    public void LocalCraftInTestModeUploadsItsTestLoadoutToTheServer()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        new uScriptAct_SetPersistentDataBool().In("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, true);
+        new uScriptAct_SetPersistentDataString().In("TestLoadout", "TestHovercraft", PersistentData.DataType.Global, System.Convert.ToBase64String(new byte[] { 7, 8, 9 }));
+        var server = Handler("ServerMessageHandler", true, 60, 61, 62, 63);
+        var client = Handler("ClientMessageHandler", false, 70, 71);
+        var received = new List<KeyValuePair<int, byte[]>>();
+        server.gameObject.AddComponent<uScript_NeworkCustomMessageHandler>().MessageEvent += (o, e) => received.Add(new KeyValuePair<int, byte[]>(e.Type, (byte[])e.Bytes));
+        new uScriptAct_ServerListen().In("localhost", 7777);
+        new uScriptAct_ClientConnectToLocalServer().In();
+        var craft = new GameObject("Hovercraft");
+        craft.SetActive(false);
+        craft.AddComponent<UnityEngine.Networking.NetworkIdentity>();
+        craft.AddComponent<NetworkBehaviourEvents>();
+        var instance = craft.AddComponent<HovercraftNetworkInstance_Component>();
+        instance.ServerMessageHandler = server.gameObject;
+        instance.ClientMessageHandler = client.gameObject;
+        craft.SetActive(true);
+        EngineLoop.Run(3);
+        UnityEngine.Networking.NetworkServer.AddPlayerForConnection(UnityEngine.Networking.NetworkServer.connections[0], craft, 0);
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalBool().SendSignal(craft, "ImmediateUpdate", true);
+        EngineLoop.Run(3);
+
+        Assert.Contains(received, r => r.Key == 61 && r.Value.Length == 3 && r.Value[0] == 7 && r.Value[2] == 9);
     }
 }
