@@ -173,4 +173,32 @@ public class MultiplayerTests
 
         Assert.Contains(received, r => r.Key == 61 && r.Value.Length == 3 && r.Value[0] == 7 && r.Value[2] == 9);
     }
+
+    [Fact]
+    public void PositionMarkerShowsTheTrackedPlayerAlive()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        var marker = new GameObject("MultiPlayerPosition");
+        marker.SetActive(false);
+        var position = marker.AddComponent<MultiPlayerPosition_Component>();
+        position.IconParent = new GameObject("IconParent");
+        position.IconFrame = new GameObject("IconFrame");
+        position.IconAlive = new GameObject("IconAlive");
+        position.IconDead = new GameObject("IconDead");
+        position.DisconnectLabel = new GameObject("DisconnectLabel");
+        position.Parent = new GameObject("Parent");
+        position.IconParent.SetActive(false);
+        position.IconAlive.SetActive(false);
+        marker.SetActive(true);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "TrackPlayer", new GameObject("OtherPlayer"));
+        EngineLoop.Run(2);
+
+        Assert.True(position.IconParent.activeSelf);
+        Assert.True(position.IconAlive.activeSelf);
+        Assert.False(position.IconDead.activeSelf);
+    }
 }
