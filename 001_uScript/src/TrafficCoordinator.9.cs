@@ -440,7 +440,7 @@ public partial class TrafficCoordinator : uScriptLogic
         // The node's output list replaces local_ActiveList, and its count goes into
         // local_CurrentActive, so the two stay in step. The added object is then in the list read
         // by Relay_AtIndex_68 and by the collision loop.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_104, logic_uScriptAct_AddToListGameObject_Index_104, out logic_uScriptAct_AddToListGameObject_GameObjectList_104, out logic_uScriptAct_AddToListGameObject_ListCount_104 );
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.AddToEnd( logic_uScriptAct_AddToListGameObject_Target_104, logic_uScriptAct_AddToListGameObject_Index_104, ref logic_uScriptAct_AddToListGameObject_GameObjectList_104, out logic_uScriptAct_AddToListGameObject_ListCount_104 );
         local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_104;
         local_CurrentActive_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_104;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.Out;
@@ -476,7 +476,7 @@ public partial class TrafficCoordinator : uScriptLogic
             System.Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_AddToListGameObject_GameObjectList_104, System_Int32 + UnityEngine_GameObjectArray_previousValue.Length );
         }
         System.Array.Copy( UnityEngine_GameObjectArray_previousValue, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_104, System_Int32, UnityEngine_GameObjectArray_previousValue.Length );
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_104, logic_uScriptAct_AddToListGameObject_Index_104, out logic_uScriptAct_AddToListGameObject_GameObjectList_104, out logic_uScriptAct_AddToListGameObject_ListCount_104 );
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.AddAtIndex( logic_uScriptAct_AddToListGameObject_Target_104, logic_uScriptAct_AddToListGameObject_Index_104, ref logic_uScriptAct_AddToListGameObject_GameObjectList_104, out logic_uScriptAct_AddToListGameObject_ListCount_104 );
         local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_GameObjectList_104;
         local_CurrentActive_System_Int32 = logic_uScriptAct_AddToListGameObject_ListCount_104;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_104.Out;
