@@ -231,10 +231,6 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       }
       logic_uScriptAct_SetGameObjectActive_gameObj_157 = ServerMessageHandler;
       logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_157.SetInActive( logic_uScriptAct_SetGameObjectActive_gameObj_157 );
-      if ( logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_157.Active == true )
-      {
-         Relay_In_15();
-      }
    }
 
   private void Relay_SendSignal_159()
