@@ -104,6 +104,16 @@ namespace UnityEngine.Networking
         {
             NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
             if (identity == null) return;
+            UnSpawn(obj);
+            identity.NetworkDestroy();
+            Object.Destroy(obj);
+        }
+
+        /// <summary>Removes the object from every client; the server's object stays, as pooled objects do.</summary>
+        public static void UnSpawn(GameObject obj)
+        {
+            NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
+            if (identity == null) return;
             s_Objects.Remove(identity.netId);
             foreach (NetworkConnection conn in s_Connections.ToArray())
             {
@@ -112,8 +122,6 @@ namespace UnityEngine.Networking
                 if (client != null && client.m_Local) client.m_Objects.Remove(identity.netId);
                 else conn.Send(MsgType.ObjectDestroy, new NetworkClient.IdMessage { netId = identity.netId });
             }
-            identity.NetworkDestroy();
-            Object.Destroy(obj);
         }
 
         public static void Shutdown()
