@@ -215,4 +215,43 @@ public class VoxelTests
         Assert.Equal(1, graph.VoxelWorldOwner.transform.childCount);
         Assert.Equal(1, Int("VoxelsCurrent", "VoxelCounts"));
     }
+
+    [Fact]
+    public void ModelSavedThroughTheGraphLoadsBackIntoTheVoxelManager()
+    {
+        Start();
+        GameObject manager = new GameObject("VoxelManager");
+        GameObject io = new GameObject("VoxelIO");
+        io.AddComponent<VoxelManagementIO_Component>().VoxelManager = manager;
+        EngineLoop.Step();
+        new uScriptAct_SetPersistentDataInt().In("VoxelsCurrent", "GameplayCounts", (PersistentData.DataType)1, 2);
+        var sent = new List<KeyValuePair<string, object>>();
+        System.Action<string, object> hear = (n, v) => sent.Add(new KeyValuePair<string, object>(n, v));
+        uScriptAct_SendSignal.Sent += hear;
+        try
+        {
+            new uScriptAct_SendSignal().SendSignal(io, "Save");
+            EngineLoop.Step();
+            // What each voxel answers to VoxelManagement's SaveVoxels loop.
+            new uScriptAct_SendSignalColor().SendSignal(io, "VoxelColor", Color.red);
+            new uScriptAct_SendSignalVector3().SendSignal(io, "VoxelPosition", new Vector3(1, 2, 3));
+            new uScriptAct_SendSignalColor().SendSignal(io, "VoxelColor", Color.blue);
+            new uScriptAct_SendSignalVector3().SendSignal(io, "VoxelPosition", new Vector3(4, 5, 6));
+            EngineLoop.Step();
+            sent.Clear();
+            new uScriptAct_SendSignal().SendSignal(io, "Load");
+            EngineLoop.Step();
+        }
+        finally { uScriptAct_SendSignal.Sent -= hear; }
+
+        string name, model;
+        new uScriptAct_GetPersistentDataString().In("LastLoadedModel", "GameplayCounts", 0, "", out name);
+        new uScriptAct_GetPersistentDataString().In("ModelKey", name, 0, "", out model);
+        Assert.Equal("Model 0", name);
+        Assert.Equal(2 * (16 + 12), System.Convert.FromBase64String(model).Length);
+        var spawned = sent.FindAll(s => s.Key == "Spawn").ConvertAll(s => (Vector3)s.Value);
+        var colours = sent.FindAll(s => s.Key == "SetColor").ConvertAll(s => (Color)s.Value);
+        Assert.Equal(new[] { new Vector3(1, 2, 3), new Vector3(4, 5, 6) }, spawned);
+        Assert.Equal(new[] { Color.red, Color.blue }, colours);
+    }
 }
