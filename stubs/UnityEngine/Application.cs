@@ -19,15 +19,10 @@ namespace UnityEngine
         public static string streamingAssetsPath { get { return System.IO.Path.Combine(dataPath, "StreamingAssets"); } }
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static bool isEditor { get { return platform == RuntimePlatform.WindowsEditor || platform == RuntimePlatform.OSXEditor || platform == RuntimePlatform.LinuxEditor; } }
-        public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; } }
         public static bool isPlaying { get { return true; } }
-        public static bool isFocused { get; set; } = true;
         public static string version { get; set; } = "1.0";
         public static string unityVersion { get { return "stand-in"; } }
-        public static string productName { get; set; } = "Game";
-        public static string companyName { get; set; } = "";
         public static string identifier { get; set; } = "";
-        public static string bundleIdentifier { get { return identifier; } }
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.NotReachable;
         public static int targetFrameRate { get; set; } = -1;
@@ -35,8 +30,6 @@ namespace UnityEngine
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
         public static bool quitRequested { get; private set; }
         public static string lastOpenedURL { get; private set; }
-        public static event Action<string, string, LogType> logMessageReceived;
-        public static void Quit() { quitRequested = true; }
         public static void OpenURL(string url) { lastOpenedURL = url; Debug.Log("OpenURL " + url); }
     }
 

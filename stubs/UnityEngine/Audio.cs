@@ -20,7 +20,6 @@ namespace UnityEngine
         float m_StartedAt = -1f;
 
         public AudioClip clip { get { return m_Clip; } set { m_Clip = value; } }
-        public float volume { get { return m_Volume; } set { m_Volume = Mathf.Clamp01(value); } }
         public bool loop { get { return m_Loop; } set { m_Loop = value; } }
         public bool isPlaying
         {

@@ -12,7 +12,6 @@ namespace UnityEngine
 
         public static Vector3 mousePosition { get; set; }
         public static Vector3 acceleration { get; set; }
-        public static bool multiTouchEnabled { get; set; } = true;
         public static bool simulateMouseWithTouches { get; set; } = true;
         public static bool touchSupported { get; set; }
         public static bool anyKey { get { return s_Held.Count > 0; } }
@@ -40,14 +39,11 @@ namespace UnityEngine
         public static bool GetKeyDown(string name) { return s_Down.Contains(Named(name)); }
         public static bool GetKeyUp(string name) { return s_Up.Contains(Named(name)); }
         public static bool GetButton(string name) { return s_Held.Contains("button:" + name); }
-        public static bool GetButtonDown(string name) { return s_Down.Contains("button:" + name); }
-        public static bool GetButtonUp(string name) { return s_Up.Contains("button:" + name); }
         public static bool GetMouseButton(int button) { return s_Held.Contains(Mouse(button)); }
         public static bool GetMouseButtonDown(int button) { return s_Down.Contains(Mouse(button)); }
         public static bool GetMouseButtonUp(int button) { return s_Up.Contains(Mouse(button)); }
         public static float GetAxis(string axisName) { return s_Axes.TryGetValue(axisName, out float v) ? v : 0f; }
         public static float GetAxisRaw(string axisName) { float v = GetAxis(axisName); return v > 0 ? 1f : v < 0 ? -1f : 0f; }
-        public static void ResetInputAxes() { s_Axes.Clear(); }
         /// <summary>No game controller is attached to this stand-in.</summary>
         public static string[] GetJoystickNames() { return new string[0]; }
 
@@ -67,12 +63,10 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 rawPosition { get; set; }
         public Vector2 deltaPosition { get; set; }
         public float deltaTime { get; set; }
         public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
-        public float pressure { get; set; }
     }
 
     public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }

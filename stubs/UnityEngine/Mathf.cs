@@ -65,8 +65,6 @@ namespace UnityEngine
         public static float Ceil(float f) { return MathF.Ceiling(f); }
         public static float Floor(float f) { return MathF.Floor(f); }
         public static float Round(float f) { return MathF.Round(f); }
-        public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
-        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
         public static int RoundToInt(float f) { return (int)Math.Round(f); }
         public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
 
@@ -156,7 +154,6 @@ namespace UnityEngine
             return Math.Abs(b - a) < Max(1e-6f * Max(Math.Abs(a), Math.Abs(b)), Epsilon * 8f);
         }
 
-        public static bool IsPowerOfTwo(int value) { return value > 0 && (value & (value - 1)) == 0; }
         public static int NextPowerOfTwo(int value)
         {
             value -= 1;

@@ -57,12 +57,8 @@ namespace UnityEngine
         {
             get { return new Matrix4x4(new Vector4(1f, 0f, 0f, 0f), new Vector4(0f, 1f, 0f, 0f), new Vector4(0f, 0f, 1f, 0f), new Vector4(0f, 0f, 0f, 1f)); }
         }
-        public bool isIdentity { get { return this.Equals(identity); } }
 
         public Vector4 GetColumn(int index) { return new Vector4(this[0, index], this[1, index], this[2, index], this[3, index]); }
-        public Vector4 GetRow(int index) { return new Vector4(this[index, 0], this[index, 1], this[index, 2], this[index, 3]); }
-        public void SetColumn(int index, Vector4 column) { this[0, index] = column.x; this[1, index] = column.y; this[2, index] = column.z; this[3, index] = column.w; }
-        public void SetRow(int index, Vector4 row) { this[index, 0] = row.x; this[index, 1] = row.y; this[index, 2] = row.z; this[index, 3] = row.w; }
 
         /// <summary>Translation * rotation * scale: scales, then rotates, then moves a point.</summary>
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
@@ -70,7 +66,6 @@ namespace UnityEngine
             Vector3 c0 = q * new Vector3(s.x, 0f, 0f), c1 = q * new Vector3(0f, s.y, 0f), c2 = q * new Vector3(0f, 0f, s.z);
             return new Matrix4x4(new Vector4(c0.x, c0.y, c0.z, 0f), new Vector4(c1.x, c1.y, c1.z, 0f), new Vector4(c2.x, c2.y, c2.z, 0f), new Vector4(pos.x, pos.y, pos.z, 1f));
         }
-        public void SetTRS(Vector3 pos, Quaternion q, Vector3 s) { this = TRS(pos, q, s); }
         public static Matrix4x4 Translate(Vector3 vector) { return TRS(vector, Quaternion.identity, Vector3.one); }
         public static Matrix4x4 Rotate(Quaternion q) { return TRS(Vector3.zero, q, Vector3.one); }
         public static Matrix4x4 Scale(Vector3 vector) { return TRS(Vector3.zero, Quaternion.identity, vector); }
@@ -95,7 +90,6 @@ namespace UnityEngine
             return m;
         }
 
-        public Vector3 GetPosition() { return new Vector3(m03, m13, m23); }
         /// <summary>The scale along each local axis (lengths of the first three columns).</summary>
         public Vector3 lossyScale { get { return new Vector3(((Vector3)GetColumn(0)).magnitude, ((Vector3)GetColumn(1)).magnitude, ((Vector3)GetColumn(2)).magnitude); } }
         public Quaternion rotation
@@ -165,10 +159,8 @@ namespace UnityEngine
                 return t;
             }
         }
-        public static Matrix4x4 Transpose(Matrix4x4 m) { return m.transpose; }
 
         public float determinant { get { double det; Cofactors(out det); return (float)det; } }
-        public static float Determinant(Matrix4x4 m) { return m.determinant; }
 
         /// <summary>The general inverse; the zero matrix when the matrix is singular.</summary>
         public Matrix4x4 inverse

@@ -21,17 +21,9 @@ namespace UnityEngine
             return c;
         }
         public Coroutine StartCoroutine(string methodName) { return StartCoroutine((IEnumerator)EngineLoop.Call(this, methodName, null)); }
-        public void StopCoroutine(Coroutine routine) { if (routine != null) { routine.done = true; m_Coroutines.Remove(routine); } }
-        public void StopCoroutine(IEnumerator routine) { m_Coroutines.RemoveAll(c => c.routine == routine); }
-        public void StopAllCoroutines() { foreach (Coroutine c in m_Coroutines) c.done = true; m_Coroutines.Clear(); }
 
         // Invoke entries: name -> { time due, repeat rate (negative: once) }
         public void Invoke(string methodName, float time) { m_Invokes.Add(new KeyValuePair<string, float[]>(methodName, new[] { Time.time + time, -1f })); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { m_Invokes.Add(new KeyValuePair<string, float[]>(methodName, new[] { Time.time + time, repeatRate })); }
-        public void CancelInvoke() { m_Invokes.Clear(); }
-        public void CancelInvoke(string methodName) { m_Invokes.RemoveAll(i => i.Key == methodName); }
-        public bool IsInvoking(string methodName) { return m_Invokes.Exists(i => i.Key == methodName); }
-        public bool IsInvoking() { return m_Invokes.Count > 0; }
 
         public static void print(object message) { Debug.Log(message); }
 
@@ -88,7 +80,6 @@ namespace UnityEngine
     {
         public bool isDone { get; internal set; } = true;
         public float progress { get { return isDone ? 1f : 0f; } }
-        public bool allowSceneActivation { get; set; } = true;
         public int priority { get; set; }
     }
 }

@@ -40,9 +40,6 @@ namespace UnityEngine
         public static string GetString(string key) { return GetString(key, ""); }
         public static string GetString(string key, string defaultValue)
         { return Values.TryGetValue(key, out string v) && v[0] == 's' ? v.Substring(1) : defaultValue; }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static void DeleteKey(string key) { Values.Remove(key); Save(); }
-        public static void DeleteAll() { Values.Clear(); Save(); }
         /// <summary>Every key and its value, for the Player's report at exit.</summary>
         public static IEnumerable<KeyValuePair<string, string>> All() { foreach (var kv in Values) yield return new KeyValuePair<string, string>(kv.Key, kv.Value.Substring(1)); }
         public static void Save()

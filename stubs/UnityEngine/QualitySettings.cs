@@ -7,6 +7,5 @@ namespace UnityEngine
         static int s_Level = 3;
         public static string[] names { get { return (string[])s_Names.Clone(); } }
         public static int GetQualityLevel() { return s_Level; }
-        public static void SetQualityLevel(int index) { s_Level = Mathf.Clamp(index, 0, s_Names.Length - 1); }
     }
 }

@@ -35,7 +35,6 @@ namespace UnityEngine
         Texture2D() { m_Pixels = new Color[0]; }
 
         public TextureFormat format { get { return m_Format; } }
-        public Color GetPixel(int x, int y) { return x >= 0 && y >= 0 && x < m_Width && y < m_Height ? m_Pixels[y * m_Width + x] : Color.clear; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < m_Width && y < m_Height) m_Pixels[y * m_Width + x] = color; }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
@@ -117,7 +116,6 @@ namespace UnityEngine
         public int antiAliasing { get { return m_AntiAliasing; } set { m_AntiAliasing = value; } }
         public RenderTextureFormat format { get { return m_Format; } set { m_Format = value; } }
         public bool Create() { m_Created = true; return true; }
-        public bool IsCreated() { return m_Created; }
         public void Release() { m_Created = false; }
     }
 }

@@ -12,11 +12,9 @@ namespace UnityEngine
         public static float frameStep = 0.02f;
         public static float fixedDeltaTime { get; set; } = 0.02f;
         public static float fixedTime { get { return time; } }
-        public static float fixedUnscaledDeltaTime { get { return fixedDeltaTime; } }
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
-        public static float timeSinceLevelLoad { get { return time - s_LevelLoadTime; } }
         public static float maximumDeltaTime { get; set; } = 0.3333333f;
         static float s_LevelLoadTime;
 

@@ -9,8 +9,6 @@ namespace UnityEngine.Events
     public class UnityEvent
     {
         readonly List<UnityAction> m_Listeners = new List<UnityAction>();
-        public void AddListener(UnityAction call) { m_Listeners.Add(call); }
-        public void RemoveListener(UnityAction call) { m_Listeners.Remove(call); }
         public void Invoke() { foreach (UnityAction a in m_Listeners.ToArray()) a(); }
     }
 }
