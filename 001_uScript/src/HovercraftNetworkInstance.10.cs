@@ -1,5 +1,4 @@
 using System;
-using uScriptCode;
 
 public partial class HovercraftNetworkInstance : uScriptLogic
 {
@@ -24,7 +23,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         logic_uScriptAct_AccessListInt_Index_217 = local_Iteration_System_Int32;
         // The variant is written back to local_WeaponVariant even when Out is false, so a later
         // step sees whatever the node left in its value field.
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Last(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, ref logic_uScriptAct_AccessListInt_Value_217);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Last(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, out logic_uScriptAct_AccessListInt_Value_217);
         local_WeaponVariant_System_Int32 = logic_uScriptAct_AccessListInt_Value_217;
         // Only a fired Out moves on to weapon-system lookup; otherwise the chain for this
         // hardpoint stops here.
@@ -46,7 +45,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(variants, 0, logic_uScriptAct_AccessListInt_IntList_217, 0, variants.Length);
         logic_uScriptAct_AccessListInt_Index_217 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Random(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, ref logic_uScriptAct_AccessListInt_Value_217);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Random(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, out logic_uScriptAct_AccessListInt_Value_217);
         local_WeaponVariant_System_Int32 = logic_uScriptAct_AccessListInt_Value_217;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Out)
         {
@@ -67,7 +66,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(variants, 0, logic_uScriptAct_AccessListInt_IntList_217, 0, variants.Length);
         logic_uScriptAct_AccessListInt_Index_217 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.AtIndex(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, ref logic_uScriptAct_AccessListInt_Value_217);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.AtIndex(logic_uScriptAct_AccessListInt_IntList_217, logic_uScriptAct_AccessListInt_Index_217, out logic_uScriptAct_AccessListInt_Value_217);
         local_WeaponVariant_System_Int32 = logic_uScriptAct_AccessListInt_Value_217;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_217.Out)
         {
@@ -111,7 +110,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(types, 0, logic_uScriptAct_AccessListInt_IntList_221, 0, types.Length);
         logic_uScriptAct_AccessListInt_Index_221 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.First(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, ref logic_uScriptAct_AccessListInt_Value_221);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.First(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, out logic_uScriptAct_AccessListInt_Value_221);
         local_WeaponType_System_Int32 = logic_uScriptAct_AccessListInt_Value_221;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Out)
         {
@@ -128,7 +127,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(types, 0, logic_uScriptAct_AccessListInt_IntList_221, 0, types.Length);
         logic_uScriptAct_AccessListInt_Index_221 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Last(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, ref logic_uScriptAct_AccessListInt_Value_221);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Last(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, out logic_uScriptAct_AccessListInt_Value_221);
         local_WeaponType_System_Int32 = logic_uScriptAct_AccessListInt_Value_221;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Out)
         {
@@ -145,7 +144,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(types, 0, logic_uScriptAct_AccessListInt_IntList_221, 0, types.Length);
         logic_uScriptAct_AccessListInt_Index_221 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Random(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, ref logic_uScriptAct_AccessListInt_Value_221);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Random(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, out logic_uScriptAct_AccessListInt_Value_221);
         local_WeaponType_System_Int32 = logic_uScriptAct_AccessListInt_Value_221;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Out)
         {
@@ -166,7 +165,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(types, 0, logic_uScriptAct_AccessListInt_IntList_221, 0, types.Length);
         logic_uScriptAct_AccessListInt_Index_221 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.AtIndex(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, ref logic_uScriptAct_AccessListInt_Value_221);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.AtIndex(logic_uScriptAct_AccessListInt_IntList_221, logic_uScriptAct_AccessListInt_Index_221, out logic_uScriptAct_AccessListInt_Value_221);
         local_WeaponType_System_Int32 = logic_uScriptAct_AccessListInt_Value_221;
         if (logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_221.Out)
         {
@@ -392,7 +391,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(systems, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_229, 0, systems.Length);
         logic_uScriptAct_AccessListGameObject_Index_229 = local_WeaponType_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.First(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, ref logic_uScriptAct_AccessListGameObject_GameObj_229);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.First(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, out logic_uScriptAct_AccessListGameObject_GameObj_229);
         local_WeaponSystem_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_229;
         if (local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -413,7 +412,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(systems, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_229, 0, systems.Length);
         logic_uScriptAct_AccessListGameObject_Index_229 = local_WeaponType_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, ref logic_uScriptAct_AccessListGameObject_GameObj_229);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, out logic_uScriptAct_AccessListGameObject_GameObj_229);
         local_WeaponSystem_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_229;
         if (local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -434,7 +433,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         System.Array.Copy(systems, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_229, 0, systems.Length);
         logic_uScriptAct_AccessListGameObject_Index_229 = local_WeaponType_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, ref logic_uScriptAct_AccessListGameObject_GameObj_229);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, out logic_uScriptAct_AccessListGameObject_GameObj_229);
         local_WeaponSystem_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_229;
         if (local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -461,7 +460,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         // When this comes from the saved-type path, Relay_In_247 has already required SystemCount
         // > WeaponType, so the index is below SystemCount.
         logic_uScriptAct_AccessListGameObject_Index_229 = local_WeaponType_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, ref logic_uScriptAct_AccessListGameObject_GameObj_229);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_229.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_229, logic_uScriptAct_AccessListGameObject_Index_229, out logic_uScriptAct_AccessListGameObject_GameObj_229);
         local_WeaponSystem_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_229;
         if (local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -480,7 +479,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_In_233()
     {
         logic_uScriptAct_SetInt_Value_233 = WeaponVariantDefault;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_233.In(logic_uScriptAct_SetInt_Value_233, ref logic_uScriptAct_SetInt_Target_233);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_233.In(logic_uScriptAct_SetInt_Value_233, out logic_uScriptAct_SetInt_Target_233);
         local_WeaponVariant_System_Int32 = logic_uScriptAct_SetInt_Target_233;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_233.Out)
         {
@@ -519,7 +518,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_In_238()
     {
         logic_uScriptAct_SetInt_Value_238 = WeaponTypeDefault;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_238.In(logic_uScriptAct_SetInt_Value_238, ref logic_uScriptAct_SetInt_Target_238);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_238.In(logic_uScriptAct_SetInt_Value_238, out logic_uScriptAct_SetInt_Target_238);
         local_WeaponType_System_Int32 = logic_uScriptAct_SetInt_Target_238;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_238.Out)
         {

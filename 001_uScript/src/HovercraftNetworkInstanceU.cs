@@ -120,7 +120,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     /// </summary>
     private void Relay_Stop_399()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_399.Stop( logic_uScriptAct_Delay_Duration_399, ref logic_uScriptAct_Delay_TimeRemaining_399, logic_uScriptAct_Delay_SingleFrame_399);
+        logic_uScriptAct_Delay_uScriptAct_Delay_399.Stop( logic_uScriptAct_Delay_Duration_399, out logic_uScriptAct_Delay_TimeRemaining_399, logic_uScriptAct_Delay_SingleFrame_399);
         logic_uScriptAct_Delay_DrivenDelay_399 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_399 = logic_uScriptAct_Delay_uScriptAct_Delay_399.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_399 = logic_uScriptAct_Delay_uScriptAct_Delay_399.AfterDelay;
@@ -132,7 +132,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_Remaining_399()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_399.Remaining( logic_uScriptAct_Delay_Duration_399, ref logic_uScriptAct_Delay_TimeRemaining_399, logic_uScriptAct_Delay_SingleFrame_399);
+        logic_uScriptAct_Delay_uScriptAct_Delay_399.Remaining( logic_uScriptAct_Delay_Duration_399, out logic_uScriptAct_Delay_TimeRemaining_399, logic_uScriptAct_Delay_SingleFrame_399);
         logic_uScriptAct_Delay_DrivenDelay_399 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_399 = logic_uScriptAct_Delay_uScriptAct_Delay_399.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_399 = logic_uScriptAct_Delay_uScriptAct_Delay_399.AfterDelay;
@@ -144,7 +144,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_DrivenDelay_399()
     {
-        logic_uScriptAct_Delay_DrivenDelay_399 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_399.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_399);
+        logic_uScriptAct_Delay_DrivenDelay_399 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_399.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_399);
         if (true == logic_uScriptAct_Delay_DrivenDelay_399)
         {
             bool logic_uScriptAct_Delay_AfterDelay_399 = logic_uScriptAct_Delay_uScriptAct_Delay_399.AfterDelay;
@@ -414,7 +414,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_Stop_430()
     {
         logic_uScriptAct_Delay_Duration_430 = (float)local_ModelUpdateDelay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_430.Stop( logic_uScriptAct_Delay_Duration_430, ref logic_uScriptAct_Delay_TimeRemaining_430, logic_uScriptAct_Delay_SingleFrame_430);
+        logic_uScriptAct_Delay_uScriptAct_Delay_430.Stop( logic_uScriptAct_Delay_Duration_430, out logic_uScriptAct_Delay_TimeRemaining_430, logic_uScriptAct_Delay_SingleFrame_430);
         logic_uScriptAct_Delay_DrivenDelay_430 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_430 = logic_uScriptAct_Delay_uScriptAct_Delay_430.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_430 = logic_uScriptAct_Delay_uScriptAct_Delay_430.AfterDelay;
@@ -427,7 +427,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_Remaining_430()
     {
         logic_uScriptAct_Delay_Duration_430 = (float)local_ModelUpdateDelay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_430.Remaining( logic_uScriptAct_Delay_Duration_430, ref logic_uScriptAct_Delay_TimeRemaining_430, logic_uScriptAct_Delay_SingleFrame_430);
+        logic_uScriptAct_Delay_uScriptAct_Delay_430.Remaining( logic_uScriptAct_Delay_Duration_430, out logic_uScriptAct_Delay_TimeRemaining_430, logic_uScriptAct_Delay_SingleFrame_430);
         logic_uScriptAct_Delay_DrivenDelay_430 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_430 = logic_uScriptAct_Delay_uScriptAct_Delay_430.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_430 = logic_uScriptAct_Delay_uScriptAct_Delay_430.AfterDelay;
@@ -441,7 +441,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     {
         // The duration is refreshed before each tick for the same reason as on start.
         logic_uScriptAct_Delay_Duration_430 = (float)local_ModelUpdateDelay_System_Single;
-        logic_uScriptAct_Delay_DrivenDelay_430 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_430.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_430);
+        logic_uScriptAct_Delay_DrivenDelay_430 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_430.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_430);
         if (true == logic_uScriptAct_Delay_DrivenDelay_430)
         {
             bool logic_uScriptAct_Delay_AfterDelay_430 = logic_uScriptAct_Delay_uScriptAct_Delay_430.AfterDelay;
@@ -600,7 +600,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_Stop_450()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_450.Stop( logic_uScriptAct_Delay_Duration_450, ref logic_uScriptAct_Delay_TimeRemaining_450, logic_uScriptAct_Delay_SingleFrame_450);
+        logic_uScriptAct_Delay_uScriptAct_Delay_450.Stop( logic_uScriptAct_Delay_Duration_450, out logic_uScriptAct_Delay_TimeRemaining_450, logic_uScriptAct_Delay_SingleFrame_450);
         logic_uScriptAct_Delay_DrivenDelay_450 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_450 = logic_uScriptAct_Delay_uScriptAct_Delay_450.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_450 = logic_uScriptAct_Delay_uScriptAct_Delay_450.AfterDelay;
@@ -616,7 +616,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_Remaining_450()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_450.Remaining( logic_uScriptAct_Delay_Duration_450, ref logic_uScriptAct_Delay_TimeRemaining_450, logic_uScriptAct_Delay_SingleFrame_450);
+        logic_uScriptAct_Delay_uScriptAct_Delay_450.Remaining( logic_uScriptAct_Delay_Duration_450, out logic_uScriptAct_Delay_TimeRemaining_450, logic_uScriptAct_Delay_SingleFrame_450);
         logic_uScriptAct_Delay_DrivenDelay_450 = (bool)true;
         bool logic_uScriptAct_Delay_Immediate_450 = logic_uScriptAct_Delay_uScriptAct_Delay_450.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_450 = logic_uScriptAct_Delay_uScriptAct_Delay_450.AfterDelay;
@@ -633,7 +633,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_DrivenDelay_450()
     {
         // On a tick both outputs are checked again, in the same order as on start.
-        logic_uScriptAct_Delay_DrivenDelay_450 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_450.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_450);
+        logic_uScriptAct_Delay_DrivenDelay_450 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_450.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_450);
         if (true == logic_uScriptAct_Delay_DrivenDelay_450)
         {
             bool logic_uScriptAct_Delay_Immediate_450 = logic_uScriptAct_Delay_uScriptAct_Delay_450.Immediate;

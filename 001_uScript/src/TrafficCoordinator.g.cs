@@ -361,7 +361,7 @@ public partial class TrafficCoordinator : uScriptLogic
     Relay_In_428()
     {
         logic_uScriptAct_GetComponentsVector2_InputVector2_428 = (UnityEngine.Vector2)local_SignalVec2_UnityEngine_Vector2;
-        logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_428.In( logic_uScriptAct_GetComponentsVector2_InputVector2_428, out logic_uScriptAct_GetComponentsVector2_X_428, out logic_uScriptAct_GetComponentsVector2_Y_428 );
+        logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_428.In( logic_uScriptAct_GetComponentsVector2_InputVector2_428, ref logic_uScriptAct_GetComponentsVector2_X_428, ref logic_uScriptAct_GetComponentsVector2_Y_428 );
         local_SpawnOffsetMin_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector2_X_428;
         local_SpawnOffsetMax_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector2_Y_428;
     }
