@@ -607,7 +607,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     {
         logic_uScriptAct_SetVector2_Value_19 = local_106_UnityEngine_Vector2;
         {
-            logic_uScriptAct_SetVector2_uScriptAct_SetVector2_19.In(logic_uScriptAct_SetVector2_Value_19, out logic_uScriptAct_SetVector2_TargetVector2_19);
+            logic_uScriptAct_SetVector2_uScriptAct_SetVector2_19.In(logic_uScriptAct_SetVector2_Value_19, ref logic_uScriptAct_SetVector2_TargetVector2_19);
         }
         local_DragStart1_UnityEngine_Vector2 = logic_uScriptAct_SetVector2_TargetVector2_19;
         local_DragCurr1_UnityEngine_Vector2 = logic_uScriptAct_SetVector2_TargetVector2_19;
@@ -628,7 +628,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     {
         logic_uScriptAct_GetComponentsVector2_InputVector2_24 = local_Delta_UnityEngine_Vector2;
         {
-            logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_24.In(logic_uScriptAct_GetComponentsVector2_InputVector2_24, out logic_uScriptAct_GetComponentsVector2_X_24, out logic_uScriptAct_GetComponentsVector2_Y_24);
+            logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_24.In(logic_uScriptAct_GetComponentsVector2_InputVector2_24, ref logic_uScriptAct_GetComponentsVector2_X_24, ref logic_uScriptAct_GetComponentsVector2_Y_24);
         }
         local_X_System_Single = logic_uScriptAct_GetComponentsVector2_X_24;
         local_Y_System_Single = logic_uScriptAct_GetComponentsVector2_Y_24;

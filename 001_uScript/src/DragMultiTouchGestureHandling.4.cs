@@ -7,7 +7,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_27()
     {
-        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_27.In(ref logic_uScriptAct_NGUI_Get_InputObjects_hoverObject_27, ref logic_uScriptAct_NGUI_Get_InputObjects_selectionObject_27, ref logic_uScriptAct_NGUI_Get_InputObjects_touchObject_27);
+        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_27.In(out logic_uScriptAct_NGUI_Get_InputObjects_hoverObject_27, out logic_uScriptAct_NGUI_Get_InputObjects_selectionObject_27, out logic_uScriptAct_NGUI_Get_InputObjects_touchObject_27);
         local_InputObj_UnityEngine_GameObject = logic_uScriptAct_NGUI_Get_InputObjects_touchObject_27;
         {
             // The previous-object copy is updated when the object changes, or on every call while
@@ -32,7 +32,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     {
         logic_uScriptAct_SetComponentsVector2_X_28 = local_XScaled_System_Single;
         logic_uScriptAct_SetComponentsVector2_Y_28 = local_YScaled_System_Single;
-        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_28.In(logic_uScriptAct_SetComponentsVector2_X_28, logic_uScriptAct_SetComponentsVector2_Y_28, ref logic_uScriptAct_SetComponentsVector2_OutputVector2_28);
+        logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_28.In(logic_uScriptAct_SetComponentsVector2_X_28, logic_uScriptAct_SetComponentsVector2_Y_28, out logic_uScriptAct_SetComponentsVector2_OutputVector2_28);
         // Relay_In_3 always runs before the count equality test, whether or not that test passes.
         local_Delta_UnityEngine_Vector2 = logic_uScriptAct_SetComponentsVector2_OutputVector2_28;
         bool test_0 = logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_28.Out;
@@ -64,7 +64,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_30()
     {
-        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_30.In(ref logic_uScriptAct_GetInputTouchCount_touchCount_30);
+        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_30.In(out logic_uScriptAct_GetInputTouchCount_touchCount_30);
         local_TouchCount_System_Int32 = logic_uScriptAct_GetInputTouchCount_touchCount_30;
         bool test_0 = logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_30.Out;
         if (test_0 == true)
@@ -112,7 +112,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_36()
     {
-        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_36.In(ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_36, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_36, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_36, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_36);
+        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_36.In(out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_36, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_36, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_36, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_36);
         local_52_UnityEngine_Vector2 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_36;
         bool test_0 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_36.Out;
         if (test_0 == true)
@@ -202,7 +202,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_53()
     {
         logic_uScriptAct_InvertFloat_Target_53 = local_X_System_Single;
-        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_53.In(logic_uScriptAct_InvertFloat_Target_53, ref logic_uScriptAct_InvertFloat_Value_53);
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_53.In(logic_uScriptAct_InvertFloat_Target_53, out logic_uScriptAct_InvertFloat_Value_53);
         local_X_System_Single = logic_uScriptAct_InvertFloat_Value_53;
         bool test_0 = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_53.Out;
         if (test_0 == true)
@@ -218,7 +218,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_54()
     {
         logic_uScriptAct_NGUI_AdjustPixelValueByDPI_pixelValue_54 = local_X_System_Single;
-        logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_54.In(logic_uScriptAct_NGUI_AdjustPixelValueByDPI_pixelValue_54, ref logic_uScriptAct_NGUI_AdjustPixelValueByDPI_adjustedValue_54);
+        logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_54.In(logic_uScriptAct_NGUI_AdjustPixelValueByDPI_pixelValue_54, out logic_uScriptAct_NGUI_AdjustPixelValueByDPI_adjustedValue_54);
         local_X_System_Single = logic_uScriptAct_NGUI_AdjustPixelValueByDPI_adjustedValue_54;
         bool test_0 = logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_54.Out;
         if (test_0 == true)
@@ -233,7 +233,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_55()
     {
-        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_55.In(ref logic_uScriptAct_GetInputTouchCount_touchCount_55);
+        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_55.In(out logic_uScriptAct_GetInputTouchCount_touchCount_55);
         local_TouchCount_System_Int32 = logic_uScriptAct_GetInputTouchCount_touchCount_55;
         bool test_0 = logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_55.Out;
         if (test_0 == true)
@@ -245,7 +245,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_57()
     {
         logic_uScriptAct_InvertFloat_Target_57 = local_Y_System_Single;
-        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_57.In(logic_uScriptAct_InvertFloat_Target_57, ref logic_uScriptAct_InvertFloat_Value_57);
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_57.In(logic_uScriptAct_InvertFloat_Target_57, out logic_uScriptAct_InvertFloat_Value_57);
         local_Y_System_Single = logic_uScriptAct_InvertFloat_Value_57;
         bool test_0 = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_57.Out;
         if (test_0 == true)
@@ -482,7 +482,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     {
         logic_uScriptAct_AddTwoVector2s_A_76 = local_Delta_UnityEngine_Vector2;
         logic_uScriptAct_AddTwoVector2s_B_76 = local_Offset_UnityEngine_Vector2;
-        logic_uScriptAct_AddTwoVector2s_uScriptAct_AddTwoVector2s_76.In(logic_uScriptAct_AddTwoVector2s_A_76, logic_uScriptAct_AddTwoVector2s_B_76, ref logic_uScriptAct_AddTwoVector2s_Result_76);
+        logic_uScriptAct_AddTwoVector2s_uScriptAct_AddTwoVector2s_76.In(logic_uScriptAct_AddTwoVector2s_A_76, logic_uScriptAct_AddTwoVector2s_B_76, out logic_uScriptAct_AddTwoVector2s_Result_76);
         local_Offset_UnityEngine_Vector2 = logic_uScriptAct_AddTwoVector2s_Result_76;
         bool test_0 = logic_uScriptAct_AddTwoVector2s_uScriptAct_AddTwoVector2s_76.Out;
         if (test_0 == true)
@@ -532,7 +532,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_86()
     {
         logic_uScriptAct_AddTwoInts_B_86 = local_TouchId_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_86.In(logic_uScriptAct_AddTwoInts_A_86, logic_uScriptAct_AddTwoInts_B_86, ref logic_uScriptAct_AddTwoInts_IntResult_86);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_86.In(logic_uScriptAct_AddTwoInts_A_86, logic_uScriptAct_AddTwoInts_B_86, out logic_uScriptAct_AddTwoInts_IntResult_86);
         local_TouchId_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_86;
         bool test_0 = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_86.Out;
         if (test_0 == true)
@@ -548,7 +548,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_87()
     {
         logic_uScriptAct_AddTwoInts_B_87 = local_TouchId_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_87.In(logic_uScriptAct_AddTwoInts_A_87, logic_uScriptAct_AddTwoInts_B_87, ref logic_uScriptAct_AddTwoInts_IntResult_87);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_87.In(logic_uScriptAct_AddTwoInts_A_87, logic_uScriptAct_AddTwoInts_B_87, out logic_uScriptAct_AddTwoInts_IntResult_87);
         local_TouchId_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_87;
         bool test_0 = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_87.Out;
         if (test_0 == true)
@@ -664,7 +664,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
 
     private void Relay_In_102()
     {
-        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_102.In(ref logic_uScriptAct_GetInputTouchCount_touchCount_102);
+        logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_102.In(out logic_uScriptAct_GetInputTouchCount_touchCount_102);
         local_TouchCount_System_Int32 = logic_uScriptAct_GetInputTouchCount_touchCount_102;
         bool test_0 = logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_102.Out;
         if (test_0 == true)
@@ -712,7 +712,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_115()
     {
-        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.In(ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_115, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_115, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_115, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_115);
+        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.In(out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_115, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_115, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_115, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_115);
         local_106_UnityEngine_Vector2 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_115;
         bool test_0 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.Out;
         if (test_0 == true)
@@ -727,7 +727,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_In_118()
     {
-        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_118.In(ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_118, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_118, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_118, ref logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_118);
+        logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_118.In(out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_position_118, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_frameDelta_118, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_totalDelta_118, out logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_118);
         local_TouchId_System_Int32 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_touchId_118;
         bool test_0 = logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_118.Out;
         if (test_0 == true)
@@ -741,7 +741,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     /// </summary>
     private void Relay_True_122()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_122.True(ref logic_uScriptAct_SetBool_Target_122);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_122.True(out logic_uScriptAct_SetBool_Target_122);
         local_ValidTouch2_System_Boolean = logic_uScriptAct_SetBool_Target_122;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_122.SetFalse;
         if (test_0 == true)
@@ -752,7 +752,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
 
     private void Relay_False_122()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_122.False(ref logic_uScriptAct_SetBool_Target_122);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_122.False(out logic_uScriptAct_SetBool_Target_122);
         local_ValidTouch2_System_Boolean = logic_uScriptAct_SetBool_Target_122;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_122.SetFalse;
         if (test_0 == true)
@@ -804,7 +804,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
 
     private void Relay_True_133()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_133.True(ref logic_uScriptAct_SetBool_Target_133);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_133.True(out logic_uScriptAct_SetBool_Target_133);
         local_ValidInputObj_System_Boolean = logic_uScriptAct_SetBool_Target_133;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_133.Out;
         if (test_0 == true)

@@ -5,7 +5,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
 {
     private void Relay_False_133()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_133.False( ref logic_uScriptAct_SetBool_Target_133);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_133.False( out logic_uScriptAct_SetBool_Target_133);
         // ValidInputObj is cleared before Relay_In_139 reads the current touch id.
         local_ValidInputObj_System_Boolean = logic_uScriptAct_SetBool_Target_133;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_133.Out;
@@ -30,7 +30,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_136()
     {
         this.logic_uScriptAct_SetVector2_Value_136 = (UnityEngine.Vector2)local_52_UnityEngine_Vector2;
-        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_136.In( logic_uScriptAct_SetVector2_Value_136 , out logic_uScriptAct_SetVector2_TargetVector2_136);
+        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_136.In( logic_uScriptAct_SetVector2_Value_136 , ref logic_uScriptAct_SetVector2_TargetVector2_136);
         // Start, current and previous for touch 2 take the same value at once, so the drag begins
         // with no displacement between them.
         local_DragStart2_UnityEngine_Vector2 = logic_uScriptAct_SetVector2_TargetVector2_136;
@@ -60,7 +60,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_True_138()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.True( ref logic_uScriptAct_SetBool_Target_138);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.True( out logic_uScriptAct_SetBool_Target_138);
         local_ValidTouch1_System_Boolean = logic_uScriptAct_SetBool_Target_138;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.SetFalse;
         if ( true == test )
@@ -70,7 +70,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_138()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.False( ref logic_uScriptAct_SetBool_Target_138);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.False( out logic_uScriptAct_SetBool_Target_138);
         local_ValidTouch1_System_Boolean = logic_uScriptAct_SetBool_Target_138;
         // The path goes on to the touch 2 check only through the SetFalse output, whichever value
         // was stored.
@@ -96,7 +96,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_True_145()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.True( ref logic_uScriptAct_SetBool_Target_145);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.True( out logic_uScriptAct_SetBool_Target_145);
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_145;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.Out;
         bool test1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.SetFalse;
@@ -113,7 +113,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_145()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.False( ref logic_uScriptAct_SetBool_Target_145);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.False( out logic_uScriptAct_SetBool_Target_145);
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_145;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.Out;
         bool test1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.SetFalse;
@@ -129,7 +129,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_146()
     {
         this.logic_uScriptAct_SetVector2_Value_146 = (UnityEngine.Vector2)local_Offset_UnityEngine_Vector2;
-        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_146.In( logic_uScriptAct_SetVector2_Value_146 , out logic_uScriptAct_SetVector2_TargetVector2_146);
+        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_146.In( logic_uScriptAct_SetVector2_Value_146 , ref logic_uScriptAct_SetVector2_TargetVector2_146);
         // external_162 is the Drag handed to every event. Copying it after the clamp means
         // listeners on this path get the clamped offset.
         external_162 = logic_uScriptAct_SetVector2_TargetVector2_146;
@@ -193,7 +193,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
         // Reset order: the offset and the reported Drag change first, then the timer in
         // Relay_In_221, then the flags in Relay_False_183. Reset_Done is raised last, so listeners
         // see values that are already reset.
-        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_163.In( logic_uScriptAct_SetVector2_Value_163 , out logic_uScriptAct_SetVector2_TargetVector2_163);
+        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_163.In( logic_uScriptAct_SetVector2_Value_163 , ref logic_uScriptAct_SetVector2_TargetVector2_163);
         external_162 = logic_uScriptAct_SetVector2_TargetVector2_163;
         local_Offset_UnityEngine_Vector2 = logic_uScriptAct_SetVector2_TargetVector2_163;
         bool test = this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_163.Out;
@@ -247,7 +247,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_In_172()
     {
         this.logic_uScriptAct_SetVector2_Value_172 = (UnityEngine.Vector2)local_Offset_UnityEngine_Vector2;
-        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_172.In( logic_uScriptAct_SetVector2_Value_172 , out logic_uScriptAct_SetVector2_TargetVector2_172);
+        this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_172.In( logic_uScriptAct_SetVector2_Value_172 , ref logic_uScriptAct_SetVector2_TargetVector2_172);
         external_162 = logic_uScriptAct_SetVector2_TargetVector2_172;
         bool test = this.logic_uScriptAct_SetVector2_uScriptAct_SetVector2_172.Out;
         if ( true == test )
@@ -300,7 +300,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     {
         // A single node drives three flags here: the reported Gesture_Active (external_184),
         // Gesture and GestureHasBeenValid always end up with the same value.
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_183.True( ref logic_uScriptAct_SetBool_Target_183);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_183.True( out logic_uScriptAct_SetBool_Target_183);
         external_184 = logic_uScriptAct_SetBool_Target_183;
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_183;
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_183;
@@ -312,7 +312,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_183()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_183.False( ref logic_uScriptAct_SetBool_Target_183);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_183.False( out logic_uScriptAct_SetBool_Target_183);
         external_184 = logic_uScriptAct_SetBool_Target_183;
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_183;
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_183;
@@ -340,7 +340,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_True_187()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_187.True( ref logic_uScriptAct_SetBool_Target_187);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_187.True( out logic_uScriptAct_SetBool_Target_187);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_187;
         // Only the SetTrue output leads on to Relay_In_84. Otherwise this stores the flag and
         // stops.
@@ -352,7 +352,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_187()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_187.False( ref logic_uScriptAct_SetBool_Target_187);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_187.False( out logic_uScriptAct_SetBool_Target_187);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_187;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_187.SetTrue;
         if ( true == test )
@@ -363,12 +363,12 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     private void Relay_True_189()
     {
         // No output is followed, so this call only stores GestureHasBeenValid.
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True( ref logic_uScriptAct_SetBool_Target_189);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True( out logic_uScriptAct_SetBool_Target_189);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_189;
     }
     private void Relay_False_189()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_189.False( ref logic_uScriptAct_SetBool_Target_189);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_189.False( out logic_uScriptAct_SetBool_Target_189);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_189;
     }
     private void Relay_In_191()
@@ -434,17 +434,17 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_True_201()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_201.True( ref logic_uScriptAct_SetBool_Target_201);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_201.True( out logic_uScriptAct_SetBool_Target_201);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_201;
     }
     private void Relay_False_201()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_201.False( ref logic_uScriptAct_SetBool_Target_201);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_201.False( out logic_uScriptAct_SetBool_Target_201);
         local_GestureHasBeenValid_System_Boolean = logic_uScriptAct_SetBool_Target_201;
     }
     private void Relay_True_202()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_202.True( ref logic_uScriptAct_SetBool_Target_202);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_202.True( out logic_uScriptAct_SetBool_Target_202);
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_202;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_202.SetFalse;
         if ( true == test )
@@ -454,7 +454,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_202()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_202.False( ref logic_uScriptAct_SetBool_Target_202);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_202.False( out logic_uScriptAct_SetBool_Target_202);
         local_Gesture_System_Boolean = logic_uScriptAct_SetBool_Target_202;
         // When SetFalse fires, clearing Gesture also clears GestureHasBeenValid through
         // Relay_False_201.
@@ -611,7 +611,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_True_232()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.True( ref logic_uScriptAct_SetBool_Target_232);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.True( out logic_uScriptAct_SetBool_Target_232);
         // external_262 is reported as Gesture_Valid in every event. SetTrue marks the gesture as
         // having been valid, and SetFalse goes to the input source check in Relay_In_234.
         external_262 = logic_uScriptAct_SetBool_Target_232;
@@ -628,7 +628,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_False_232()
     {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.False( ref logic_uScriptAct_SetBool_Target_232);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.False( out logic_uScriptAct_SetBool_Target_232);
         external_262 = logic_uScriptAct_SetBool_Target_232;
         bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.SetTrue;
         bool test1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.SetFalse;
