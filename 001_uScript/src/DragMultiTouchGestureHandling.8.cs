@@ -1,7 +1,10 @@
 using UnityEngine;
 
 // Relays of nodes 245-278, rebuilt in the generated pattern from their callers (.3.cs, .5.cs) and the
-// node instances and presets declared in DragMultiTouchGestureHandling.cs.
+// node instances and presets declared in DragMultiTouchGestureHandling.cs. Gate wiring is inferred: Output1 of the
+// touch gate (272) and of the axis gate (274) starts the accumulation (Relay_Initiate_29, whose callers are lost);
+// Output2 reports the drag - on the touch path only once the gesture has been valid (Relay_In_191), on the axis
+// path at once (Relay_Connection_159). Gate 273 (Input Axis off) and Connection_278 lead nowhere recoverable.
 public partial class DragMultiTouchGestureHandling : uScriptLogic
 {
     private void Relay_In_245()
@@ -48,6 +51,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_Output2_272()
     {
+        Relay_In_191();
     }
     private void Relay_Output3_272()
     {
@@ -75,6 +79,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_Output2_274()
     {
+        Relay_Connection_159();
     }
     private void Relay_Output3_274()
     {
