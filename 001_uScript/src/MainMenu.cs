@@ -13,13 +13,22 @@ public partial class MainMenu : uScriptLogic
     /// Fields of this partial class hold the graph's scene objects, saved settings and per-node
     /// values. The number that ends a field name groups the fields of one node, so fields sharing a
     /// suffix must be changed together.
+    /// Every owner_Connection_* field is filled from this object, so the graph's own start-up,
+    /// update, key, signal, custom-event and saved-setting handlers all hang off it. While it is
+    /// null, none of those hooks can be attached.
     /// </summary>
     private GameObject parentGameObject = null;
     private uScript_GUI thisScriptsOnGuiListener = null;
     /// <summary>
     /// Starts false, so the object begins with no event registration recorded.
+    /// While this is false, every block in the two hook methods runs even when the watched object
+    /// has not changed. That is how the first pass attaches everything.
     /// </summary>
     private bool m_RegisteredForEvents = false;
+    /// <summary>
+    /// Each public object is paired with a *_previous field holding the object last seen. A
+    /// difference between the two is how a reassignment in the inspector or from code is noticed.
+    /// </summary>
     public GameObject CountDown;
     /// <summary>
     /// Every public scene object is paired with a serialized private _previous field of the same
@@ -119,6 +128,10 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     [SerializeField]
     private GameObject owner_Connection_8 = null;
+    /// <summary>
+    /// These fields cache parentGameObject for each graph node that listens on the graph's own
+    /// object. A non-null value means the owner has already been bound.
+    /// </summary>
     [SerializeField]
     private GameObject owner_Connection_20 = null;
     [SerializeField]
