@@ -4,7 +4,7 @@ using UnityEngine;
 public partial class TimeManagement : uScriptLogic {
     private void Relay_In_102() {
         logic_uScriptAct_CreateGameObject_Name_102 = local_106_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_102.In(logic_uScriptAct_CreateGameObject_Name_102, logic_uScriptAct_CreateGameObject_Location_102, ref logic_uScriptAct_CreateGameObject_newGameObject_102);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_102.In(logic_uScriptAct_CreateGameObject_Name_102, logic_uScriptAct_CreateGameObject_Location_102, out logic_uScriptAct_CreateGameObject_newGameObject_102);
         local_UpdateIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_102;
         // Handlers are rewired only when the iterator object changed or events were never
         // registered. Rewiring otherwise would add the same handlers again, and they would fire
@@ -543,7 +543,7 @@ public partial class TimeManagement : uScriptLogic {
         System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
         list.AddRange(local_ScaleQueue_System_SingleArray);
         logic_uScriptAct_ModifyListFloat_FloatList_204 = list.ToArray();
-        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.AddToList(logic_uScriptAct_ModifyListFloat_Target_204, out logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
+        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.AddToList(logic_uScriptAct_ModifyListFloat_Target_204, ref logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
         local_ScaleQueue_System_SingleArray = logic_uScriptAct_ModifyListFloat_FloatList_204;
         local_ScaleQueueSize_System_Int32 = logic_uScriptAct_ModifyListFloat_ListCount_204;
         bool bool_Out_207 = logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.Out;
@@ -556,7 +556,7 @@ public partial class TimeManagement : uScriptLogic {
         System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
         list.AddRange(local_ScaleQueue_System_SingleArray);
         logic_uScriptAct_ModifyListFloat_FloatList_204 = list.ToArray();
-        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.RemoveFromList(logic_uScriptAct_ModifyListFloat_Target_204, out logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
+        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.RemoveFromList(logic_uScriptAct_ModifyListFloat_Target_204, ref logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
         local_ScaleQueue_System_SingleArray = logic_uScriptAct_ModifyListFloat_FloatList_204;
         local_ScaleQueueSize_System_Int32 = logic_uScriptAct_ModifyListFloat_ListCount_204;
         bool bool_Out_208 = logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.Out;
@@ -569,7 +569,7 @@ public partial class TimeManagement : uScriptLogic {
         System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
         list.AddRange(local_ScaleQueue_System_SingleArray);
         logic_uScriptAct_ModifyListFloat_FloatList_204 = list.ToArray();
-        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.EmptyList(logic_uScriptAct_ModifyListFloat_Target_204, out logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
+        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.EmptyList(logic_uScriptAct_ModifyListFloat_Target_204, ref logic_uScriptAct_ModifyListFloat_FloatList_204, out logic_uScriptAct_ModifyListFloat_ListCount_204);
         local_ScaleQueue_System_SingleArray = logic_uScriptAct_ModifyListFloat_FloatList_204;
         local_ScaleQueueSize_System_Int32 = logic_uScriptAct_ModifyListFloat_ListCount_204;
         bool bool_Out_459 = logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_204.Out;
@@ -582,7 +582,7 @@ public partial class TimeManagement : uScriptLogic {
         System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
         list.AddRange(local_ScaleTimeQueue_System_SingleArray);
         logic_uScriptAct_ModifyListFloat_FloatList_207 = list.ToArray();
-        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_207.AddToList(logic_uScriptAct_ModifyListFloat_Target_207, out logic_uScriptAct_ModifyListFloat_FloatList_207, out logic_uScriptAct_ModifyListFloat_ListCount_207);
+        logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_207.AddToList(logic_uScriptAct_ModifyListFloat_Target_207, ref logic_uScriptAct_ModifyListFloat_FloatList_207, out logic_uScriptAct_ModifyListFloat_ListCount_207);
         local_ScaleTimeQueue_System_SingleArray = logic_uScriptAct_ModifyListFloat_FloatList_207;
         bool bool_Out_211 = logic_uScriptAct_ModifyListFloat_uScriptAct_ModifyListFloat_207.Out;
         if (bool_Out_211 == true) {

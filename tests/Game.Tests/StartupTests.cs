@@ -328,4 +328,22 @@ public class StartupTests
         Assert.Equal(new[] { "EarnCoinsDone:<none>" }, ads);
         Assert.False(summary.EarnCoins.activeSelf);
     }
+
+    [Fact]
+    public void TimeManagementStopsTimeOnPauseAndRestoresItOnUnPause()
+    {
+        Fresh();
+        GameObject manager = new GameObject("Time Manager");
+        manager.AddComponent<TimeManagement_Component>();
+        EngineLoop.Run(2);
+        Assert.Equal(1f, Time.timeScale);
+
+        Signal(manager, "Pause");
+        EngineLoop.Run(1);
+        Assert.Equal(0f, Time.timeScale);
+
+        Signal(manager, "UnPause");
+        EngineLoop.Run(1);
+        Assert.Equal(1f, Time.timeScale);
+    }
 }
