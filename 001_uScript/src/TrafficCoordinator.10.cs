@@ -362,7 +362,7 @@ public partial class TrafficCoordinator : uScriptLogic
 			index += array.Length;
 		}
 		// Modify Item(s) in List (GameObject)
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.AddToList( logic_uScriptAct_ModifyListGameObject_Target_175, out logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.AddToList( logic_uScriptAct_ModifyListGameObject_Target_175, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
 		local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_175;
 		local_CurrentActive_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_175;
 	}
@@ -385,7 +385,7 @@ public partial class TrafficCoordinator : uScriptLogic
 			index += array.Length;
 		}
 		// Modify Item(s) in List (GameObject)
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_175, out logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_175, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
 		local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_175;
 		local_CurrentActive_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_175;
 	}
@@ -407,7 +407,7 @@ public partial class TrafficCoordinator : uScriptLogic
 			index += array.Length;
 		}
 		// Modify Item(s) in List (GameObject)
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_175, out logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_175, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_175, out logic_uScriptAct_ModifyListGameObject_ListCount_175 );
 		local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_175;
 		local_CurrentActive_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_175;
 	}
