@@ -4,9 +4,6 @@ using UnityEngine.Networking;
 using UnityEngine.Serialization;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Retry Handler", "")]
 public partial class RetryHandler : uScriptLogic
 {
    /// <summary>
