@@ -186,4 +186,32 @@ public class TrafficTests
         Assert.Equal(new object[] { true, true }, activated.ToArray());
         Assert.All(distances, d => Assert.InRange((float)d, 50f, 60f));
     }
+
+    [Fact]
+    public void TrafficChangesLaneAwayFromANeighbour()
+    {
+        Start();
+        GameObject car = new GameObject("Car");
+        TrafficObjectAvoidance_Component avoidance = car.AddComponent<TrafficObjectAvoidance_Component>();
+        avoidance.Owner = car;
+        avoidance.LaneChangeProbability = 1;
+        List<object> lanes = Heard(car, "ChangeLaneIndex");
+        GameObject ahead = new GameObject("Ahead");
+        ahead.transform.position = new Vector3(0, 0, 10);
+        GameObject left = new GameObject("Left");
+        left.transform.position = new Vector3(-3, 0, 2);
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneCount", 5);
+        new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneIndex", 0);
+        new uScriptAct_SendSignalVector3().SendSignal(car, "SetLaneOffset", new Vector3(3, 0, 0));
+        // The cars ahead and on the left report themselves in proximity, as their own scans do.
+        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", ahead);
+        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", left);
+        EngineLoop.Run(60);
+
+        // Held up by the car ahead it changes lane; with the left lane taken it goes right (+1), where
+        // with both sides free the seeded coin would send it to -1.
+        Assert.NotEmpty(lanes);
+        Assert.Equal(1, lanes[0]);
+    }
 }
