@@ -437,7 +437,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_In_604()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_604.In( logic_uScriptAct_Delay_Duration_604, ref logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_604.In( logic_uScriptAct_Delay_Duration_604, out logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
         // Entering through In, Stop or Remaining sets DrivenDelay to true, so
         // Relay_DrivenDelay_604 keeps advancing the timer afterwards.
         logic_uScriptAct_Delay_DrivenDelay_604 = true;
@@ -450,7 +450,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_Stop_604()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_604.Stop( logic_uScriptAct_Delay_Duration_604, ref logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_604.Stop( logic_uScriptAct_Delay_Duration_604, out logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
         logic_uScriptAct_Delay_DrivenDelay_604 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_604.AfterDelay == true)
         {
@@ -461,7 +461,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_Remaining_604()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_604.Remaining( logic_uScriptAct_Delay_Duration_604, ref logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_604.Remaining( logic_uScriptAct_Delay_Duration_604, out logic_uScriptAct_Delay_TimeRemaining_604, logic_uScriptAct_Delay_SingleFrame_604 );
         logic_uScriptAct_Delay_DrivenDelay_604 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_604.AfterDelay == true)
         {
@@ -472,7 +472,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     
     private void Relay_DrivenDelay_604()
     {
-        logic_uScriptAct_Delay_DrivenDelay_604 = logic_uScriptAct_Delay_uScriptAct_Delay_604.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_604 );
+        logic_uScriptAct_Delay_DrivenDelay_604 = logic_uScriptAct_Delay_uScriptAct_Delay_604.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_604 );
         // Relay_In_610 fires only while the delay is still driven and the node reports AfterDelay.
         if (logic_uScriptAct_Delay_DrivenDelay_604 == true && logic_uScriptAct_Delay_uScriptAct_Delay_604.AfterDelay == true)
         {

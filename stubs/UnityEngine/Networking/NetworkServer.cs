@@ -9,7 +9,7 @@ namespace UnityEngine.Networking
     public static class NetworkServer
     {
         static readonly List<NetworkConnection> s_Connections = new List<NetworkConnection>();
-        static readonly Dictionary<short, NetworkMessageDelegate> s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
+        static Dictionary<short, NetworkMessageDelegate> s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
         static readonly Dictionary<NetworkInstanceId, NetworkIdentity> s_Objects = new Dictionary<NetworkInstanceId, NetworkIdentity>();
         static uint s_NextNetId = 1;
         static int s_NextConnectionId = 1;
@@ -104,6 +104,16 @@ namespace UnityEngine.Networking
         {
             NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
             if (identity == null) return;
+            UnSpawn(obj);
+            identity.NetworkDestroy();
+            Object.Destroy(obj);
+        }
+
+        /// <summary>Removes the object from every client; the server's object stays, as pooled objects do.</summary>
+        public static void UnSpawn(GameObject obj)
+        {
+            NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
+            if (identity == null) return;
             s_Objects.Remove(identity.netId);
             foreach (NetworkConnection conn in s_Connections.ToArray())
             {
@@ -112,15 +122,13 @@ namespace UnityEngine.Networking
                 if (client != null && client.m_Local) client.m_Objects.Remove(identity.netId);
                 else conn.Send(MsgType.ObjectDestroy, new NetworkClient.IdMessage { netId = identity.netId });
             }
-            identity.NetworkDestroy();
-            Object.Destroy(obj);
         }
 
         public static void Shutdown()
         {
             foreach (NetworkConnection conn in s_Connections.ToArray()) conn.Disconnect();
             s_Connections.Clear();
-            s_Handlers.Clear();
+            s_Handlers = new Dictionary<short, NetworkMessageDelegate>();
             s_Objects.Clear();
             active = false;
             listenPort = 0;

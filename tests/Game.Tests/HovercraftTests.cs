@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class HovercraftTests
+{
+    static void Start()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hover-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+    }
+
+    // GameplayInputRecording writes key, press and time; GameplayInputPlayback gives them back in time order,
+    // each only once the run time has reached it.
+    [Fact]
+    public void RecordedInputIsPlayedBackInTimeOrder()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        var recording = new GameplayInputRecording();
+        recording.SetParent(craft);
+        object stream = null;
+        recording.Record_Done += (o, e) => stream = e.Recording;
+        recording.Write_Done += (o, e) => stream = e.Recording;
+        recording.Record_Input(1, true, 0.5f);
+        recording.Record_Input(1, false, 1.0f);
+        recording.Record_Input(2, true, 1.5f);
+        recording.Write_Recording(0, false, 2f);
+
+        var playback = new GameplayInputPlayback();
+        playback.SetParent(craft);
+        playback.Awake();
+        var played = new List<string>();
+        playback.Process_Input += (o, e) => played.Add(e.Key_Code + ":" + e.Pressed);
+        playback.Reset(stream, 0f);
+        playback.Read_Input(stream, 1.2f);
+        Assert.Equal(new[] { "1:True", "1:False" }, played);
+        playback.Read_Input(stream, 3f);
+        Assert.Equal(new[] { "1:True", "1:False", "2:True" }, played);
+    }
+
+    // MultiNodeHovering: once HoverStart arrives, each force node over a platform pushes the craft up
+    // (NodeHovering), against the gravity the graph adds itself; without it the craft only falls.
+    [Fact]
+    public void HoverNodesLiftTheCraftOverAPlatform()
+    {
+        Start();
+        GameObject ground = new GameObject("Ground");
+        ground.layer = 8;
+        ground.AddComponent<BoxCollider>().size = new Vector3(50f, 1f, 50f);
+        ground.transform.position = new Vector3(0f, -0.5f, 0f);
+        GameObject craft = new GameObject("Craft");
+        craft.transform.position = new Vector3(0f, 1.5f, 0f);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        GameObject left = new GameObject("NodeL"), right = new GameObject("NodeR");
+        left.transform.SetParent(craft.transform);
+        left.transform.localPosition = new Vector3(-1f, 0f, 0f);
+        right.transform.SetParent(craft.transform);
+        right.transform.localPosition = new Vector3(1f, 0f, 0f);
+        craft.SetActive(false);
+        var hovering = craft.AddComponent<MultiNodeHovering_Component>();
+        hovering.ForceNodes = new[] { left, right };
+        hovering.PlatformLayers = 1 << 8;
+        hovering.GameplayEventRoot = new GameObject("GameplayEvents");
+        craft.SetActive(true);
+
+        EngineLoop.Run(5);
+        Assert.True(body.velocity.y < 0f);
+        new uScriptAct_SendSignalFloat().SendSignal(craft, "ModelHeightOffset", 0.5f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(10);
+        Assert.True(body.velocity.y > 0f);
+        Assert.True(craft.transform.position.y > 1.5f);
+    }
+
+    // HoverCraft start-up: its iterator objects are created and parented to the craft.
+    [Fact]
+    public void CraftStartCreatesItsIterators()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<Rigidbody>();
+        craft.AddComponent<HoverCraft_Component>();
+        EngineLoop.Run(2);
+        foreach (string name in new[] { "VoxelRegisterIterator", "VoxelAdjacentIterator", "CenterOfMassIterator", "CoreInitIterator", "CoreDisableIterator" })
+        {
+            GameObject iterator = GameObject.Find(name);
+            Assert.NotNull(iterator);
+            Assert.Same(craft.transform, iterator.transform.parent);
+        }
+    }
+
+    // ForceControlHovering: with input enabled, the steering axis pushes the craft sideways by its handling force,
+    // ramped in over the launch delay after HoverStart.
+    [Fact]
+    public void SteeringAxisPushesTheCraftSideways()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        craft.AddComponent<ForceControlHovering_Component>();
+        EngineLoop.Run(3);
+        new uScriptAct_SetPersistentDataBool().In("InputEnabled", "", PersistentData.DataType.Shared, true);
+        new uScriptAct_SetPersistentDataFloat().In("Handling0", "Upgrades", PersistentData.DataType.Shared, 40f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        new uScriptAct_SendSignalQuaternion().SendSignal(craft, "TrackOrientation", Quaternion.identity);
+        Input.SetAxis("Horizontal", -1f);
+        EngineLoop.Run(60);
+        Assert.True(body.velocity.x < -1f);
+        Assert.Equal(0f, body.velocity.z);
+    }
+
+    // HoverCraft model load: while the saved bool ModelLoadInProgress is true the craft is reset and held kinematic.
+    [Fact]
+    public void ModelLoadInProgressHoldsTheCraft()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        craft.AddComponent<HoverCraft_Component>();
+        EngineLoop.Run(3);
+        Assert.False(body.isKinematic);
+        new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, true);
+        EngineLoop.Run(2);
+        Assert.True(body.isKinematic);
+    }
+}
