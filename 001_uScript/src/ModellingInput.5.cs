@@ -97,7 +97,7 @@ public partial class ModellingInput : uScriptLogic
     void Relay_In_176()
     {
         logic_uScriptAct_GetComponentsVector2_InputVector2_176 = local_PanOffset_UnityEngine_Vector2;
-        logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_176.In(logic_uScriptAct_GetComponentsVector2_InputVector2_176, out logic_uScriptAct_GetComponentsVector2_X_176, out logic_uScriptAct_GetComponentsVector2_Y_176);
+        logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_176.In(logic_uScriptAct_GetComponentsVector2_InputVector2_176, ref logic_uScriptAct_GetComponentsVector2_X_176, ref logic_uScriptAct_GetComponentsVector2_Y_176);
         local_PanX_System_Single = logic_uScriptAct_GetComponentsVector2_X_176;
         local_PanY_System_Single = logic_uScriptAct_GetComponentsVector2_Y_176;
         bool test_0 = logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_176.Out;
@@ -270,7 +270,7 @@ public partial class ModellingInput : uScriptLogic
     void Relay_In_200()
     {
         logic_uScriptAct_SetVector2_Value_200 = local_PanDelta_UnityEngine_Vector2;
-        logic_uScriptAct_SetVector2_uScriptAct_SetVector2_200.In(logic_uScriptAct_SetVector2_Value_200, out logic_uScriptAct_SetVector2_TargetVector2_200);
+        logic_uScriptAct_SetVector2_uScriptAct_SetVector2_200.In(logic_uScriptAct_SetVector2_Value_200, ref logic_uScriptAct_SetVector2_TargetVector2_200);
         local_PanOffset_UnityEngine_Vector2 = logic_uScriptAct_SetVector2_TargetVector2_200;
         bool test_0 = logic_uScriptAct_SetVector2_uScriptAct_SetVector2_200.Out;
         if (test_0 == true)

@@ -12,7 +12,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
    {
       
       logic_uScriptAct_Delay_Duration_160 = local_Delay_System_Single;
-      logic_uScriptAct_Delay_DrivenDelay_160 = logic_uScriptAct_Delay_uScriptAct_Delay_160.DrivenDelay ( ref logic_uScriptAct_Delay_TimeRemaining_160 );
+      logic_uScriptAct_Delay_DrivenDelay_160 = logic_uScriptAct_Delay_uScriptAct_Delay_160.DrivenDelay ( out logic_uScriptAct_Delay_TimeRemaining_160 );
       if ( logic_uScriptAct_Delay_DrivenDelay_160 
            && logic_uScriptAct_Delay_uScriptAct_Delay_160.AfterDelay )
       {

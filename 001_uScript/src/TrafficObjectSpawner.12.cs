@@ -31,7 +31,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // buffer.
       System.Array.Copy( local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, index, local_ActiveList_UnityEngine_GameObjectArray.Length );
       index += local_ActiveList_UnityEngine_GameObjectArray.Length;
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveFromList( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, out logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
       // The active list takes the node's array reference, not a copy. From here both fields point
       // at the same array until a later resize replaces the buffer.
       local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217;
@@ -60,7 +60,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       }
       System.Array.Copy( local_ActiveList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, index, local_ActiveList_UnityEngine_GameObjectArray.Length );
       index += local_ActiveList_UnityEngine_GameObjectArray.Length;
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveFromEnd( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, out logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
       local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217;
       local_CurrentActive_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_217;
       if ( logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.Out == true )
@@ -85,7 +85,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       index += local_ActiveList_UnityEngine_GameObjectArray.Length;
       // RemoveAtIndex also receives Index_217, which this method does not set, so the value it
       // last held is used.
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, ref logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.RemoveAtIndex( logic_uScriptAct_RemoveFromListGameObject_Target_217, logic_uScriptAct_RemoveFromListGameObject_Index_217, ref logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217, out logic_uScriptAct_RemoveFromListGameObject_ListCount_217 );
       local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_GameObjectList_217;
       local_CurrentActive_System_Int32 = logic_uScriptAct_RemoveFromListGameObject_ListCount_217;
       if ( logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_217.Out == true )
@@ -222,7 +222,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          local_ObjNotVisible_UnityEngine_GameObject_previous = local_ObjNotVisible_UnityEngine_GameObject;
       }
       logic_uScriptAct_GetParent_Target_245 = local_ObjNotVisible_UnityEngine_GameObject;
-      logic_uScriptAct_GetParent_uScriptAct_GetParent_245.In(logic_uScriptAct_GetParent_Target_245, ref logic_uScriptAct_GetParent_Parent_245);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_245.In(logic_uScriptAct_GetParent_Target_245, out logic_uScriptAct_GetParent_Parent_245);
       local_247_UnityEngine_GameObject = logic_uScriptAct_GetParent_Parent_245;
       if ( local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
@@ -328,7 +328,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       }
       logic_uScriptAct_SetGameObject_Value_256 = local_SignalObj_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_256.In(logic_uScriptAct_SetGameObject_Value_256, ref logic_uScriptAct_SetGameObject_TargetGameObject_256);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_256.In(logic_uScriptAct_SetGameObject_Value_256, out logic_uScriptAct_SetGameObject_TargetGameObject_256);
       // ObjectWorldRoot is overwritten with the signal's object, and Relay_In_274 later parents
       // activated objects under it.
       ObjectWorldRoot = logic_uScriptAct_SetGameObject_TargetGameObject_256;
@@ -395,7 +395,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       logic_uScriptAct_GetGameObjectPosition_target_265 = SpawnOrigin;
       // The position is read in the coordinate system held by coordinateSystem_265, and the origin
       // that is sent is whatever that yields.
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_265.In(logic_uScriptAct_GetGameObjectPosition_target_265, ref logic_uScriptAct_GetGameObjectPosition_position_265, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_265);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_265.In(logic_uScriptAct_GetGameObjectPosition_target_265, out logic_uScriptAct_GetGameObjectPosition_position_265, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_265);
       local_Origin_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_265;
       if ( logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_265.Out == true )
       {

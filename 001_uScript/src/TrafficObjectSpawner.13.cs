@@ -11,7 +11,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
     /// </summary>
     private void Relay_In_286()
     {
-        logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_286.In(logic_uScriptAct_SetSeededRandomFloat_Min_286, logic_uScriptAct_SetSeededRandomFloat_Max_286, logic_uScriptAct_SetSeededRandomFloat_Seed_286, out logic_uScriptAct_SetSeededRandomFloat_TargetFloat_286);
+        logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_286.In(logic_uScriptAct_SetSeededRandomFloat_Min_286, logic_uScriptAct_SetSeededRandomFloat_Max_286, logic_uScriptAct_SetSeededRandomFloat_Seed_286, ref logic_uScriptAct_SetSeededRandomFloat_TargetFloat_286);
         local_RandomRange_System_Single = logic_uScriptAct_SetSeededRandomFloat_TargetFloat_286;
         {
             bool test = logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_286.Out;

@@ -496,7 +496,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
                 index += list.Length;
             }
         }
-        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_675.In(logic_uScriptAct_GetIndexInListGameObject_Target_675, out logic_uScriptAct_GetIndexInListGameObject_GameObjectList_675, out logic_uScriptAct_GetIndexInListGameObject_Index_675);
+        this.logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_675.In(logic_uScriptAct_GetIndexInListGameObject_Target_675, ref logic_uScriptAct_GetIndexInListGameObject_GameObjectList_675, out logic_uScriptAct_GetIndexInListGameObject_Index_675);
         this.local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_GetIndexInListGameObject_GameObjectList_675;
         // A not-visible report goes further only for an object still in the active list. A report
         // about an object that is not in the list stops here.

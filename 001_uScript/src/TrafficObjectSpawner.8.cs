@@ -327,7 +327,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
 		// InstanceList, the node starts from an empty array.
 		System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AddToListGameObject_GameObjectList_29, 0 + local_InstanceList_UnityEngine_GameObjectArray.Length);
 		System.Array.Copy(local_InstanceList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_29, 0, local_InstanceList_UnityEngine_GameObjectArray.Length);
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_29.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_29, logic_uScriptAct_AddToListGameObject_Index_29, out logic_uScriptAct_AddToListGameObject_GameObjectList_29, out logic_uScriptAct_AddToListGameObject_ListCount_29);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_29.AddToEnd(logic_uScriptAct_AddToListGameObject_Target_29, logic_uScriptAct_AddToListGameObject_Index_29, ref logic_uScriptAct_AddToListGameObject_GameObjectList_29, out logic_uScriptAct_AddToListGameObject_ListCount_29);
 		// InstanceList and InstanceCount are always reassigned together from the same node output,
 		// which keeps the count in step with the array.
 		local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_AddToListGameObject_GameObjectList_29;
@@ -353,7 +353,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
 		// index instead of appended.
 		System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AddToListGameObject_GameObjectList_29, 0 + local_InstanceList_UnityEngine_GameObjectArray.Length);
 		System.Array.Copy(local_InstanceList_UnityEngine_GameObjectArray, 0, logic_uScriptAct_AddToListGameObject_GameObjectList_29, 0, local_InstanceList_UnityEngine_GameObjectArray.Length);
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_29.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_29, logic_uScriptAct_AddToListGameObject_Index_29, out logic_uScriptAct_AddToListGameObject_GameObjectList_29, out logic_uScriptAct_AddToListGameObject_ListCount_29);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_29.AddAtIndex(logic_uScriptAct_AddToListGameObject_Target_29, logic_uScriptAct_AddToListGameObject_Index_29, ref logic_uScriptAct_AddToListGameObject_GameObjectList_29, out logic_uScriptAct_AddToListGameObject_ListCount_29);
 		local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_AddToListGameObject_GameObjectList_29;
 		local_InstanceCount_System_Int32 = (System.Int32)logic_uScriptAct_AddToListGameObject_ListCount_29;
 		{
