@@ -201,4 +201,36 @@ public class MultiplayerTests
         Assert.True(position.IconAlive.activeSelf);
         Assert.False(position.IconDead.activeSelf);
     }
+
+    [Fact]
+    public void SpawnerInstantiatesACraftForASpawnRequestAndCountsIt()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        var prefab = new GameObject("HovercraftInstance");
+        prefab.AddComponent<UnityEngine.Networking.NetworkIdentity>();
+        var spawnerObject = new GameObject("PlayerSpawnManager");
+        spawnerObject.SetActive(false);
+        var spawner = spawnerObject.AddComponent<HovercraftSpawningHandler_Component>();
+        spawner.HovercraftInstancePrefab = prefab;
+        spawner.ClientMessageHandler = Handler("ClientMessageHandler", false, 70, 71).gameObject;
+        spawner.ClientSpawnHandler = new GameObject("ClientSpawnHandler");
+        spawner.ClientSpawnHandler.AddComponent<NetworkClientSceneSpawnHandler>();
+        spawnerObject.SetActive(true);
+        EngineLoop.Run(2);
+        var callback = new GameObject("MultiplayerManager");
+        GameObject spawned = null;
+        callback.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "PlayerSpawned") spawned = e.EventData; };
+
+        new uScriptAct_SetPersistentDataInt().In("PlayerCount", "Multiplayer", PersistentData.DataType.Temporary, 0);
+        new uScriptAct_SendSignalGameObject().SendSignal(spawnerObject, "SpawnPlayer", callback);
+        EngineLoop.Run(2);
+        int count;
+        new uScriptAct_GetPersistentDataInt().In("PlayerCount", "Multiplayer", PersistentData.DataType.Temporary, 0, out count);
+
+        Assert.NotNull(spawned);
+        Assert.NotSame(prefab, spawned);
+        Assert.Equal(1, count);
+    }
 }
