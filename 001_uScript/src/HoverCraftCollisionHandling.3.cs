@@ -35,7 +35,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       }
       // The hit list and hit count are both taken from this one call, so they stay in step with
       // each other.
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_102, out logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_102, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out logic_uScriptAct_ModifyListGameObject_ListCount_102 );
       local_HitObjects_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       local_HitCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_102;
       if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.Out == true)
@@ -145,7 +145,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       }
       // Add, remove and empty on the hit list all continue into Relay_EmptyList_129. Any change to
       // the hits therefore also acts on the free-voxel list.
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.AddToList( logic_uScriptAct_ModifyListGameObject_Target_126, out logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.AddToList( logic_uScriptAct_ModifyListGameObject_Target_126, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
       // The hit list and count are overwritten from the action's output, never edited in place.
       local_HitObjects_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_126;
       local_HitCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_126;
@@ -168,7 +168,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3635_UnityEngine_GameObjectArray, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_126, Local_3636_System_Int32, Local_3635_UnityEngine_GameObjectArray.Length);
         Local_3636_System_Int32+=Local_3635_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_126, out logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_126, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
       local_HitObjects_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_126;
       local_HitCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_126;
       if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.Out == true)
@@ -190,7 +190,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3502_UnityEngine_GameObjectArray, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_126, Local_3503_System_Int32, Local_3502_UnityEngine_GameObjectArray.Length);
         Local_3503_System_Int32+=Local_3502_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_126, out logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_126, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_126, out logic_uScriptAct_ModifyListGameObject_ListCount_126 );
       local_HitObjects_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_126;
       local_HitCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_126;
       if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_126.Out == true)
@@ -213,7 +213,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3613_UnityEngine_GameObjectArray, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_129, Local_3614_System_Int32, Local_3613_UnityEngine_GameObjectArray.Length);
         Local_3614_System_Int32+=Local_3613_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.AddToList( logic_uScriptAct_ModifyListGameObject_Target_129, out logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.AddToList( logic_uScriptAct_ModifyListGameObject_Target_129, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
       local_FreeVoxels_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_129;
       // FreeVoxelCount comes from the action's ListCount. Relay_In_132 relies on it matching
       // FreeVoxels.
@@ -238,7 +238,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3615_UnityEngine_GameObjectArray, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_129, Local_3616_System_Int32, Local_3615_UnityEngine_GameObjectArray.Length);
         Local_3616_System_Int32+=Local_3615_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_129, out logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_129, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
       local_FreeVoxels_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_129;
       local_FreeVoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_129;
       if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.Out == true)
@@ -260,7 +260,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3500_UnityEngine_GameObjectArray, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_129, Local_3501_System_Int32, Local_3500_UnityEngine_GameObjectArray.Length);
         Local_3501_System_Int32+=Local_3500_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_129, out logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_129, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_129, out logic_uScriptAct_ModifyListGameObject_ListCount_129 );
       local_FreeVoxels_UnityEngine_GameObjectArray = (GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_129;
       local_FreeVoxelCount_System_Int32 = (System.Int32)logic_uScriptAct_ModifyListGameObject_ListCount_129;
       if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.Out == true)
@@ -306,7 +306,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         Array.Copy(Local_3640_UnityEngine_GameObjectArray, 0, logic_uScriptAct_RemoveRangeFromListGameObject_GameObjectList_136, Local_3641_System_Int32, Local_3640_UnityEngine_GameObjectArray.Length);
         Local_3641_System_Int32+=Local_3640_UnityEngine_GameObjectArray.Length;
       }
-      logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_136.In(logic_uScriptAct_RemoveRangeFromListGameObject_Index_136, logic_uScriptAct_RemoveRangeFromListGameObject_Count_136, out logic_uScriptAct_RemoveRangeFromListGameObject_GameObjectList_136, out logic_uScriptAct_RemoveRangeFromListGameObject_ListCount_136, out logic_uScriptAct_RemoveRangeFromListGameObject_RemovedList_136);
+      logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_136.In(logic_uScriptAct_RemoveRangeFromListGameObject_Index_136, logic_uScriptAct_RemoveRangeFromListGameObject_Count_136, ref logic_uScriptAct_RemoveRangeFromListGameObject_GameObjectList_136, out logic_uScriptAct_RemoveRangeFromListGameObject_ListCount_136, out logic_uScriptAct_RemoveRangeFromListGameObject_RemovedList_136);
       // The kept pieces replace FreeVoxels and its count, and the removed ones become DismissList.
       // Relay_In_144 then loops over DismissList. With 40 pieces and a count of 15, 25 stay and 15
       // move to DismissList.

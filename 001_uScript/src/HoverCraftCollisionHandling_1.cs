@@ -396,7 +396,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic {
       _SystemArrayIndex_83 += _SystemArray_83.Length;
       // The node's output replaces both the stored hit list and the hit count, so the count always
       // matches the list just written back.
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_83, out this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_83, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
       this.local_HitObjects_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83;
       { /* null */ }
       this.local_HitCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_83;
@@ -416,7 +416,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic {
       if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_83.Length != _SystemArrayIndex_83 + _SystemArray_83.Length) System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, _SystemArrayIndex_83 + _SystemArray_83.Length);
       System.Array.Copy( _SystemArray_83, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, _SystemArrayIndex_83, _SystemArray_83.Length);
       _SystemArrayIndex_83 += _SystemArray_83.Length;
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_83, out this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_83, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
       this.local_HitObjects_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83;
       { /* null */ }
       this.local_HitCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_83;
@@ -434,7 +434,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic {
       if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_83.Length != _SystemArrayIndex_83 + _SystemArray_83.Length) System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, _SystemArrayIndex_83 + _SystemArray_83.Length);
       System.Array.Copy( _SystemArray_83, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, _SystemArrayIndex_83, _SystemArray_83.Length);
       _SystemArrayIndex_83 += _SystemArray_83.Length;
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_83, out this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.EmptyList(this.logic_uScriptAct_ModifyListGameObject_Target_83, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out this.logic_uScriptAct_ModifyListGameObject_ListCount_83);
       this.local_HitObjects_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_83;
       { /* null */ }
       this.local_HitCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_83;
@@ -559,7 +559,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic {
       _SystemArrayIndex += _SystemArray.Length;
       // The result replaces the hit list, so later adds build on it until Relay_EmptyList_83
       // clears it.
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_102, out this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out this.logic_uScriptAct_ModifyListGameObject_ListCount_102);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.AddToList(this.logic_uScriptAct_ModifyListGameObject_Target_102, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out this.logic_uScriptAct_ModifyListGameObject_ListCount_102);
       this.local_HitObjects_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       { /* null */ }
       this.local_HitCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_102;
@@ -583,7 +583,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic {
       if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_102.Length != _SystemArrayIndex + _SystemArray.Length) System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, _SystemArrayIndex + _SystemArray.Length);
       System.Array.Copy( _SystemArray, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, _SystemArrayIndex, _SystemArray.Length);
       _SystemArrayIndex += _SystemArray.Length;
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_102, out this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out this.logic_uScriptAct_ModifyListGameObject_ListCount_102);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_102.RemoveFromList(this.logic_uScriptAct_ModifyListGameObject_Target_102, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102, out this.logic_uScriptAct_ModifyListGameObject_ListCount_102);
       this.local_HitObjects_UnityEngine_GameObjectArray = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_102;
       { /* null */ }
       this.local_HitCount_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_102;
