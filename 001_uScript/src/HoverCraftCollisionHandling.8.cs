@@ -387,6 +387,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    }
    void Instance_OnReceiveSignal_38(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
    {
+      event_UnityEngine_GameObject_Signal_38 = e.Signal;
       event_UnityEngine_GameObject_EventData_38 = e.EventData;
       Relay_OnReceiveSignal_38();
    }

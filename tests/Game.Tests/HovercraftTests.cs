@@ -126,4 +126,16 @@ public class HovercraftTests
         EngineLoop.Run(2);
         Assert.True(body.isKinematic);
     }
+
+    // HoverCraftCollisionHandling start-up: it creates its impact iterator object.
+    [Fact]
+    public void CollisionHandlingStartCreatesItsImpactIterator()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<Rigidbody>();
+        craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        EngineLoop.Run(3);
+        Assert.NotNull(GameObject.Find("ImpactIterator"));
+    }
 }
