@@ -53,7 +53,7 @@ public partial class WeaponLoadout : uScriptLogic
         // - Property returns the position as a vector.
         //
         logic_uScriptAct_GetGameObjectPosition_target_506 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_506.In(logic_uScriptAct_GetGameObjectPosition_target_506, ref logic_uScriptAct_GetGameObjectPosition_position_506, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_506);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_506.In(logic_uScriptAct_GetGameObjectPosition_target_506, out logic_uScriptAct_GetGameObjectPosition_position_506, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_506);
         local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_506;
         bool bOut_506 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_506.Out;
         // Branch the logic output pulse on result-success.
@@ -78,7 +78,7 @@ public partial class WeaponLoadout : uScriptLogic
         // - Outputs vector and individual component values.
         //
         logic_uScriptAct_GetGameObjectScale_Target_511 = local_505_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_511.In(logic_uScriptAct_GetGameObjectScale_Target_511, ref logic_uScriptAct_GetGameObjectScale_Scale_511, ref logic_uScriptAct_GetGameObjectScale_X_511, ref logic_uScriptAct_GetGameObjectScale_Y_511, ref logic_uScriptAct_GetGameObjectScale_Z_511);
+        logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_511.In(logic_uScriptAct_GetGameObjectScale_Target_511, out logic_uScriptAct_GetGameObjectScale_Scale_511, out logic_uScriptAct_GetGameObjectScale_X_511, out logic_uScriptAct_GetGameObjectScale_Y_511, out logic_uScriptAct_GetGameObjectScale_Z_511);
         local_RootScale_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectScale_Scale_511;
         bool bOut_511 = logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_511.Out;
         // Branch the logic output pulse on result-success.
@@ -162,7 +162,7 @@ public partial class WeaponLoadout : uScriptLogic
         // Set and return a copy of the int.
         //
         logic_uScriptAct_SetInt_Value_519 = (System.Int32)local_510_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_519.In(logic_uScriptAct_SetInt_Value_519, ref logic_uScriptAct_SetInt_Target_519);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_519.In(logic_uScriptAct_SetInt_Value_519, out logic_uScriptAct_SetInt_Target_519);
         local_CurrentIndex_System_Int32 = logic_uScriptAct_SetInt_Target_519;
     }
 
@@ -241,7 +241,7 @@ public partial class WeaponLoadout : uScriptLogic
         // Transform the string into uppercase, lowercase, and/or no whitespace.
         //
         logic_uScriptAct_SetString_Value_536 = (System.String)local_BaseModel_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_536.In(logic_uScriptAct_SetString_Value_536, logic_uScriptAct_SetString_ToUpperCase_536, logic_uScriptAct_SetString_ToLowerCase_536, logic_uScriptAct_SetString_TrimWhitespace_536, ref logic_uScriptAct_SetString_Target_536);
+        logic_uScriptAct_SetString_uScriptAct_SetString_536.In(logic_uScriptAct_SetString_Value_536, logic_uScriptAct_SetString_ToUpperCase_536, logic_uScriptAct_SetString_ToLowerCase_536, logic_uScriptAct_SetString_TrimWhitespace_536, out logic_uScriptAct_SetString_Target_536);
         // The Set String options may change case or trim whitespace before the value becomes
         // ModelName.
         local_ModelName_System_String = (System.String)(logic_uScriptAct_SetString_Target_536);
@@ -375,7 +375,7 @@ public partial class WeaponLoadout : uScriptLogic
         // Transform the string into uppercase, lowercase, and/or no whitespace.
         //
         logic_uScriptAct_SetString_Value_552 = (System.String)local_BaseModel_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_552.In(logic_uScriptAct_SetString_Value_552, logic_uScriptAct_SetString_ToUpperCase_552, logic_uScriptAct_SetString_ToLowerCase_552, logic_uScriptAct_SetString_TrimWhitespace_552, ref logic_uScriptAct_SetString_Target_552);
+        logic_uScriptAct_SetString_uScriptAct_SetString_552.In(logic_uScriptAct_SetString_Value_552, logic_uScriptAct_SetString_ToUpperCase_552, logic_uScriptAct_SetString_ToLowerCase_552, logic_uScriptAct_SetString_TrimWhitespace_552, out logic_uScriptAct_SetString_Target_552);
         // ModelCollection is overwritten with the base model read from it, so the next
         // Relay_In_549 reads from the new collection.
         local_ModelCollection_System_String = (System.String)(logic_uScriptAct_SetString_Target_552);
@@ -437,7 +437,7 @@ public partial class WeaponLoadout : uScriptLogic
     private void Relay_In_568()
     {
         logic_uScriptAct_RoundFloat_Target_568 = (float)local_Y_System_Single;
-        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_568.In(logic_uScriptAct_RoundFloat_Target_568, ref logic_uScriptAct_RoundFloat_FloatResult_568, ref logic_uScriptAct_RoundFloat_IntResult_568);
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_568.In(logic_uScriptAct_RoundFloat_Target_568, out logic_uScriptAct_RoundFloat_FloatResult_568, out logic_uScriptAct_RoundFloat_IntResult_568);
         // Only the float result is kept, and IntResult_568 is not used. The same holds for the X
         // and Z rounding.
         local_Y_System_Single = (System.Single)logic_uScriptAct_RoundFloat_FloatResult_568;
@@ -472,7 +472,7 @@ public partial class WeaponLoadout : uScriptLogic
     private void Relay_In_572()
     {
         logic_uScriptAct_RoundFloat_Target_572 = (float)local_Z_System_Single;
-        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_572.In(logic_uScriptAct_RoundFloat_Target_572, ref logic_uScriptAct_RoundFloat_FloatResult_572, ref logic_uScriptAct_RoundFloat_IntResult_572);
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_572.In(logic_uScriptAct_RoundFloat_Target_572, out logic_uScriptAct_RoundFloat_FloatResult_572, out logic_uScriptAct_RoundFloat_IntResult_572);
         local_Z_System_Single = (System.Single)logic_uScriptAct_RoundFloat_FloatResult_572;
         bool bOut_572 = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_572.Out;
         // Request the next logic block.
@@ -485,7 +485,7 @@ public partial class WeaponLoadout : uScriptLogic
     private void Relay_In_573()
     {
         logic_uScriptAct_RoundFloat_Target_573 = (float)local_X_System_Single;
-        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_573.In(logic_uScriptAct_RoundFloat_Target_573, ref logic_uScriptAct_RoundFloat_FloatResult_573, ref logic_uScriptAct_RoundFloat_IntResult_573);
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_573.In(logic_uScriptAct_RoundFloat_Target_573, out logic_uScriptAct_RoundFloat_FloatResult_573, out logic_uScriptAct_RoundFloat_IntResult_573);
         local_X_System_Single = (System.Single)logic_uScriptAct_RoundFloat_FloatResult_573;
         bool bOut_573 = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_573.Out;
         // Request the next logic block.
@@ -500,7 +500,7 @@ public partial class WeaponLoadout : uScriptLogic
         logic_uScriptAct_SetComponentsVector3_X_574 = (float)local_X_System_Single;
         logic_uScriptAct_SetComponentsVector3_Y_574 = (float)local_Y_System_Single;
         logic_uScriptAct_SetComponentsVector3_Z_574 = (float)local_Z_System_Single;
-        logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_574.In(logic_uScriptAct_SetComponentsVector3_X_574, logic_uScriptAct_SetComponentsVector3_Y_574, logic_uScriptAct_SetComponentsVector3_Z_574, ref logic_uScriptAct_SetComponentsVector3_OutputVector3_574);
+        logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_574.In(logic_uScriptAct_SetComponentsVector3_X_574, logic_uScriptAct_SetComponentsVector3_Y_574, logic_uScriptAct_SetComponentsVector3_Z_574, out logic_uScriptAct_SetComponentsVector3_OutputVector3_574);
         local_SignalVector_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_SetComponentsVector3_OutputVector3_574;
         bool bOut_574 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_574.Out;
         // Continue when the vector is built from its components.
@@ -515,7 +515,7 @@ public partial class WeaponLoadout : uScriptLogic
         logic_uScriptAct_GetComponentsVector3_InputVector3_577 = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         // The vector is split here. X, then Y, then Z are rounded in that chain and rebuilt into
         // SignalVector in Relay_In_574. Breaking the chain leaves the vector unchanged.
-        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_577.In(logic_uScriptAct_GetComponentsVector3_InputVector3_577, ref logic_uScriptAct_GetComponentsVector3_X_577, ref logic_uScriptAct_GetComponentsVector3_Y_577, ref logic_uScriptAct_GetComponentsVector3_Z_577);
+        logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_577.In(logic_uScriptAct_GetComponentsVector3_InputVector3_577, out logic_uScriptAct_GetComponentsVector3_X_577, out logic_uScriptAct_GetComponentsVector3_Y_577, out logic_uScriptAct_GetComponentsVector3_Z_577);
         local_X_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_X_577;
         local_Y_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_577;
         local_Z_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Z_577;
@@ -537,7 +537,7 @@ public partial class WeaponLoadout : uScriptLogic
         //
         // - False method returns the value false.
         //
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_583.True(ref logic_uScriptAct_SetBool_Target_583);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_583.True(out logic_uScriptAct_SetBool_Target_583);
         // Set Bool returns its value through ref Target, and IsHardPoint takes it only after the
         // call.
         local_IsHardPoint_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_583;
@@ -553,7 +553,7 @@ public partial class WeaponLoadout : uScriptLogic
         //
         // - False method returns the value false.
         //
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_583.False(ref logic_uScriptAct_SetBool_Target_583);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_583.False(out logic_uScriptAct_SetBool_Target_583);
         local_IsHardPoint_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_Target_583;
     }
 
@@ -600,7 +600,7 @@ public partial class WeaponLoadout : uScriptLogic
     private void Relay_In_590()
     {
         logic_uScriptAct_CreateGameObject_Name_590 = (string)local_589_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_590.In(logic_uScriptAct_CreateGameObject_Name_590, logic_uScriptAct_CreateGameObject_Location_590, ref logic_uScriptAct_CreateGameObject_newGameObject_590);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_590.In(logic_uScriptAct_CreateGameObject_Name_590, logic_uScriptAct_CreateGameObject_Location_590, out logic_uScriptAct_CreateGameObject_newGameObject_590);
         // The created object becomes the loop's event listener, and its handlers are moved onto it
         // below.
         local_PosDuplicateIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_590;
@@ -776,7 +776,7 @@ public partial class WeaponLoadout : uScriptLogic
         }
         // The Vector3 read here is searched for again in the same PointsPos by Relay_In_600.
         logic_uScriptAct_AccessListVector3_Index_603 = (System.Int32)local_PosIteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_603.First(logic_uScriptAct_AccessListVector3_List_603, logic_uScriptAct_AccessListVector3_Index_603, ref logic_uScriptAct_AccessListVector3_Value_603);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_603.First(logic_uScriptAct_AccessListVector3_List_603, logic_uScriptAct_AccessListVector3_Index_603, out logic_uScriptAct_AccessListVector3_Value_603);
         local_Pos_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_AccessListVector3_Value_603;
         bool bOut_603 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_603.Out;
         // Branch the logic output pulse on result-success.

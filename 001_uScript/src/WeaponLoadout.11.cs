@@ -115,7 +115,7 @@ public partial class WeaponLoadout : uScriptLogic
          V_Int += V_Array.Length ;
       }
       logic_uScriptAct_ModifyListByIndexVector3_Index_610 = (System.Int32) local_PosIteration_System_Int32;
-      logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_610.InsertIntoList( out logic_uScriptAct_ModifyListByIndexVector3_VariableList_610, logic_uScriptAct_ModifyListByIndexVector3_Index_610, logic_uScriptAct_ModifyListByIndexVector3_Target_610, out logic_uScriptAct_ModifyListByIndexVector3_ListCount_610 );
+      logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_610.InsertIntoList( ref logic_uScriptAct_ModifyListByIndexVector3_VariableList_610, logic_uScriptAct_ModifyListByIndexVector3_Index_610, logic_uScriptAct_ModifyListByIndexVector3_Target_610, out logic_uScriptAct_ModifyListByIndexVector3_ListCount_610 );
       // The local array and local_PosCount are both replaced by the node's outputs, so the count
       // stays in step with the list after each insert.
       local_PointsPos_UnityEngine_Vector3Array = (UnityEngine.Vector3[]) logic_uScriptAct_ModifyListByIndexVector3_VariableList_610;
@@ -138,7 +138,7 @@ public partial class WeaponLoadout : uScriptLogic
          V_Int += V_Array.Length ;
       }
       logic_uScriptAct_ModifyListByIndexVector3_Index_610 = (System.Int32) local_PosIteration_System_Int32;
-      logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_610.RemoveFromList( out logic_uScriptAct_ModifyListByIndexVector3_VariableList_610, logic_uScriptAct_ModifyListByIndexVector3_Index_610, logic_uScriptAct_ModifyListByIndexVector3_Target_610, out logic_uScriptAct_ModifyListByIndexVector3_ListCount_610 );
+      logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_610.RemoveFromList( ref logic_uScriptAct_ModifyListByIndexVector3_VariableList_610, logic_uScriptAct_ModifyListByIndexVector3_Index_610, logic_uScriptAct_ModifyListByIndexVector3_Target_610, out logic_uScriptAct_ModifyListByIndexVector3_ListCount_610 );
       // The local array and count are taken from the node after removal, so later lookups by index
       // see the shortened list.
       local_PointsPos_UnityEngine_Vector3Array = (UnityEngine.Vector3[]) logic_uScriptAct_ModifyListByIndexVector3_VariableList_610;

@@ -37,7 +37,7 @@ public partial class WeaponLoadout : uScriptLogic
       // The weapon type is reset to DefaultWeaponType before the voxel position is read, so the
       // lookups later in this chain start from the default type.
       logic_uScriptAct_SetInt_Value_305 = (System.Int32) DefaultWeaponType;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_305.In( logic_uScriptAct_SetInt_Value_305, ref logic_uScriptAct_SetInt_Target_305 );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_305.In( logic_uScriptAct_SetInt_Value_305, out logic_uScriptAct_SetInt_Target_305 );
       local_WeaponType_System_Int32 = (System.Int32) logic_uScriptAct_SetInt_Target_305;
       {
          bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_305.Out;
@@ -59,7 +59,7 @@ public partial class WeaponLoadout : uScriptLogic
          local_Voxel_UnityEngine_GameObject_previous = local_Voxel_UnityEngine_GameObject;
       }
       logic_uScriptAct_GetGameObjectPosition_target_309 = local_Voxel_UnityEngine_GameObject;
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_309.In( logic_uScriptAct_GetGameObjectPosition_target_309, ref logic_uScriptAct_GetGameObjectPosition_position_309, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_309 );
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_309.In( logic_uScriptAct_GetGameObjectPosition_target_309, out logic_uScriptAct_GetGameObjectPosition_position_309, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_309 );
       local_VoxelPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_position_309;
       {
          bool test_0 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_309.Out;
@@ -131,7 +131,7 @@ public partial class WeaponLoadout : uScriptLogic
          index_0 += array_0.Length;
       }
       logic_uScriptAct_AccessListGameObject_Index_320 = (System.Int32) local_WeaponType_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.First( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, ref logic_uScriptAct_AccessListGameObject_GameObj_320 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.First( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, out logic_uScriptAct_AccessListGameObject_GameObj_320 );
       local_WeaponSystem_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_AccessListGameObject_GameObj_320;
       if ( local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -159,7 +159,7 @@ public partial class WeaponLoadout : uScriptLogic
          index_0 += array_0.Length;
       }
       logic_uScriptAct_AccessListGameObject_Index_320 = (System.Int32) local_WeaponType_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, ref logic_uScriptAct_AccessListGameObject_GameObj_320 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, out logic_uScriptAct_AccessListGameObject_GameObj_320 );
       local_WeaponSystem_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_AccessListGameObject_GameObj_320;
       if ( local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -187,7 +187,7 @@ public partial class WeaponLoadout : uScriptLogic
          index_0 += array_0.Length;
       }
       logic_uScriptAct_AccessListGameObject_Index_320 = (System.Int32) local_WeaponType_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, ref logic_uScriptAct_AccessListGameObject_GameObj_320 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, out logic_uScriptAct_AccessListGameObject_GameObj_320 );
       local_WeaponSystem_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_AccessListGameObject_GameObj_320;
       if ( local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -215,7 +215,7 @@ public partial class WeaponLoadout : uScriptLogic
          index_0 += array_0.Length;
       }
       logic_uScriptAct_AccessListGameObject_Index_320 = (System.Int32) local_WeaponType_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, ref logic_uScriptAct_AccessListGameObject_GameObj_320 );
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_320.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_320, logic_uScriptAct_AccessListGameObject_Index_320, out logic_uScriptAct_AccessListGameObject_GameObj_320 );
       local_WeaponSystem_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_AccessListGameObject_GameObj_320;
       if ( local_WeaponSystem_UnityEngine_GameObject_previous != local_WeaponSystem_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
@@ -266,7 +266,7 @@ public partial class WeaponLoadout : uScriptLogic
          Array.Copy( array_0, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_326, index_0, array_0.Length );
          index_0 += array_0.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.AddToList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, ref logic_uScriptAct_ModifyListGameObject_ListCount_326 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.AddToList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, out logic_uScriptAct_ModifyListGameObject_ListCount_326 );
       // The node edits its array by ref and may return a different, resized one. Writing back both
       // the array and ListCount keeps HardPointList and HardPointCount in step.
       local_HardPointList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[]) logic_uScriptAct_ModifyListGameObject_GameObjectList_326;
@@ -294,7 +294,7 @@ public partial class WeaponLoadout : uScriptLogic
          Array.Copy( array_0, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_326, index_0, array_0.Length );
          index_0 += array_0.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, ref logic_uScriptAct_ModifyListGameObject_ListCount_326 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, out logic_uScriptAct_ModifyListGameObject_ListCount_326 );
       local_HardPointList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[]) logic_uScriptAct_ModifyListGameObject_GameObjectList_326;
       local_HardPointCount_System_Int32 = (System.Int32) logic_uScriptAct_ModifyListGameObject_ListCount_326;
       {
@@ -318,7 +318,7 @@ public partial class WeaponLoadout : uScriptLogic
          Array.Copy( array_0, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_326, index_0, array_0.Length );
          index_0 += array_0.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, ref logic_uScriptAct_ModifyListGameObject_ListCount_326 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_326, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_326, out logic_uScriptAct_ModifyListGameObject_ListCount_326 );
       local_HardPointList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[]) logic_uScriptAct_ModifyListGameObject_GameObjectList_326;
       local_HardPointCount_System_Int32 = (System.Int32) logic_uScriptAct_ModifyListGameObject_ListCount_326;
       {
@@ -596,13 +596,13 @@ public partial class WeaponLoadout : uScriptLogic
    /// </summary>
    private void Relay_True_347()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_347.True( ref logic_uScriptAct_SetBool_Target_347 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_347.True( out logic_uScriptAct_SetBool_Target_347 );
       local_PosInserted_System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_347;
    }
    
    private void Relay_False_347()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_347.False( ref logic_uScriptAct_SetBool_Target_347 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_347.False( out logic_uScriptAct_SetBool_Target_347 );
       local_PosInserted_System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_347;
    }
    
@@ -611,7 +611,7 @@ public partial class WeaponLoadout : uScriptLogic
    /// </summary>
    private void Relay_True_350()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_350.True( ref logic_uScriptAct_SetBool_Target_350 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_350.True( out logic_uScriptAct_SetBool_Target_350 );
       local_PosInserted_System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_350;
       {
          bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_350.SetFalse;
@@ -627,7 +627,7 @@ public partial class WeaponLoadout : uScriptLogic
    /// </summary>
    private void Relay_False_350()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_350.False( ref logic_uScriptAct_SetBool_Target_350 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_350.False( out logic_uScriptAct_SetBool_Target_350 );
       local_PosInserted_System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_350;
       {
          bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_350.SetFalse;

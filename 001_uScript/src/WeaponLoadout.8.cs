@@ -80,7 +80,7 @@ private void Relay_In_362()
       }
    }
    logic_uScriptAct_GetRoot_Target_362 = local_Voxel_UnityEngine_GameObject;
-   logic_uScriptAct_GetRoot_uScriptAct_GetRoot_362.In(logic_uScriptAct_GetRoot_Target_362, out logic_uScriptAct_GetRoot_objRoot_362);
+   logic_uScriptAct_GetRoot_uScriptAct_GetRoot_362.In(logic_uScriptAct_GetRoot_Target_362, ref logic_uScriptAct_GetRoot_objRoot_362);
    local_VoxelRoot_UnityEngine_GameObject = logic_uScriptAct_GetRoot_objRoot_362;
    if ( local_VoxelRoot_UnityEngine_GameObject_previous != local_VoxelRoot_UnityEngine_GameObject || m_RegisteredForEvents == false )
    {
