@@ -209,3 +209,26 @@ public class CombatTests
         Assert.Equal(variants, loaded.Point_Variants);
     }
 }
+
+[Collection("Engine")]
+public class WeaponLoadoutTests
+{
+    [Fact]
+    public void PointCountIsAnsweredToTheAsker()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "combat-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<WeaponLoadout_Component>();
+        GameObject asker = new GameObject("Asker");
+        System.Collections.Generic.List<int> counts = new System.Collections.Generic.List<int>();
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "GetPointCount") counts.Add(e.EventData); };
+        EngineLoop.Run(5);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "GetPointCount", asker);
+        EngineLoop.Run(5);
+
+        Assert.Equal(new[] { 0 }, counts.ToArray());
+    }
+}
