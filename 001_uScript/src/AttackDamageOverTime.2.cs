@@ -12,7 +12,7 @@ public partial class AttackDamageOverTime : uScriptLogic
             // The target's position lands in local_TargetPos, which Relay_In_122 both reads and
             // overwrites.
             this.logic_uScriptAct_GetGameObjectPosition_target_25 = this.local_CurrentTarget_UnityEngine_GameObject;
-            this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_25.In(this.logic_uScriptAct_GetGameObjectPosition_target_25, ref this.logic_uScriptAct_GetGameObjectPosition_position_25, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_25);
+            this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_25.In(this.logic_uScriptAct_GetGameObjectPosition_target_25, out this.logic_uScriptAct_GetGameObjectPosition_position_25, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_25);
             this.local_TargetPos_UnityEngine_Vector3 = this.logic_uScriptAct_GetGameObjectPosition_position_25;
             Boolean logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_25_Out = this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_25.Out;
             
@@ -28,7 +28,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_In_29()
     {
         this.logic_uScriptAct_NormalizeVector3_Target_29 = this.local_28_UnityEngine_Vector3;
-        this.logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_29.In(this.logic_uScriptAct_NormalizeVector3_Target_29, ref this.logic_uScriptAct_NormalizeVector3_NormalizedVector_29);
+        this.logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_29.In(this.logic_uScriptAct_NormalizeVector3_Target_29, out this.logic_uScriptAct_NormalizeVector3_NormalizedVector_29);
         this.local_30_UnityEngine_Vector3 = this.logic_uScriptAct_NormalizeVector3_NormalizedVector_29;
         Boolean logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_29_Out = this.logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_29.Out;
         if (logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_29_Out == true)
@@ -46,7 +46,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         this.logic_uScriptAct_RaycastVector3_Start_32 = this.local_Position_UnityEngine_Vector3;
         this.logic_uScriptAct_RaycastVector3_End_32 = this.local_Range_UnityEngine_Vector3;
         this.logic_uScriptAct_RaycastVector3_layerMask_32 = this.LineOfSightMask;
-        this.logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_32.In(this.logic_uScriptAct_RaycastVector3_Start_32, this.logic_uScriptAct_RaycastVector3_End_32, this.logic_uScriptAct_RaycastVector3_layerMask_32, this.logic_uScriptAct_RaycastVector3_include_32, ref this.logic_uScriptAct_RaycastVector3_HitObject_32, ref this.logic_uScriptAct_RaycastVector3_HitDistance_32, ref this.logic_uScriptAct_RaycastVector3_HitLocation_32, ref this.logic_uScriptAct_RaycastVector3_HitNormal_32);
+        this.logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_32.In(this.logic_uScriptAct_RaycastVector3_Start_32, this.logic_uScriptAct_RaycastVector3_End_32, this.logic_uScriptAct_RaycastVector3_layerMask_32, this.logic_uScriptAct_RaycastVector3_include_32, out this.logic_uScriptAct_RaycastVector3_HitObject_32, out this.logic_uScriptAct_RaycastVector3_HitDistance_32, out this.logic_uScriptAct_RaycastVector3_HitLocation_32, out this.logic_uScriptAct_RaycastVector3_HitNormal_32);
         this.local_CurrentTarget_UnityEngine_GameObject = this.logic_uScriptAct_RaycastVector3_HitObject_32;
         if( (((this.local_CurrentTarget_UnityEngine_GameObject_previous != this.local_CurrentTarget_UnityEngine_GameObject)) || (this.m_RegisteredForEvents == false)) ) {
                 this.local_CurrentTarget_UnityEngine_GameObject_previous = this.local_CurrentTarget_UnityEngine_GameObject;
@@ -81,7 +81,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_In_35() {
         this.logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_35 = this.local_Forward_UnityEngine_Vector3;
         this.logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_35 = this.BlindFireRange;
-        this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_35.In(this.logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_35, this.logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_35, ref this.logic_uScriptAct_MultiplyVector3WithFloat_Result_35);
+        this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_35.In(this.logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_35, this.logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_35, out this.logic_uScriptAct_MultiplyVector3WithFloat_Result_35);
         this.local_38_UnityEngine_Vector3 = this.logic_uScriptAct_MultiplyVector3WithFloat_Result_35;
         Boolean logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_35_Out = this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_35.Out;
         
@@ -99,7 +99,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_In_37() {
         this.logic_uScriptAct_AddTwoVector3s_A_37 = this.local_38_UnityEngine_Vector3;
         this.logic_uScriptAct_AddTwoVector3s_B_37 = this.local_Position_UnityEngine_Vector3;
-        this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_37.In(this.logic_uScriptAct_AddTwoVector3s_A_37, this.logic_uScriptAct_AddTwoVector3s_B_37, ref this.logic_uScriptAct_AddTwoVector3s_Result_37);
+        this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_37.In(this.logic_uScriptAct_AddTwoVector3s_A_37, this.logic_uScriptAct_AddTwoVector3s_B_37, out this.logic_uScriptAct_AddTwoVector3s_Result_37);
         this.local_Range_UnityEngine_Vector3 = this.logic_uScriptAct_AddTwoVector3s_Result_37;
         Boolean logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_37_Out = this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_37.Out;
         
@@ -160,7 +160,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// </summary>
     private void Relay_In_51() {
         this.logic_uScriptAct_GetPositionAndRotation_Target_51 = owner_Connection_49;
-        this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_51.In(this.logic_uScriptAct_GetPositionAndRotation_Target_51, this.logic_uScriptAct_GetPositionAndRotation_GetLocal_51, ref this.logic_uScriptAct_GetPositionAndRotation_Position_51, ref this.logic_uScriptAct_GetPositionAndRotation_Rotation_51, ref this.logic_uScriptAct_GetPositionAndRotation_EulerAngles_51, ref this.logic_uScriptAct_GetPositionAndRotation_Forward_51, ref this.logic_uScriptAct_GetPositionAndRotation_Up_51, ref this.logic_uScriptAct_GetPositionAndRotation_Right_51);
+        this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_51.In(this.logic_uScriptAct_GetPositionAndRotation_Target_51, this.logic_uScriptAct_GetPositionAndRotation_GetLocal_51, out this.logic_uScriptAct_GetPositionAndRotation_Position_51, out this.logic_uScriptAct_GetPositionAndRotation_Rotation_51, out this.logic_uScriptAct_GetPositionAndRotation_EulerAngles_51, out this.logic_uScriptAct_GetPositionAndRotation_Forward_51, out this.logic_uScriptAct_GetPositionAndRotation_Up_51, out this.logic_uScriptAct_GetPositionAndRotation_Right_51);
         this.local_Position_UnityEngine_Vector3 = this.logic_uScriptAct_GetPositionAndRotation_Position_51;
         this.local_Forward_UnityEngine_Vector3 = this.logic_uScriptAct_GetPositionAndRotation_Forward_51;
         Boolean logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_51_Out = this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_51.Out;
@@ -176,7 +176,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// </summary>
     private void Relay_In_53() {
         this.logic_uScriptAct_GetGameObjectPosition_target_53 = this.owner_Connection_22;
-        this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_53.In(this.logic_uScriptAct_GetGameObjectPosition_target_53, ref this.logic_uScriptAct_GetGameObjectPosition_position_53, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_53);
+        this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_53.In(this.logic_uScriptAct_GetGameObjectPosition_target_53, out this.logic_uScriptAct_GetGameObjectPosition_position_53, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_53);
         this.local_Position_UnityEngine_Vector3 = this.logic_uScriptAct_GetGameObjectPosition_position_53;
         Boolean logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_53_Out = this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_53.Out;
         
@@ -191,7 +191,7 @@ public partial class AttackDamageOverTime : uScriptLogic
                 this.local_CurrentTarget_UnityEngine_GameObject_previous = this.local_CurrentTarget_UnityEngine_GameObject;
             }
             this.logic_uScriptAct_GetGameObjectPosition_target_58 = this.local_CurrentTarget_UnityEngine_GameObject;
-            this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_58.In(this.logic_uScriptAct_GetGameObjectPosition_target_58, ref this.logic_uScriptAct_GetGameObjectPosition_position_58, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_58);
+            this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_58.In(this.logic_uScriptAct_GetGameObjectPosition_target_58, out this.logic_uScriptAct_GetGameObjectPosition_position_58, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_58);
             // local_Range is reused here as the target's position. This overwrites any blind-fire
             // end point left by Relay_In_37.
             this.local_Range_UnityEngine_Vector3 = this.logic_uScriptAct_GetGameObjectPosition_position_58;
@@ -210,7 +210,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// </summary>
     private void Relay_In_59() {
         this.logic_uScriptAct_GetGameObjectPosition_target_59 = this.owner_Connection_55;
-        this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_59.In(this.logic_uScriptAct_GetGameObjectPosition_target_59, ref this.logic_uScriptAct_GetGameObjectPosition_position_59, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_59);
+        this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_59.In(this.logic_uScriptAct_GetGameObjectPosition_target_59, out this.logic_uScriptAct_GetGameObjectPosition_position_59, this.logic_uScriptAct_GetGameObjectPosition_coordinateSystem_59);
         this.local_Position_UnityEngine_Vector3 = this.logic_uScriptAct_GetGameObjectPosition_position_59;
         Boolean logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_59_Out = this.logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_59.Out;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_59_Out == true)
@@ -228,7 +228,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         this.logic_uScriptAct_RaycastVector3_Start_60 = this.local_Position_UnityEngine_Vector3;
         this.logic_uScriptAct_RaycastVector3_End_60 = this.local_Range_UnityEngine_Vector3;
         this.logic_uScriptAct_RaycastVector3_layerMask_60 = this.LineOfSightMask;
-        this.logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_60.In(this.logic_uScriptAct_RaycastVector3_Start_60, this.logic_uScriptAct_RaycastVector3_End_60, this.logic_uScriptAct_RaycastVector3_layerMask_60, this.logic_uScriptAct_RaycastVector3_include_60, ref this.logic_uScriptAct_RaycastVector3_HitObject_60, ref this.logic_uScriptAct_RaycastVector3_HitDistance_60, ref this.logic_uScriptAct_RaycastVector3_HitLocation_60, ref this.logic_uScriptAct_RaycastVector3_HitNormal_60);
+        this.logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_60.In(this.logic_uScriptAct_RaycastVector3_Start_60, this.logic_uScriptAct_RaycastVector3_End_60, this.logic_uScriptAct_RaycastVector3_layerMask_60, this.logic_uScriptAct_RaycastVector3_include_60, out this.logic_uScriptAct_RaycastVector3_HitObject_60, out this.logic_uScriptAct_RaycastVector3_HitDistance_60, out this.logic_uScriptAct_RaycastVector3_HitLocation_60, out this.logic_uScriptAct_RaycastVector3_HitNormal_60);
         this.local_TargetCollider_UnityEngine_GameObject = this.logic_uScriptAct_RaycastVector3_HitObject_60;
         if( (((this.local_TargetCollider_UnityEngine_GameObject_previous != this.local_TargetCollider_UnityEngine_GameObject)) || (this.m_RegisteredForEvents == false)) ) {
                 this.local_TargetCollider_UnityEngine_GameObject_previous = this.local_TargetCollider_UnityEngine_GameObject;
@@ -250,7 +250,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// </summary>
     private void Relay_In_65() {
         this.logic_uScriptAct_SetVector3_Value_65 = this.local_Range_UnityEngine_Vector3;
-        this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65.In(this.logic_uScriptAct_SetVector3_Value_65, ref this.logic_uScriptAct_SetVector3_TargetVector3_65);
+        this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65.In(this.logic_uScriptAct_SetVector3_Value_65, out this.logic_uScriptAct_SetVector3_TargetVector3_65);
         this.local_HitLocation_UnityEngine_Vector3 = this.logic_uScriptAct_SetVector3_TargetVector3_65;
         Boolean logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65_Out = this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65.Out;
         if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65_Out == true)
@@ -297,7 +297,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// Relay_In_294 on Out runs before the SetTrue and SetFalse branches.
     /// </summary>
     private void Relay_True_78() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.True(ref this.logic_uScriptAct_SetBool_Target_78);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.True(out this.logic_uScriptAct_SetBool_Target_78);
         this.local_Activated_System_Boolean = this.logic_uScriptAct_SetBool_Target_78;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_78_Out = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.Out;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_78_SetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.SetTrue;
@@ -322,7 +322,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// This has the same dispatch as Relay_True_78; only the call made on the SetBool differs.
     /// </summary>
     private void Relay_False_78() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.False(ref this.logic_uScriptAct_SetBool_Target_78);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.False(out this.logic_uScriptAct_SetBool_Target_78);
         this.local_Activated_System_Boolean = this.logic_uScriptAct_SetBool_Target_78;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_78_Out = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.Out;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_78_SetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_78.SetTrue;
@@ -484,7 +484,7 @@ public partial class AttackDamageOverTime : uScriptLogic
                 this.local_SignalObj_UnityEngine_GameObject_previous = this.local_SignalObj_UnityEngine_GameObject;
             }
             this.logic_uScriptAct_SetGameObject_Value_97 = this.local_SignalObj_UnityEngine_GameObject;
-            this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_97.In(this.logic_uScriptAct_SetGameObject_Value_97, ref this.logic_uScriptAct_SetGameObject_TargetGameObject_97);
+            this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_97.In(this.logic_uScriptAct_SetGameObject_Value_97, out this.logic_uScriptAct_SetGameObject_TargetGameObject_97);
             this.local_CurrentTarget_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_97;
             if( (((this.local_CurrentTarget_UnityEngine_GameObject_previous != this.local_CurrentTarget_UnityEngine_GameObject)) || (this.m_RegisteredForEvents == false)) ) {
                 this.local_CurrentTarget_UnityEngine_GameObject_previous = this.local_CurrentTarget_UnityEngine_GameObject;
@@ -539,7 +539,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// must run first for a new delta to take effect there.
     /// </summary>
     private void Relay_In_114() {
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_114.In(this.logic_uScriptAct_SetFloat_Value_114, ref this.logic_uScriptAct_SetFloat_Target_114);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_114.In(this.logic_uScriptAct_SetFloat_Value_114, out this.logic_uScriptAct_SetFloat_Target_114);
         this.local_DelayDelta_System_Single = this.logic_uScriptAct_SetFloat_Target_114;
     }
     
@@ -549,7 +549,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_In_116() {
         this.logic_uScriptAct_AddTwoFloats_A_116 = this.local_9_System_Single;
         this.logic_uScriptAct_AddTwoFloats_B_116 = this.local_DelayDelta_System_Single;
-        this.logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_116.In(this.logic_uScriptAct_AddTwoFloats_A_116, this.logic_uScriptAct_AddTwoFloats_B_116, ref this.logic_uScriptAct_AddTwoFloats_FloatResult_116);
+        this.logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_116.In(this.logic_uScriptAct_AddTwoFloats_A_116, this.logic_uScriptAct_AddTwoFloats_B_116, out this.logic_uScriptAct_AddTwoFloats_FloatResult_116);
         this.local_118_System_Single = this.logic_uScriptAct_AddTwoFloats_FloatResult_116;
         Boolean logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_116_Out = this.logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_116.Out;
         if (logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_116_Out == true)
@@ -567,7 +567,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_In_122() {
         this.logic_uScriptAct_AddTwoVector3s_A_122 = this.local_DamageLoc_UnityEngine_Vector3;
         this.logic_uScriptAct_AddTwoVector3s_B_122 = this.local_TargetPos_UnityEngine_Vector3;
-        this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_122.In(this.logic_uScriptAct_AddTwoVector3s_A_122, this.logic_uScriptAct_AddTwoVector3s_B_122, ref this.logic_uScriptAct_AddTwoVector3s_Result_122);
+        this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_122.In(this.logic_uScriptAct_AddTwoVector3s_A_122, this.logic_uScriptAct_AddTwoVector3s_B_122, out this.logic_uScriptAct_AddTwoVector3s_Result_122);
         this.local_TargetPos_UnityEngine_Vector3 = this.logic_uScriptAct_AddTwoVector3s_Result_122;
         Boolean logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_122_Out = this.logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_122.Out;
         
@@ -586,7 +586,7 @@ public partial class AttackDamageOverTime : uScriptLogic
                 this.local_SignalObj_UnityEngine_GameObject_previous = this.local_SignalObj_UnityEngine_GameObject;
             }
             this.logic_uScriptAct_SetGameObject_Value_124 = this.local_SignalObj_UnityEngine_GameObject;
-            this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_124.In(this.logic_uScriptAct_SetGameObject_Value_124, ref this.logic_uScriptAct_SetGameObject_TargetGameObject_124);
+            this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_124.In(this.logic_uScriptAct_SetGameObject_Value_124, out this.logic_uScriptAct_SetGameObject_TargetGameObject_124);
             this.local_DamageRecipient_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_124;
             if( (((this.local_DamageRecipient_UnityEngine_GameObject_previous != this.local_DamageRecipient_UnityEngine_GameObject)) || (this.m_RegisteredForEvents == false)) ) {
                 this.local_DamageRecipient_UnityEngine_GameObject_previous = this.local_DamageRecipient_UnityEngine_GameObject;
@@ -668,7 +668,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     /// before the SetTrue branch to Relay_In_504.
     /// </summary>
     private void Relay_True_145() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.True(ref this.logic_uScriptAct_SetBool_Target_145);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.True(out this.logic_uScriptAct_SetBool_Target_145);
         this.local_AttackPfxPlaying_System_Boolean = this.logic_uScriptAct_SetBool_Target_145;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_145_Out = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.Out;
         Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_145_SetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.SetTrue;

@@ -36,7 +36,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       logic_uScriptAct_PlayParticlePooled_effectObject_328 = local_ImpactParticleEffect_UnityEngine_GameObject;
       logic_uScriptAct_PlayParticlePooled_parent_328 = local_ImpactParent_UnityEngine_Transform;
-      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_328.In(logic_uScriptAct_PlayParticlePooled_effectObject_328, logic_uScriptAct_PlayParticlePooled_position_328, logic_uScriptAct_PlayParticlePooled_worldSpace_328, logic_uScriptAct_PlayParticlePooled_parent_328, logic_uScriptAct_PlayParticlePooled_singleInstance_328, ref logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328);
+      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_328.In(logic_uScriptAct_PlayParticlePooled_effectObject_328, logic_uScriptAct_PlayParticlePooled_position_328, logic_uScriptAct_PlayParticlePooled_worldSpace_328, logic_uScriptAct_PlayParticlePooled_parent_328, logic_uScriptAct_PlayParticlePooled_singleInstance_328, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328);
       local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328;
       if((local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -63,7 +63,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       logic_uScriptAct_PlayParticlePooled_effectObject_328 = local_ImpactParticleEffect_UnityEngine_GameObject;
       logic_uScriptAct_PlayParticlePooled_parent_328 = local_ImpactParent_UnityEngine_Transform;
-      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_328.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_328, logic_uScriptAct_PlayParticlePooled_position_328, logic_uScriptAct_PlayParticlePooled_worldSpace_328, logic_uScriptAct_PlayParticlePooled_parent_328, logic_uScriptAct_PlayParticlePooled_singleInstance_328, ref logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328);
+      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_328.Stop(logic_uScriptAct_PlayParticlePooled_effectObject_328, logic_uScriptAct_PlayParticlePooled_position_328, logic_uScriptAct_PlayParticlePooled_worldSpace_328, logic_uScriptAct_PlayParticlePooled_parent_328, logic_uScriptAct_PlayParticlePooled_singleInstance_328, out logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328);
       local_ParticleInstance_UnityEngine_GameObject = logic_uScriptAct_PlayParticlePooled_effectInstanceObject_328;
       if((local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -154,7 +154,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    /// </summary>
    void Relay_True_340()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_340.True(ref logic_uScriptAct_SetBool_Target_340);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_340.True(out logic_uScriptAct_SetBool_Target_340);
       AttackVisualDamageDelay = logic_uScriptAct_SetBool_Target_340;
    }
 
@@ -163,7 +163,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    /// </summary>
    void Relay_False_340()
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_340.False(ref logic_uScriptAct_SetBool_Target_340);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_340.False(out logic_uScriptAct_SetBool_Target_340);
       AttackVisualDamageDelay = logic_uScriptAct_SetBool_Target_340;
    }
 
@@ -210,7 +210,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    void Relay_In_350()
    {
       logic_uScriptAct_SetString_Value_350 = local_SignalString_System_String;
-      logic_uScriptAct_SetString_uScriptAct_SetString_350.In(logic_uScriptAct_SetString_Value_350, logic_uScriptAct_SetString_ToUpperCase_350, logic_uScriptAct_SetString_ToLowerCase_350, logic_uScriptAct_SetString_TrimWhitespace_350, ref logic_uScriptAct_SetString_Target_350);
+      logic_uScriptAct_SetString_uScriptAct_SetString_350.In(logic_uScriptAct_SetString_Value_350, logic_uScriptAct_SetString_ToUpperCase_350, logic_uScriptAct_SetString_ToLowerCase_350, logic_uScriptAct_SetString_TrimWhitespace_350, out logic_uScriptAct_SetString_Target_350);
       local_UpgradeCollection_System_String = logic_uScriptAct_SetString_Target_350;
       bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_350.Out;
       if (test_0 == true)
@@ -279,7 +279,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    /// </summary>
    void Relay_In_366()
    {
-      logic_uScriptAct_SetString_uScriptAct_SetString_366.In(logic_uScriptAct_SetString_Value_366, logic_uScriptAct_SetString_ToUpperCase_366, logic_uScriptAct_SetString_ToLowerCase_366, logic_uScriptAct_SetString_TrimWhitespace_366, ref logic_uScriptAct_SetString_Target_366);
+      logic_uScriptAct_SetString_uScriptAct_SetString_366.In(logic_uScriptAct_SetString_Value_366, logic_uScriptAct_SetString_ToUpperCase_366, logic_uScriptAct_SetString_ToLowerCase_366, logic_uScriptAct_SetString_TrimWhitespace_366, out logic_uScriptAct_SetString_Target_366);
       local_UpgradeCollection_System_String = logic_uScriptAct_SetString_Target_366;
    }
 
@@ -407,7 +407,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    void Relay_In_386()
    {
       logic_uScriptAct_SetInt_Value_386 = local_SignalInt_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_386.In(logic_uScriptAct_SetInt_Value_386, ref logic_uScriptAct_SetInt_Target_386);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_386.In(logic_uScriptAct_SetInt_Value_386, out logic_uScriptAct_SetInt_Target_386);
       local_Variant_System_Int32 = logic_uScriptAct_SetInt_Target_386;
       bool test_1 = logic_uScriptAct_SetInt_uScriptAct_SetInt_386.Out;
       if (test_1 == true)
@@ -431,7 +431,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       System.Array.Copy(array_313, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_388, int_Index_313, array_313.Length);
       // The variant index is passed to every access mode, not only AtIndex.
       logic_uScriptAct_AccessListGameObject_Index_388 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.First(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, ref logic_uScriptAct_AccessListGameObject_GameObj_388);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.First(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, out logic_uScriptAct_AccessListGameObject_GameObj_388);
       local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_388;
       if((local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -457,7 +457,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_314, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_388, int_Index_314, array_314.Length);
       logic_uScriptAct_AccessListGameObject_Index_388 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, ref logic_uScriptAct_AccessListGameObject_GameObj_388);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, out logic_uScriptAct_AccessListGameObject_GameObj_388);
       local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_388;
       if((local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -483,7 +483,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_315, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_388, int_Index_315, array_315.Length);
       logic_uScriptAct_AccessListGameObject_Index_388 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, ref logic_uScriptAct_AccessListGameObject_GameObj_388);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, out logic_uScriptAct_AccessListGameObject_GameObj_388);
       local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_388;
       if((local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -509,7 +509,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_316, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_388, int_Index_316, array_316.Length);
       logic_uScriptAct_AccessListGameObject_Index_388 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, ref logic_uScriptAct_AccessListGameObject_GameObj_388);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_388.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_388, logic_uScriptAct_AccessListGameObject_Index_388, out logic_uScriptAct_AccessListGameObject_GameObj_388);
       local_MuzzleParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_388;
       if((local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -535,7 +535,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_326, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_392, int_Index_326, array_326.Length);
       logic_uScriptAct_AccessListGameObject_Index_392 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.First(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, ref logic_uScriptAct_AccessListGameObject_GameObj_392);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.First(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, out logic_uScriptAct_AccessListGameObject_GameObj_392);
       local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_392;
       if((local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -561,7 +561,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_327, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_392, int_Index_327, array_327.Length);
       logic_uScriptAct_AccessListGameObject_Index_392 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, ref logic_uScriptAct_AccessListGameObject_GameObj_392);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, out logic_uScriptAct_AccessListGameObject_GameObj_392);
       local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_392;
       if((local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {
@@ -587,7 +587,7 @@ public partial class AttackDamageOverTime : uScriptLogic
       }
       System.Array.Copy(array_328, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_392, int_Index_328, array_328.Length);
       logic_uScriptAct_AccessListGameObject_Index_392 = local_Variant_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, ref logic_uScriptAct_AccessListGameObject_GameObj_392);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_392.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_392, logic_uScriptAct_AccessListGameObject_Index_392, out logic_uScriptAct_AccessListGameObject_GameObj_392);
       local_WarmUpParticleEffect_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_392;
       if((local_WarmUpParticleEffect_UnityEngine_GameObject_previous != local_WarmUpParticleEffect_UnityEngine_GameObject) || (!m_RegisteredForEvents))
       {

@@ -426,7 +426,7 @@ counter += values.Length;
             // before. Reaching this load by any other path uses the count left from the last
             // matching signal.
             logic_uScriptAct_LoadParticlesPooled_maxInstances_434 = (int)(local_InstanceCount_System_Int32);
-            logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_434.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_434, logic_uScriptAct_LoadParticlesPooled_maxInstances_434, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_434, out logic_uScriptAct_LoadParticlesPooled_effectsLoaded_434);
+            logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_434.In(logic_uScriptAct_LoadParticlesPooled_effectObjects_434, logic_uScriptAct_LoadParticlesPooled_maxInstances_434, logic_uScriptAct_LoadParticlesPooled_allowPoolGrowth_434, ref logic_uScriptAct_LoadParticlesPooled_effectsLoaded_434);
             // effectsLoaded is the count the pool reports, not the array length. Relay_In_437
             // turns it into the upper bound used by Relay_In_441.
             local_AttackPFXFinal_System_Int32 = (int)logic_uScriptAct_LoadParticlesPooled_effectsLoaded_434;
