@@ -12,18 +12,20 @@ public static class Player
 {
     const string Usage = @"Usage: dotnet run --project Player -- [options]
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
+                            (NAME as PARENT/NAME: under the object PARENT named before it)
   --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it;
                             a field of another type: to the value OTHER, a number, true/false or a string)
   --pd COLLECTION/KEY=VALUE set a persistent-data value (of every data type) before the start, as the game's other
-                            graphs do
+                            graphs do (VALUE +H:MM:SS: the time that lies that long from now, as the game's timers keep)
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
-  --signal FRAME:NAME[=VALUE]  send the signal NAME at FRAME with no target, as the game's Send Signal nodes do
-                            (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y,Z a vector or else
-                            a string; none: a plain signal)
+  --signal FRAME:[OBJECT.]NAME[=VALUE]  send the signal NAME at FRAME to the object OBJECT, or with no target as the
+                            game's Send Signal nodes do
+                            (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y,Z a vector, R,G,B,A
+                            a colour or else a string; none: a plain signal)
   --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false,
                             @OBJECT or a string)
   --help                    this text
@@ -77,7 +79,8 @@ With no --object, the startup graph Load is started as the first scene would.";
                     string[] p = v.Split(new[] { ':' }, 2);
                     string[] nv = p[1].Split(new[] { '=' }, 2);
                     int frame = int.Parse(p[0], CultureInfo.InvariantCulture);
-                    Action send = a == "--signal" ? Signal(nv[0], nv.Length > 1 ? nv[1] : null) : CustomEvent(nv[0], nv.Length > 1 ? nv[1] : null);
+                    string[] tn = nv[0].Split(new[] { '.' }, 2);
+                    Action send = a == "--signal" ? Signal(tn.Length > 1 ? tn[0] : null, tn[tn.Length - 1], nv.Length > 1 ? nv[1] : null) : CustomEvent(nv[0], nv.Length > 1 ? nv[1] : null);
                     inputs.Add(new Input_ { Frame = frame, Apply = send });
                     i++; break;
                 }
@@ -100,14 +103,16 @@ With no --object, the startup graph Load is started as the first scene would.";
         List<GameObject> made = new List<GameObject>();
         foreach (string[] o in objects)
         {
-            GameObject go = new GameObject(o[0]);
+            int slash = o[0].LastIndexOf('/');
+            GameObject go = new GameObject(o[0].Substring(slash + 1));
+            if (slash >= 0) go.transform.parent = made.FindLast(g => g.name == o[0].Substring(0, slash)).transform;
             made.Add(go);
             go.SetActive(false);
             if (o.Length > 1)
             {
                 Type wrapper = FindWrapper(o[1]);
                 if (wrapper == null) { output.WriteLine("No component wrapper " + o[1] + "_Component in the build."); return 2; }
-                wrappers[o[0]] = (MonoBehaviour)go.AddComponent(wrapper);
+                wrappers[go.name] = (MonoBehaviour)go.AddComponent(wrapper);
             }
         }
         foreach (string[] l in links)
@@ -129,7 +134,8 @@ With no --object, the startup graph Load is started as the first scene would.";
         PersistentData.DataType every = PersistentData.DataType.All;
         foreach (string[] d in pd)
         {
-            if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], every, i);
+            if (d[2].StartsWith("+") && TimeSpan.TryParse(d[2].Substring(1), CultureInfo.InvariantCulture, out TimeSpan t)) PersistentData.Instance.SetLong(d[1], d[0], every, DateTime.Now.Add(t).Ticks);
+            else if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], every, i);
             else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], every, f);
             else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], every, b);
             else PersistentData.Instance.SetString(d[1], d[0], every, d[2]);
@@ -143,6 +149,8 @@ With no --object, the startup graph Load is started as the first scene would.";
             EngineLoop.Step();
         }
 
+        output.WriteLine("[active] " + string.Join(", ", made.FindAll(g => g != null && g.activeSelf).ConvertAll(g => g.name)));
+        output.WriteLine("[inactive] " + string.Join(", ", made.FindAll(g => g != null && !g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[saved] PlayerPrefs:");
         foreach (KeyValuePair<string, string> kv in PlayerPrefs.All()) output.WriteLine("  " + kv.Key + " = " + kv.Value);
         output.WriteLine("[saved] PersistentData:");
@@ -154,18 +162,21 @@ With no --object, the startup graph Load is started as the first scene would.";
         return 0;
     }
 
-    // A signal or custom event from outside any graph: the send nodes with no parent, no target and no sender.
-    static Action Signal(string name, string value)
+    // A signal or custom event from outside any graph: the send nodes with no parent and no sender; a signal goes to the
+    // object named before it (OBJECT.NAME), else with no target.
+    static Action Signal(string to, string name, string value)
     {
-        if (value == null) return () => new uScriptAct_SendSignal().SendSignal(null, name);
-        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(null, name, GameObject.Find(value.Substring(1)));
+        if (value == null) return () => new uScriptAct_SendSignal().SendSignal(To(to), name);
+        if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(To(to), name, GameObject.Find(value.Substring(1)));
         string[] xyz = value.Split(',');
-        if (xyz.Length == 3) return () => new uScriptAct_SendSignalVector3().SendSignal(null, name, new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])));
-        if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(null, name, i);
-        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(null, name, f);
-        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(null, name, b);
-        return () => new uScriptAct_SendSignalString().SendSignal(null, name, value);
+        if (xyz.Length == 4) return () => new uScriptAct_SendSignalColor().SendSignal(To(to), name, new Color(Single(xyz[0]), Single(xyz[1]), Single(xyz[2]), Single(xyz[3])));
+        if (xyz.Length == 3) return () => new uScriptAct_SendSignalVector3().SendSignal(To(to), name, new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])));
+        if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(To(to), name, i);
+        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(To(to), name, f);
+        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendSignalBool().SendSignal(To(to), name, b);
+        return () => new uScriptAct_SendSignalString().SendSignal(To(to), name, value);
     }
+    static GameObject To(string name) { return name == null ? null : GameObject.Find(name); }
     static Action CustomEvent(string name, string value)
     {
         uScriptCustomEvent.SendGroup all = uScriptCustomEvent.SendGroup.All;
