@@ -9,7 +9,6 @@ using UnityEngine;
 public class UnityPurchasingEventManager : SingletonMonoBehavior<UnityPurchasingEventManager>
 {
 	private bool purchasingSupported = false;
-	private readonly System.Collections.Generic.HashSet<string> validProducts = new System.Collections.Generic.HashSet<string>();
 
 	[HideInInspector]
 	public byte instantiateOnAccess;
@@ -27,6 +26,6 @@ public class UnityPurchasingEventManager : SingletonMonoBehavior<UnityPurchasing
 
 	public bool IsProductValid( string productId )
 	{
-		return purchasingSupported && validProducts.Contains( productId );
+		return false;
 	}
 }

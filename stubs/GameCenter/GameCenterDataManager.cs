@@ -1,15 +1,13 @@
 // Stand-in for the Game Center data glue (GameCenterDataManager): the score challenges the player has sent and
 // received. Challenges are fetched only for a signed-in player (UnityEngine.Social); none come from this stand-in.
-using System.Collections.Generic;
 using UnityEngine;
 
 public class GameCenterDataManager
 {
     public class ChallengeData
     {
-        readonly HashSet<string> m_SentTo = new HashSet<string>(), m_ReceivedFrom = new HashSet<string>();
-        public bool HasRequestBeenSentToUser(string id) { return id != null && m_SentTo.Contains(id); }
-        public bool HasRequestBeenReceivedFromUser(string id) { return id != null && m_ReceivedFrom.Contains(id); }
+        public bool HasRequestBeenSentToUser(string id) { return false; }
+        public bool HasRequestBeenReceivedFromUser(string id) { return false; }
     }
 
     public static readonly GameCenterDataManager Instance = new GameCenterDataManager();

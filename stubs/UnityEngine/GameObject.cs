@@ -180,16 +180,6 @@ namespace UnityEngine
             foreach (GameObject go in s_Live) if (go.name == name && go.activeInHierarchy) return go;
             return null;
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            GameObject[] all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
-        }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            return s_Live.FindAll(go => go.tag == tag && go.activeInHierarchy).ToArray();
-        }
 
         /// <summary>Every live object, in creation order (the engine's scene hierarchy).</summary>
         public static GameObject[] AllLive() { return s_Live.ToArray(); }

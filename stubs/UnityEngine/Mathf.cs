@@ -74,23 +74,10 @@ namespace UnityEngine
 
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float LerpUnclamped(float a, float b, float t) { return a + (b - a) * t; }
-        public static float InverseLerp(float a, float b, float value) { return a != b ? Clamp01((value - a) / (b - a)) : 0f; }
-        public static float LerpAngle(float a, float b, float t)
-        {
-            float delta = Repeat(b - a, 360f);
-            if (delta > 180f) delta -= 360f;
-            return a + delta * Clamp01(t);
-        }
         public static float MoveTowards(float current, float target, float maxDelta)
         {
             if (Math.Abs(target - current) <= maxDelta) return target;
             return current + Sign(target - current) * maxDelta;
-        }
-        public static float MoveTowardsAngle(float current, float target, float maxDelta)
-        {
-            float delta = DeltaAngle(current, target);
-            if (-maxDelta < delta && delta < maxDelta) return target;
-            return MoveTowards(current, current + delta, maxDelta);
         }
         /// <summary>Shortest signed difference from current to target, in degrees, in (-180, 180].</summary>
         public static float DeltaAngle(float current, float target)
@@ -144,84 +131,12 @@ namespace UnityEngine
 
         /// <summary>Wraps t into [0, length].</summary>
         public static float Repeat(float t, float length) { return Clamp(t - MathF.Floor(t / length) * length, 0f, length); }
-        public static float PingPong(float t, float length)
-        {
-            t = Repeat(t, length * 2f);
-            return length - Math.Abs(t - length);
-        }
-        public static bool Approximately(float a, float b)
-        {
-            return Math.Abs(b - a) < Max(1e-6f * Max(Math.Abs(a), Math.Abs(b)), Epsilon * 8f);
-        }
 
-        public static int NextPowerOfTwo(int value)
-        {
-            value -= 1;
-            value |= value >> 16; value |= value >> 8; value |= value >> 4; value |= value >> 2; value |= value >> 1;
-            return value + 1;
-        }
-        public static int ClosestPowerOfTwo(int value)
-        {
-            if (value <= 0) return 0;
-            int next = NextPowerOfTwo(value);
-            int prev = next >> 1;
-            return value - prev < next - value ? prev : next;
-        }
 
         public static float GammaToLinearSpace(float value)
         {
             return value <= 0.04045f ? value / 12.92f : MathF.Pow((value + 0.055f) / 1.055f, 2.4f);
         }
-        public static float LinearToGammaSpace(float value)
-        {
-            return value <= 0.0031308f ? value * 12.92f : 1.055f * MathF.Pow(value, 1f / 2.4f) - 0.055f;
-        }
 
-        // 2D gradient noise over a fixed pseudo-random permutation of 0..255 (not Unity's table, so values differ
-        // from the real engine's, but it is smooth, deterministic, 0.5 on integer lattice points and within 0..1).
-        static readonly int[] s_Perm = BuildPermutation();
-        static int[] BuildPermutation()
-        {
-            int[] p = new int[256];
-            for (int i = 0; i < 256; i++) p[i] = i;
-            uint state = 0x9E3779B9u;
-            for (int i = 255; i > 0; i--)
-            {
-                state ^= state << 13; state ^= state >> 17; state ^= state << 5;
-                int j = (int)(state % (uint)(i + 1));
-                int tmp = p[i]; p[i] = p[j]; p[j] = tmp;
-            }
-            int[] perm = new int[512];
-            for (int i = 0; i < 512; i++) perm[i] = p[i & 255];
-            return perm;
-        }
-        static float Fade(float t) { return t * t * t * (t * (t * 6f - 15f) + 10f); }
-        static float Grad(int hash, float x, float y)
-        {
-            switch (hash & 7)
-            {
-                case 0: return x + y;
-                case 1: return -x + y;
-                case 2: return x - y;
-                case 3: return -x - y;
-                case 4: return x;
-                case 5: return -x;
-                case 6: return y;
-                default: return -y;
-            }
-        }
-        public static float PerlinNoise(float x, float y)
-        {
-            float fx = MathF.Floor(x), fy = MathF.Floor(y);
-            int xi = (int)((long)fx & 255), yi = (int)((long)fy & 255);
-            x -= fx; y -= fy;
-            float u = Fade(x), v = Fade(y);
-            int[] p = s_Perm;
-            int aa = p[p[xi] + yi], ab = p[p[xi] + yi + 1], ba = p[p[xi + 1] + yi], bb = p[p[xi + 1] + yi + 1];
-            float n = LerpUnclamped(
-                LerpUnclamped(Grad(aa, x, y), Grad(ba, x - 1f, y), u),
-                LerpUnclamped(Grad(ab, x, y - 1f), Grad(bb, x - 1f, y - 1f), u), v);
-            return Clamp01((n + 1f) * 0.5f);
-        }
     }
 }

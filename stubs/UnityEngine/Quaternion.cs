@@ -61,14 +61,6 @@ namespace UnityEngine
             float s = MathF.Sin(half);
             return new Quaternion(n.x * s, n.y * s, n.z * s, MathF.Cos(half));
         }
-        public void ToAngleAxis(out float angle, out Vector3 axis)
-        {
-            Quaternion q = Normalize(this);
-            float w = Mathf.Clamp(q.w, -1f, 1f);
-            angle = 2f * MathF.Acos(w) * Mathf.Rad2Deg;
-            float s = MathF.Sqrt(1f - w * w);
-            axis = s < 1e-6f ? Vector3.right : new Vector3(q.x / s, q.y / s, q.z / s);
-        }
 
         /// <summary>Rotation of z degrees around Z, then x around X, then y around Y (all world axes).</summary>
         public static Quaternion Euler(float x, float y, float z)

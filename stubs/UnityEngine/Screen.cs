@@ -12,6 +12,5 @@ namespace UnityEngine
     }
 
     public struct Resolution { public int width { get; set; } public int height { get; set; } public int refreshRate { get; set; } }
-    public static class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
     public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5, Landscape = 3 }
 }
