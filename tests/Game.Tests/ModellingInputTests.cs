@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// The voxel's own script, which the graph looks for by name on the object it hits; it is not in the project.
-public class VoxelBehavior : MonoBehaviour { }
-
 [Collection("Engine")]
 public class ModellingInputTests
 {
@@ -24,7 +21,7 @@ public class ModellingInputTests
         {
             GameObject voxel = new GameObject("Voxel");
             voxel.AddComponent<BoxCollider>();
-            voxel.AddComponent<VoxelBehavior>();
+            voxel.AddComponent<Voxel>();
             GameObject camera = new GameObject("Camera");
             camera.AddComponent<Camera>();
             camera.transform.position = new Vector3(0f, 0f, -10f);
