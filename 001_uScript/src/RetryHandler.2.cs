@@ -438,4 +438,455 @@ public partial class RetryHandler : uScriptLogic
             owner_Connection_458 = parentGameObject;
         }
     }
+
+    /// <summary>
+    /// Registers listeners when the graph is enabled. It matches SyncUnityHooks except for the owner
+    /// connections, which it subscribes only if SetParent has already set them.
+    /// </summary>
+    void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if ((UnityEngine.Object)this.CameraTransition_previous != (UnityEngine.Object)this.CameraTransition || m_RegisteredForEvents == false)
+        {
+            this.CameraTransition_previous = this.CameraTransition;
+        }
+        if ((UnityEngine.Object)this.GameplayCamera_previous != (UnityEngine.Object)this.GameplayCamera || m_RegisteredForEvents == false)
+        {
+            this.GameplayCamera_previous = this.GameplayCamera;
+        }
+        if ((UnityEngine.Object)this.CameraTransitionFade_previous != (UnityEngine.Object)this.CameraTransitionFade || m_RegisteredForEvents == false)
+        {
+            this.CameraTransitionFade_previous = this.CameraTransitionFade;
+        }
+        if ((UnityEngine.Object)this.TrafficCoordinator_previous != (UnityEngine.Object)this.TrafficCoordinator || m_RegisteredForEvents == false)
+        {
+            this.TrafficCoordinator_previous = this.TrafficCoordinator;
+        }
+        if ((UnityEngine.Object)this.ProjectileWorldRoot_previous != (UnityEngine.Object)this.ProjectileWorldRoot || m_RegisteredForEvents == false)
+        {
+            this.ProjectileWorldRoot_previous = this.ProjectileWorldRoot;
+        }
+        if ((UnityEngine.Object)this.local_ProjectileCullIterator_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_ProjectileCullIterator_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            if (null != this.local_ProjectileCullIterator_UnityEngine_GameObject_previous)
+            {
+                uScript_ForLoopGameObject iterator = null;
+                iterator = (uScript_ForLoopGameObject)this.local_ProjectileCullIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+                if (null != iterator)
+                {
+                    iterator.Iterate -= new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Iterate_98);
+                    iterator.Finally -= new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Finally_98);
+                }
+            }
+            this.local_ProjectileCullIterator_UnityEngine_GameObject_previous = this.local_ProjectileCullIterator_UnityEngine_GameObject;
+            if (null != this.local_ProjectileCullIterator_UnityEngine_GameObject)
+            {
+                uScript_ForLoopGameObject iterator = null;
+                iterator = (uScript_ForLoopGameObject)this.local_ProjectileCullIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+                if (null == iterator)
+                {
+                    iterator = (uScript_ForLoopGameObject)this.local_ProjectileCullIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+                }
+                if (null != iterator)
+                {
+                    iterator.Iterate += new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Iterate_98);
+                    iterator.Finally += new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Finally_98);
+                }
+            }
+        }
+        if ((UnityEngine.Object)this.local_Projectile_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Projectile_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Projectile_UnityEngine_GameObject_previous = this.local_Projectile_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.PromptBuyLabel_previous != (UnityEngine.Object)this.PromptBuyLabel || m_RegisteredForEvents == false)
+        {
+            this.PromptBuyLabel_previous = this.PromptBuyLabel;
+        }
+        if ((UnityEngine.Object)this.PromptMsgLabel_previous != (UnityEngine.Object)this.PromptMsgLabel || m_RegisteredForEvents == false)
+        {
+            this.PromptMsgLabel_previous = this.PromptMsgLabel;
+        }
+        if ((UnityEngine.Object)this.local_BankItem_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_BankItem_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_BankItem_UnityEngine_GameObject_previous = this.local_BankItem_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.BankItem1_previous != (UnityEngine.Object)this.BankItem1 || m_RegisteredForEvents == false)
+        {
+            this.BankItem1_previous = this.BankItem1;
+        }
+        if ((UnityEngine.Object)this.BankItem2_previous != (UnityEngine.Object)this.BankItem2 || m_RegisteredForEvents == false)
+        {
+            this.BankItem2_previous = this.BankItem2;
+        }
+        if ((UnityEngine.Object)this.Hovercraft_previous != (UnityEngine.Object)this.Hovercraft || m_RegisteredForEvents == false)
+        {
+            this.Hovercraft_previous = this.Hovercraft;
+        }
+        if ((UnityEngine.Object)this.local_SignalObject_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_SignalObject_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_SignalObject_UnityEngine_GameObject_previous = this.local_SignalObject_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.MPPromptSlider_previous != (UnityEngine.Object)this.MPPromptSlider || m_RegisteredForEvents == false)
+        {
+            this.MPPromptSlider_previous = this.MPPromptSlider;
+        }
+        if ((UnityEngine.Object)this.MPPromptProgressLabel_previous != (UnityEngine.Object)this.MPPromptProgressLabel || m_RegisteredForEvents == false)
+        {
+            this.MPPromptProgressLabel_previous = this.MPPromptProgressLabel;
+        }
+        if ((UnityEngine.Object)this.MPPromptRoot_previous != (UnityEngine.Object)this.MPPromptRoot || m_RegisteredForEvents == false)
+        {
+            this.MPPromptRoot_previous = this.MPPromptRoot;
+        }
+        if ((UnityEngine.Object)this.PromptRoot_previous != (UnityEngine.Object)this.PromptRoot || m_RegisteredForEvents == false)
+        {
+            this.PromptRoot_previous = this.PromptRoot;
+        }
+        if ((UnityEngine.Object)this.PromptSlider_previous != (UnityEngine.Object)this.PromptSlider || m_RegisteredForEvents == false)
+        {
+            this.PromptSlider_previous = this.PromptSlider;
+        }
+        if ((UnityEngine.Object)this.local_Prompt_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Prompt_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            if (null != this.local_Prompt_UnityEngine_GameObject_previous)
+            {
+                uScript_ReceiveSignal component = (uScript_ReceiveSignal)this.local_Prompt_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+                if (null != component)
+                {
+                    component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_249);
+                }
+            }
+            this.local_Prompt_UnityEngine_GameObject_previous = this.local_Prompt_UnityEngine_GameObject;
+            if (null != this.local_Prompt_UnityEngine_GameObject)
+            {
+                uScript_ReceiveSignal component = (uScript_ReceiveSignal)this.local_Prompt_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+                if (null == component)
+                {
+                    component = (uScript_ReceiveSignal)this.local_Prompt_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_249);
+                }
+            }
+        }
+        if ((UnityEngine.Object)this.local_Slider_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Slider_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Slider_UnityEngine_GameObject_previous = this.local_Slider_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.IconCar_previous != (UnityEngine.Object)this.IconCar || m_RegisteredForEvents == false)
+        {
+            this.IconCar_previous = this.IconCar;
+        }
+        if ((UnityEngine.Object)this.local_TimeLabel_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_TimeLabel_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_TimeLabel_UnityEngine_GameObject_previous = this.local_TimeLabel_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.local_Spline_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Spline_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Spline_UnityEngine_GameObject_previous = this.local_Spline_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.local_Segment_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Segment_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Segment_UnityEngine_GameObject_previous = this.local_Segment_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.GameplayEventRoot_previous != (UnityEngine.Object)this.GameplayEventRoot || m_RegisteredForEvents == false)
+        {
+            this.GameplayEventRoot_previous = this.GameplayEventRoot;
+        }
+        if ((UnityEngine.Object)this.MultiplayerManager_previous != (UnityEngine.Object)this.MultiplayerManager || m_RegisteredForEvents == false)
+        {
+            this.MultiplayerManager_previous = this.MultiplayerManager;
+        }
+        if ((UnityEngine.Object)this.local_LeadHovercraft_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_LeadHovercraft_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_LeadHovercraft_UnityEngine_GameObject_previous = this.local_LeadHovercraft_UnityEngine_GameObject;
+        }
+        if ((UnityEngine.Object)this.TrackManager_previous != (UnityEngine.Object)this.TrackManager || m_RegisteredForEvents == false)
+        {
+            this.TrackManager_previous = this.TrackManager;
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_1)
+        {
+            uScript_CustomEvent component = (uScript_CustomEvent)owner_Connection_1.GetComponent<uScript_CustomEvent>();
+            if (null == component)
+            {
+                component = (uScript_CustomEvent)owner_Connection_1.AddComponent<uScript_CustomEvent>();
+            }
+            if (null != component)
+            {
+                component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_0);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_7)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_7.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignal)owner_Connection_7.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_6);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_20)
+        {
+            uScript_ReceiveSignalBool component = (uScript_ReceiveSignalBool)owner_Connection_20.GetComponent<uScript_ReceiveSignalBool>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignalBool)owner_Connection_20.AddComponent<uScript_ReceiveSignalBool>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_19);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_93)
+        {
+            uScript_Global component = (uScript_Global)owner_Connection_93.GetComponent<uScript_Global>();
+            if (null == component)
+            {
+                component = (uScript_Global)owner_Connection_93.AddComponent<uScript_Global>();
+            }
+            if (null != component)
+            {
+                component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_92);
+                component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_92);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_149)
+        {
+            uScript_CustomEvent component = (uScript_CustomEvent)owner_Connection_149.GetComponent<uScript_CustomEvent>();
+            if (null == component)
+            {
+                component = (uScript_CustomEvent)owner_Connection_149.AddComponent<uScript_CustomEvent>();
+            }
+            if (null != component)
+            {
+                component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_150);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_192)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_192.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignal)owner_Connection_192.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_191);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_218)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_218.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignal)owner_Connection_218.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_221);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_227)
+        {
+            uScript_PersistentDataListenerBool component = (uScript_PersistentDataListenerBool)owner_Connection_227.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == component)
+            {
+                component = (uScript_PersistentDataListenerBool)owner_Connection_227.AddComponent<uScript_PersistentDataListenerBool>();
+            }
+            if (null != component)
+            {
+                component.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_226);
+                component.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_226);
+                component.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_226);
+                component.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_226);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_238)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_238.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignal)owner_Connection_238.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_240);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_260)
+        {
+            uScript_PersistentDataListenerInt component = (uScript_PersistentDataListenerInt)owner_Connection_260.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == component)
+            {
+                component = (uScript_PersistentDataListenerInt)owner_Connection_260.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != component)
+            {
+                component.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_258);
+                component.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_258);
+                component.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_258);
+                component.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_258);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_315)
+        {
+            uScript_ReceiveSignalGameObject component = (uScript_ReceiveSignalGameObject)owner_Connection_315.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignalGameObject)owner_Connection_315.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignalGameObject.uScriptEventHandler(Instance_OnReceiveSignal_37);
+            }
+        }
+        if (m_RegisteredForEvents == false && null != owner_Connection_316)
+        {
+            uScript_ReceiveSignalFloat component = (uScript_ReceiveSignalFloat)owner_Connection_316.GetComponent<uScript_ReceiveSignalFloat>();
+            if (null == component)
+            {
+                component = (uScript_ReceiveSignalFloat)owner_Connection_316.AddComponent<uScript_ReceiveSignalFloat>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += new uScript_ReceiveSignalFloat.uScriptEventHandler(Instance_OnReceiveSignal_305);
+            }
+        }
+    }
+
+    void SyncEventListeners()
+    {
+    }
+
+    /// <summary>
+    /// Detaches from the objects assigned now. Components are only looked up here, never added.
+    /// </summary>
+    void UnregisterEventListeners()
+    {
+        if (null != local_ProjectileCullIterator_UnityEngine_GameObject)
+        {
+            uScript_ForLoopGameObject component = (uScript_ForLoopGameObject)local_ProjectileCullIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+                component.Iterate -= new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Iterate_98);
+                component.Finally -= new uScript_ForLoopGameObject.uScriptEventHandler(Instance_Finally_98);
+            }
+        }
+        if (null != local_Prompt_UnityEngine_GameObject)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)local_Prompt_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_249);
+            }
+        }
+        if (null != owner_Connection_1)
+        {
+            uScript_CustomEvent component = (uScript_CustomEvent)owner_Connection_1.GetComponent<uScript_CustomEvent>();
+            if (null != component)
+            {
+                component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_0);
+            }
+        }
+        if (null != owner_Connection_7)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_7.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_6);
+            }
+        }
+        if (null != owner_Connection_20)
+        {
+            uScript_ReceiveSignalBool component = (uScript_ReceiveSignalBool)owner_Connection_20.GetComponent<uScript_ReceiveSignalBool>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_19);
+            }
+        }
+        if (null != owner_Connection_93)
+        {
+            uScript_Global component = (uScript_Global)owner_Connection_93.GetComponent<uScript_Global>();
+            if (null != component)
+            {
+                component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_92);
+                component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_92);
+            }
+        }
+        if (null != owner_Connection_149)
+        {
+            uScript_CustomEvent component = (uScript_CustomEvent)owner_Connection_149.GetComponent<uScript_CustomEvent>();
+            if (null != component)
+            {
+                component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_150);
+            }
+        }
+        if (null != owner_Connection_192)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_192.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_191);
+            }
+        }
+        if (null != owner_Connection_218)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_218.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_221);
+            }
+        }
+        if (null != owner_Connection_227)
+        {
+            uScript_PersistentDataListenerBool component = (uScript_PersistentDataListenerBool)owner_Connection_227.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null != component)
+            {
+                component.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_226);
+                component.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_226);
+                component.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_226);
+                component.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_226);
+            }
+        }
+        if (null != owner_Connection_238)
+        {
+            uScript_ReceiveSignal component = (uScript_ReceiveSignal)owner_Connection_238.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_240);
+            }
+        }
+        if (null != owner_Connection_260)
+        {
+            uScript_PersistentDataListenerInt component = (uScript_PersistentDataListenerInt)owner_Connection_260.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null != component)
+            {
+                component.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_258);
+                component.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_258);
+                component.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_258);
+                component.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_258);
+            }
+        }
+        if (null != owner_Connection_315)
+        {
+            uScript_ReceiveSignalGameObject component = (uScript_ReceiveSignalGameObject)owner_Connection_315.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignalGameObject.uScriptEventHandler(Instance_OnReceiveSignal_37);
+            }
+        }
+        if (null != owner_Connection_316)
+        {
+            uScript_ReceiveSignalFloat component = (uScript_ReceiveSignalFloat)owner_Connection_316.GetComponent<uScript_ReceiveSignalFloat>();
+            if (null != component)
+            {
+                component.OnReceiveSignal -= new uScript_ReceiveSignalFloat.uScriptEventHandler(Instance_OnReceiveSignal_305);
+            }
+        }
+    }
 }

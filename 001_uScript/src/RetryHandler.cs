@@ -12,12 +12,15 @@ public partial class RetryHandler : uScriptLogic
     private System.String local_Event_System_String = "";
     private System.String local_GameOver_System_String = "GameOver";
     private System.String local_HoverEnd_System_String = "HoverEnd";
+    private System.String local_MenuClose_System_String = "MenuClose";
+    private System.String local_MenuOpen_System_String = "MenuOpen";
+    private System.String local_TriggerVisualCull_System_String = "TriggerVisualCull";
     private System.String local_Positive_System_String = "Positive";
-    private System.String local_ReInitialize_System_String = "ReInitialize";
-    private System.String local_ReLaunch_System_String = "ReLaunch";
-    private System.String local_Recalculate_System_String = "Recalculate";
-    private System.String local_RestoreLost_System_String = "RestoreLost";
-    private System.String local_SetHandler_System_String = "SetHandler";
+    private System.String local_ReInitialize_System_String = "ReInitializeVoxels";
+    private System.String local_ReLaunch_System_String = "ReLaunchHovercraft";
+    private System.String local_Recalculate_System_String = "RecalculateProperties";
+    private System.String local_RestoreLost_System_String = "RestoreLostVoxels";
+    private System.String local_SetHandler_System_String = "SetSignalHandler";
     private System.String local_SetSegment_System_String = "SetSegment";
     private System.String local_SetSnapshot_System_String = "SetSnapshot";
     private System.String local_SetTarget_System_String = "SetTarget";
@@ -756,6 +759,22 @@ bool logic_uScriptAct_Delay_DrivenDelay_486 = (bool) false;
 /// </summary>
 bool logic_uScriptAct_GetPersistentDataBool_defaultValue_490 = (bool) false;
 bool logic_uScriptAct_GetPersistentDataBool_valueData_490 = (bool) false;
+
+string logic_uScriptAct_CreateGameObject_Name_86 = "ProjectileCullIterator";
+UnityEngine.Vector3 logic_uScriptAct_CreateGameObject_Location_86 = new Vector3( (float)0f, (float)0f, (float)0f );
+GameObject[] logic_uScriptAct_SetParent_Target_88 = new GameObject[] {};
+string logic_uScriptAct_SendSignal_signalName_90 = "";
+GameObject[] logic_uScriptCon_ForLoopGameObject_objectList_96 = new GameObject[] {};
+float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_104 = (float) 1;
+int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_104 = (int) 0;
+float logic_uScriptAct_NGUI_Set_SliderValue_targetValue_103 = (float) 0;
+string logic_uScriptCon_CompareString_A_318 = "";
+string logic_uScriptCon_CompareString_B_318 = "";
+string logic_uScriptAct_SendSignal_signalName_426 = "";
+string logic_uScriptAct_SendSignal_signalName_436 = "";
+string logic_uScriptAct_GetPersistentDataBool_keyName_490 = "MultiplayerActive";
+string logic_uScriptAct_GetPersistentDataBool_collection_490 = "Multiplayer";
+PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_490 = PersistentData.DataType.Local;
 
 /// <summary>
 /// Event payload fields start null, false or 0 until an event fills them.
