@@ -13,7 +13,7 @@ public partial class RetryHandler : uScriptLogic
    }
    
    /// <summary>
-   /// Late start reads whether a multiplayer session is active; a crash there ends the run at once.
+   /// Late start reads whether a multiplayer session is active; a crash in one ends the run at once.
    /// </summary>
    private void Relay_uScriptLateStart_92()
    {
@@ -74,6 +74,33 @@ public partial class RetryHandler : uScriptLogic
       logic_uScriptAct_SetParent_Parent_88 = owner_Connection_84;
       logic_uScriptAct_SetParent_uScriptAct_SetParent_88.
          In(logic_uScriptAct_SetParent_Target_88, logic_uScriptAct_SetParent_Parent_88);
+   }
+   
+   /// <summary>
+   /// Each run's start (HoverStart) reads the multiplayer state again, as a session may have been
+   /// chosen in the menu since the late start.
+   /// </summary>
+   private void Relay_OnCustomEvent_150()
+   {
+      local_Event_System_String
+         = event_UnityEngine_GameObject_EventName_150;
+
+      Relay_In_148();
+   }
+   
+   private void Relay_In_148()
+   {
+      logic_uScriptCon_CompareString_A_148 = local_Event_System_String;
+      logic_uScriptCon_CompareString_B_148 = local_HoverStart_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_148.
+         In(logic_uScriptCon_CompareString_A_148, logic_uScriptCon_CompareString_B_148);
+
+      bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_148.
+         Same;
+      if( test )
+      {
+         Relay_In_490();
+      }
    }
    
    private void Relay_In_490()
@@ -348,11 +375,6 @@ public partial class RetryHandler : uScriptLogic
          In(logic_uScriptCon_CompareString_A_318, logic_uScriptCon_CompareString_B_318);
    }
    
-   private void Relay_OnCustomEvent_150()
-   {
-      local_Event_System_String
-         = event_UnityEngine_GameObject_EventName_150;
-   }
    
    private void Relay_OnReceiveSignal_191()
    {

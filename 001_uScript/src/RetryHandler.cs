@@ -12,6 +12,7 @@ public partial class RetryHandler : uScriptLogic
     private System.String local_Event_System_String = "";
     private System.String local_GameOver_System_String = "GameOver";
     private System.String local_HoverEnd_System_String = "HoverEnd";
+    private System.String local_HoverStart_System_String = "HoverStart";
     private System.String local_MenuClose_System_String = "MenuClose";
     private System.String local_MenuOpen_System_String = "MenuOpen";
     private System.String local_TriggerVisualCull_System_String = "TriggerVisualCull";
@@ -768,6 +769,8 @@ GameObject[] logic_uScriptCon_ForLoopGameObject_objectList_96 = new GameObject[]
 float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_104 = (float) 1;
 int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_104 = (int) 0;
 float logic_uScriptAct_NGUI_Set_SliderValue_targetValue_103 = (float) 0;
+string logic_uScriptCon_CompareString_A_148 = "";
+string logic_uScriptCon_CompareString_B_148 = "";
 string logic_uScriptCon_CompareString_A_318 = "";
 string logic_uScriptCon_CompareString_B_318 = "";
 string logic_uScriptAct_SendSignal_signalName_426 = "";

@@ -108,12 +108,14 @@ public class RetryTests : IDisposable
     [Fact]
     public void ACrashInAMultiplayerSessionEndsTheRunAtOnceWithNoPrompt()
     {
-        PersistentData.Instance.SetBool("MultiplayerActive", "Multiplayer", PersistentData.DataType.All, true);
         RetryHandler_Component retry = Scene();
         List<string> prompt = Heard(retry.PromptRoot);
+        // The session is chosen in the menu after the scene's start; the run's start reads it.
+        PersistentData.Instance.SetBool("MultiplayerActive", "Multiplayer", PersistentData.DataType.All, true);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
         Crash();
         EngineLoop.Run(2);
-        Assert.Equal(new[] { "HoverEnd", "GameOver" }, events);
+        Assert.Equal(new[] { "HoverStart", "HoverEnd", "GameOver" }, events);
         Assert.Empty(prompt);
     }
 }
