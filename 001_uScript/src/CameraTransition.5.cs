@@ -618,7 +618,7 @@ public partial class CameraTransition : uScriptLogic
 		logic_uScriptAct_GetComponentsVector2_InputVector2_436 = local_SignalVector2_UnityEngine_Vector2;
 		// X becomes the save width and Y the save height. For example, (800, 600) gives width 800
 		// and height 600.
-		logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_436.In(logic_uScriptAct_GetComponentsVector2_InputVector2_436, out logic_uScriptAct_GetComponentsVector2_X_436, out logic_uScriptAct_GetComponentsVector2_Y_436);
+		logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_436.In(logic_uScriptAct_GetComponentsVector2_InputVector2_436, ref logic_uScriptAct_GetComponentsVector2_X_436, ref logic_uScriptAct_GetComponentsVector2_Y_436);
 		local_SaveWidth_System_Single = logic_uScriptAct_GetComponentsVector2_X_436;
 		local_SaveHeight_System_Single = logic_uScriptAct_GetComponentsVector2_Y_436;
 		{

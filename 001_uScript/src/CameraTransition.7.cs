@@ -311,7 +311,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_566 = (UnityEngine.Camera)Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_566 = Camera;
       // The clear flag and, if applyColor_566 is set, the background colour are applied before
       // Relay_SetActive_525 shows its object.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_566.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_566, logic_uScriptAct_SetCameraClearFlag_clearFlag_566, logic_uScriptAct_SetCameraClearFlag_applyColor_566, logic_uScriptAct_SetCameraClearFlag_backgroundColor_566);
@@ -328,7 +328,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_569 = (UnityEngine.Camera)Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_569 = Camera;
       // The clear mode changes before Relay_SetInActive_525 hides its object.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_569.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_569, logic_uScriptAct_SetCameraClearFlag_clearFlag_569, logic_uScriptAct_SetCameraClearFlag_applyColor_569, logic_uScriptAct_SetCameraClearFlag_backgroundColor_569);
       bool logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_569_Out_0 = logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_569.Out;
@@ -344,7 +344,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_570 = (UnityEngine.Camera)Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_570 = Camera;
       // The clear mode changes before Relay_In_327 runs.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_570.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_570, logic_uScriptAct_SetCameraClearFlag_clearFlag_570, logic_uScriptAct_SetCameraClearFlag_applyColor_570, logic_uScriptAct_SetCameraClearFlag_backgroundColor_570);
       bool logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_570_Out_0 = logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_570.Out;
