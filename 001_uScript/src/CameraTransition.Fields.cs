@@ -896,7 +896,7 @@ public partial class CameraTransition : uScriptLogic
    //pointer to script instanced logic node
    uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_458 = new uScriptAct_DivideFloat( );
    System.Single logic_uScriptAct_DivideFloat_A_458 = (float) 0;
-   System.Single logic_uScriptAct_DivideFloat_B_458 = (float) 0;
+   System.Single logic_uScriptAct_DivideFloat_B_458 = (float) 2; // the saved area is centred: half the spare width on each side
    System.Single logic_uScriptAct_DivideFloat_FloatResult_458 = (float) 0;
    System.Int32 logic_uScriptAct_DivideFloat_IntResult_458 = (int) 0;
    //pointer to script instanced logic node
@@ -908,7 +908,7 @@ public partial class CameraTransition : uScriptLogic
    //pointer to script instanced logic node
    uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_466 = new uScriptAct_DivideFloat( );
    System.Single logic_uScriptAct_DivideFloat_A_466 = (float) 0;
-   System.Single logic_uScriptAct_DivideFloat_B_466 = (float) 0;
+   System.Single logic_uScriptAct_DivideFloat_B_466 = (float) 2; // and half the spare height
    System.Single logic_uScriptAct_DivideFloat_FloatResult_466 = (float) 0;
    System.Int32 logic_uScriptAct_DivideFloat_IntResult_466 = (int) 0;
    //pointer to script instanced logic node
