@@ -109,7 +109,7 @@ public partial class CameraTransition : uScriptLogic
    System.Int32 local_ScreenHeight_System_Int32 = (int) 0;
    System.Int32 local_ScreenWidth_System_Int32 = (int) 0;
    System.String local_SetDirection_System_String = "SetDirection";
-   System.String local_SetHandler_System_String = "SetHandler";
+   System.String local_SetHandler_System_String = "SetSignalHandler";
    System.String local_SetSnapshot_System_String = "SetSnapshot";
    System.String local_SetTarget_System_String = "SetTarget";
    System.String local_Settings_System_String = "Settings";
