@@ -84,7 +84,7 @@ public partial class TrafficCoordinator : uScriptLogic
    }
 
    /// <summary>
-   /// Only an event whose name matches the game-over string continues. NotSame is read but not
+   /// Only an event whose name matches the game-over string continues. Different is read but not
    /// wired, so any other name ends the chain here.
    /// </summary>
    private void Relay_In_241()
@@ -95,7 +95,7 @@ public partial class TrafficCoordinator : uScriptLogic
          logic_uScriptCon_CompareString_uScriptCon_CompareString_241.In(logic_uScriptCon_CompareString_A_241, logic_uScriptCon_CompareString_B_241);
          {
             bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_241.Same;
-            bool test1 = logic_uScriptCon_CompareString_uScriptCon_CompareString_241.NotSame;
+            bool test1 = logic_uScriptCon_CompareString_uScriptCon_CompareString_241.Different;
             if (test == true)
             {
                {

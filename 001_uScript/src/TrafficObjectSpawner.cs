@@ -40,10 +40,9 @@ public partial class TrafficObjectSpawner : uScriptLogic
    int local_574_System_Int32 = (int)0;
    int local_64_System_Int32 = (int)0;
    /// <summary>
-   /// Starts true, as do local_Initialized and local_SpawnDelayActive. Code that reads these flags
-   /// before anything assigns them sees true, not the default false.
+   /// Starts false, so a pool under a coordinator allocates on its first PoolInitialize (Relay_In_371).
    /// </summary>
-   bool local_Allocated_System_Boolean = (bool)true;
+   bool local_Allocated_System_Boolean = (bool)false;
    GameObject local_AllocateInstanceIterator_UnityEngine_GameObject = default(GameObject);
    GameObject local_AllocateInstanceIterator_UnityEngine_GameObject_previous;
    bool local_BoolValue_System_Boolean = (bool)false;

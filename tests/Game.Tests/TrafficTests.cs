@@ -14,9 +14,9 @@ public class TrafficTests
     }
 
     /// <summary>Every signal named <paramref name="name"/> that reaches the object, with its value.</summary>
-    static List<object> Heard(GameObject target, string name)
+    static List<object> Heard(GameObject target, string name, List<object> heard = null)
     {
-        List<object> heard = new List<object>();
+        heard = heard ?? new List<object>();
         target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(null); };
         target.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
         target.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == name) heard.Add(e.EventData); };
@@ -124,14 +124,31 @@ public class TrafficTests
         Assert.Equal(15f, car.transform.position.z, 2);
     }
 
+    /// <summary>A coordinator whose pools are spawners of the prefabs given, one pool root each.</summary>
+    static TrafficCoordinator_Component Coordinator(GameObject owner, params (string prefab, int size)[] pools)
+    {
+        TrafficCoordinator_Component traffic = owner.AddComponent<TrafficCoordinator_Component>();
+        List<GameObject> spawners = new List<GameObject>();
+        foreach ((string prefab, int size) in pools)
+        {
+            GameObject pool = new GameObject(prefab + "Pool");
+            TrafficObjectSpawner_Component spawner = pool.AddComponent<TrafficObjectSpawner_Component>();
+            spawner.ObjectPrefab = new GameObject(prefab);
+            spawner.ObjectPoolSize = size;
+            spawner.ObjectPoolRoot = new GameObject(prefab + "Root");
+            spawner.TrafficCoordinator = owner;
+            spawners.Add(pool);
+        }
+        traffic.Pools = spawners.ToArray();
+        return traffic;
+    }
+
     [Fact]
-    public void LoadTrafficFillsAPoolPerPrefabAndAnswersTheLoader()
+    public void LoadTrafficInitialisesEveryPoolAndAnswersTheLoader()
     {
         Start();
         GameObject owner = new GameObject("Traffic");
-        TrafficManager_Component traffic = owner.AddComponent<TrafficManager_Component>();
-        traffic.TrafficPrefabs = new[] { new GameObject("Van"), new GameObject("Truck") };
-        traffic.TrafficPrefabPoolSizes = new[] { 2, 3 };
+        Coordinator(owner, ("Van", 2), ("Truck", 3));
         GameObject loader = new GameObject("Loader");
         List<object> loaded = Heard(loader, "TrafficLoaded");
         EngineLoop.Run(3);
@@ -140,51 +157,102 @@ public class TrafficTests
         EngineLoop.Run(20);
 
         Assert.Single(loaded);
-        GameObject vans = GameObject.Find("Van"), trucks = GameObject.Find("Truck");
-        int pooledVans = 0, pooledTrucks = 0;
-        foreach (GameObject each in GameObject.AllLive())
-        {
-            if (each.transform.parent == null) continue;
-            if (each.transform.parent.name == "Van" && each.transform.parent.gameObject != vans) pooledVans++;
-            if (each.transform.parent.name == "Truck" && each.transform.parent.gameObject != trucks) pooledTrucks++;
-        }
-        Assert.Equal(new[] { 2, 3 }, new[] { pooledVans, pooledTrucks });
+        Assert.Equal(2, GameObject.Find("VanRoot").transform.childCount);
+        Assert.Equal(3, GameObject.Find("TruckRoot").transform.childCount);
+    }
+
+    /// <summary>Every value of the signal named that reaches the pooled objects under the root.</summary>
+    static List<object> HeardInPool(string root, string name)
+    {
+        List<object> heard = new List<object>();
+        foreach (Transform each in GameObject.Find(root).transform) Heard(each.gameObject, name, heard);
+        return heard;
     }
 
     [Fact]
-    public void HoverStartSendsPooledTrafficOutAheadOfTheCraft()
+    public void HoverStartSendsTrafficOutOnTheLanesAtTheSpeedScaleOfTheRunTime()
     {
         Start();
         GameObject owner = new GameObject("Traffic");
-        TrafficManager_Component traffic = owner.AddComponent<TrafficManager_Component>();
-        GameObject van = new GameObject("Van");
-        traffic.TrafficPrefabs = new[] { van };
-        traffic.TrafficPrefabPoolSizes = new[] { 2 };
+        TrafficCoordinator_Component traffic = Coordinator(owner, ("Van", 2));
         traffic.LaneCount = 3;
-        traffic.UpdateInterval = 0.1f;
-        traffic.SpawnOffsetMin = 50;
-        traffic.SpawnOffsetMax = 60;
-        traffic.ActiveObjectsOverTime = new AnimationCurve(new Keyframe(0, 2), new Keyframe(100, 2));
-        traffic.Hovercraft = new GameObject("Hovercraft");
-        traffic.TrackManager = new GameObject("TrackManager");
+        traffic.SpeedScaleOverTime = new AnimationCurve(new Keyframe(0, 0.5f), new Keyframe(100, 0.5f));
+        traffic.Pools[0].GetComponent<TrafficObjectSpawner_Component>().SpawnIntervalInitial = 0.1f;
         EngineLoop.Run(3);
         new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", owner, uScriptCustomEvent.SendGroup.Source, owner);
-        EngineLoop.Run(20);
-        List<object> activated = new List<object>();
-        List<object> distances = new List<object>();
-        foreach (GameObject each in GameObject.AllLive())
-        {
-            if (each.transform.parent == null || each.transform.parent.name != "Van") continue;
-            each.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetActive") activated.Add(e.EventData); };
-            each.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetDistance") distances.Add(e.EventData); };
-        }
+        EngineLoop.Run(5);
+        List<object> lanes = HeardInPool("VanRoot", "SetLaneIndex"), scales = HeardInPool("VanRoot", "SetSpeedScaleInitial");
+        List<object> distances = HeardInPool("VanRoot", "SetDistance");
 
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
-        EngineLoop.Run(100);
+        EngineLoop.Run(20);
 
-        // As many as the curve allows at this run time, each placed 50 to 60 ahead of the track distance (0).
-        Assert.Equal(new object[] { true, true }, activated.ToArray());
-        Assert.All(distances, d => Assert.InRange((float)d, 50f, 60f));
+        // One van out, on one of the three lanes (-1, 0, 1), 100 to 500 ahead, at the curve's speed scale.
+        Assert.InRange((int)Assert.Single(lanes), -1, 1);
+        Assert.Equal(0.5f, Assert.Single(scales));
+        Assert.InRange((float)Assert.Single(distances), 100f, 500f);
+    }
+
+    [Fact]
+    public void InMultiplayerTheHostSendsEachSpawnToThePlayers()
+    {
+        Start();
+        GameObject server = new GameObject("ServerMessageHandler"), client = new GameObject("ClientMessageHandler");
+        server.AddComponent<NetworkMessageHandler>().serverMessages = true;
+        client.AddComponent<NetworkMessageHandler>().messagesToHandle = new[] { new NetworkMessageHandler.MessageToHandle { Name = "TrafficSpawn", TypeId = 70 } };
+        new uScriptAct_ServerListen().In("localhost", 7777);
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777);
+        List<object> spawns = new List<object>();
+        client.AddComponent<uScript_NeworkCustomMessageHandler>().MessageEvent += (o, e) => { if (e.Type == 70) spawns.Add(e.Bytes); };
+        GameObject owner = new GameObject("Traffic");
+        TrafficCoordinator_Component traffic = Coordinator(owner, ("Van", 1));
+        traffic.MPClientMessageHandler = client;
+        traffic.LaneCount = 3;
+        traffic.SpeedScaleOverTime = new AnimationCurve(new Keyframe(0, 0.5f), new Keyframe(100, 0.5f));
+        traffic.Pools[0].GetComponent<TrafficObjectSpawner_Component>().SpawnIntervalInitial = 0.1f;
+        EngineLoop.Run(3);
+        new uScriptAct_SetPersistentDataBool().In("MultiplayerActive", "Multiplayer", PersistentData.DataType.Local, true);
+        new uScriptAct_SetPersistentDataBool().In("IsHost", "Multiplayer", PersistentData.DataType.Local, true);
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", owner, uScriptCustomEvent.SendGroup.Source, owner);
+        EngineLoop.Run(5);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
+        EngineLoop.Run(20);
+
+        // The spawn goes out as one message of the handler's spawn type, whose payload reads back as the spawn.
+        TrafficObjectSpawnMessageDecode decode = new TrafficObjectSpawnMessageDecode();
+        TrafficObjectSpawnMessageDecode.LogicEventArgs spawn = null;
+        decode.Done += (o, e) => spawn = e;
+        decode.Initiate(Assert.Single(spawns));
+        Assert.InRange(spawn.Lane_Offset, -1, 1);
+        Assert.InRange(spawn.Spawn_Distance, 100f, 500f);
+        Assert.Equal(0.5f, spawn.Speed_Scale);
+    }
+
+    [Fact]
+    public void SpawnerSendsAPooledObjectAheadAndTakesItBackWhenOutOfSight()
+    {
+        Start();
+        GameObject pool = new GameObject("VanPool");
+        TrafficObjectSpawner_Component spawner = pool.AddComponent<TrafficObjectSpawner_Component>();
+        spawner.ObjectPrefab = new GameObject("Van");
+        spawner.ObjectPoolSize = 1;
+        spawner.ObjectPoolRoot = new GameObject("VanRoot");
+        spawner.SpawnIntervalInitial = 0.1f;
+        EngineLoop.Run(3);
+        GameObject van = spawner.ObjectPoolRoot.transform.GetChild(0).gameObject;
+        List<object> active = Heard(van, "SetActive"), distances = Heard(van, "SetDistance");
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, pool);
+        EngineLoop.Run(20);
+        Assert.True(van.activeSelf);
+        Assert.Equal(new object[] { true }, active.ToArray());
+        Assert.InRange((float)Assert.Single(distances), 100f, 500f);
+
+        // The van reports itself out of sight to its pool root, as its debris or culling does.
+        new uScriptAct_SendSignalGameObject().SendSignal(spawner.ObjectPoolRoot, "ObjectNotVisible", van);
+        EngineLoop.Run(2);
+        Assert.False(van.activeSelf);
     }
 
     [Fact]
