@@ -193,8 +193,9 @@ public class TrafficTests
         Assert.InRange((float)Assert.Single(distances), 100f, 500f);
     }
 
-    [Fact]
-    public void InMultiplayerTheHostSendsEachSpawnToThePlayers()
+    /// <summary>A multiplayer session of this process (its client handler takes the spawn type 70) with a coordinator
+    /// of one pool sending traffic out; gives the spawn messages that reach the players and the lanes set locally.</summary>
+    static (List<object> spawns, List<object> lanes) MultiplayerTraffic(bool host)
     {
         Start();
         GameObject server = new GameObject("ServerMessageHandler"), client = new GameObject("ClientMessageHandler");
@@ -212,12 +213,20 @@ public class TrafficTests
         traffic.Pools[0].GetComponent<TrafficObjectSpawner_Component>().SpawnIntervalInitial = 0.1f;
         EngineLoop.Run(3);
         new uScriptAct_SetPersistentDataBool().In("MultiplayerActive", "Multiplayer", PersistentData.DataType.Local, true);
-        new uScriptAct_SetPersistentDataBool().In("IsHost", "Multiplayer", PersistentData.DataType.Local, true);
+        new uScriptAct_SetPersistentDataBool().In("IsHost", "Multiplayer", PersistentData.DataType.Local, host);
         new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", owner, uScriptCustomEvent.SendGroup.Source, owner);
         EngineLoop.Run(5);
+        List<object> lanes = HeardInPool("VanRoot", "SetLaneIndex");
 
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, owner);
         EngineLoop.Run(20);
+        return (spawns, lanes);
+    }
+
+    [Fact]
+    public void InMultiplayerTheHostSendsEachSpawnToThePlayers()
+    {
+        List<object> spawns = MultiplayerTraffic(true).spawns;
 
         // The spawn goes out as one message of the handler's spawn type, whose payload reads back as the spawn.
         TrafficObjectSpawnMessageDecode decode = new TrafficObjectSpawnMessageDecode();
@@ -227,6 +236,15 @@ public class TrafficTests
         Assert.InRange(spawn.Lane_Offset, -1, 1);
         Assert.InRange(spawn.Spawn_Distance, 100f, 500f);
         Assert.Equal(0.5f, spawn.Speed_Scale);
+    }
+
+    [Fact]
+    public void AClientThatIsNotTheHostLeavesTheTrafficToTheHost()
+    {
+        (List<object> spawns, List<object> lanes) = MultiplayerTraffic(false);
+
+        Assert.Empty(spawns);
+        Assert.Empty(lanes);
     }
 
     [Fact]
