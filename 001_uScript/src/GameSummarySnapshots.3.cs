@@ -71,7 +71,7 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     private void Relay_True_67()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_67.True( ref logic_uScriptAct_SetBool_Target_67 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_67.True( out logic_uScriptAct_SetBool_Target_67 );
         // Nodes 67 and 69 keep separate targets, but both copy into
         // local_RetrieveScreen2_System_Boolean, so whichever relay ran last decides its value.
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_67;
@@ -79,19 +79,19 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     private void Relay_False_67()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_67.False( ref logic_uScriptAct_SetBool_Target_67 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_67.False( out logic_uScriptAct_SetBool_Target_67 );
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_67;
     }
 
     private void Relay_True_69()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_69.True( ref logic_uScriptAct_SetBool_Target_69 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_69.True( out logic_uScriptAct_SetBool_Target_69 );
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_69;
     }
 
     private void Relay_False_69()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_69.False( ref logic_uScriptAct_SetBool_Target_69 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_69.False( out logic_uScriptAct_SetBool_Target_69 );
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_69;
     }
 
@@ -168,7 +168,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         // The depth for the panel moving back is ScreenDepthInFocus minus a fixed subtrahend, and
         // it is applied next to ScreenCaptureFrame2.
         logic_uScriptAct_SubtractInt_A_87 = ScreenDepthInFocus;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_87.In( logic_uScriptAct_SubtractInt_A_87, logic_uScriptAct_SubtractInt_B_87, ref logic_uScriptAct_SubtractInt_IntResult_87, ref logic_uScriptAct_SubtractInt_FloatResult_87 );
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_87.In( logic_uScriptAct_SubtractInt_A_87, logic_uScriptAct_SubtractInt_B_87, out logic_uScriptAct_SubtractInt_IntResult_87, out logic_uScriptAct_SubtractInt_FloatResult_87 );
         local_DepthBack_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_87;
         bool logic_uScriptAct_SubtractInt_Out_87 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_87.Out;
         if ( logic_uScriptAct_SubtractInt_Out_87 == true )
@@ -182,7 +182,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         // The duration is read from DelayOnGainFocus on every entry, so a changed value applies
         // the next time the delay is started, stopped or polled.
         logic_uScriptAct_Delay_Duration_89 = DelayOnGainFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.In( logic_uScriptAct_Delay_Duration_89, ref logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.In( logic_uScriptAct_Delay_Duration_89, out logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
         // The flag is re-armed on every entry. Relay_DrivenDelay_89 replaces it with the node's
         // own result, and only a true result lets that relay fire outputs.
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
@@ -203,7 +203,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_Stop_89()
     {
         logic_uScriptAct_Delay_Duration_89 = DelayOnGainFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.Stop( logic_uScriptAct_Delay_Duration_89, ref logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.Stop( logic_uScriptAct_Delay_Duration_89, out logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
         bool logic_uScriptAct_Delay_Immediate_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.AfterDelay;
@@ -220,7 +220,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_Remaining_89()
     {
         logic_uScriptAct_Delay_Duration_89 = DelayOnGainFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.Remaining( logic_uScriptAct_Delay_Duration_89, ref logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.Remaining( logic_uScriptAct_Delay_Duration_89, out logic_uScriptAct_Delay_TimeRemaining_89, logic_uScriptAct_Delay_SingleFrame_89 );
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
         bool logic_uScriptAct_Delay_Immediate_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.AfterDelay;
@@ -238,7 +238,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     {
         logic_uScriptAct_Delay_Duration_89 = DelayOnGainFocus;
         // A false result clears the flag and skips both outputs for this call.
-        logic_uScriptAct_Delay_DrivenDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_89 );
+        logic_uScriptAct_Delay_DrivenDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_89 );
         if ( logic_uScriptAct_Delay_DrivenDelay_89 == true )
         {
             bool logic_uScriptAct_Delay_Immediate_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
@@ -257,7 +257,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_91()
     {
         logic_uScriptAct_Delay_Duration_91 = DelayOnLossFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_91.In( logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_91.In( logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
         logic_uScriptAct_Delay_DrivenDelay_91 = true;
         bool logic_uScriptAct_Delay_Immediate_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay;
@@ -276,7 +276,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_Stop_91()
     {
         logic_uScriptAct_Delay_Duration_91 = DelayOnLossFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_91.Stop( logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_91.Stop( logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
         logic_uScriptAct_Delay_DrivenDelay_91 = true;
         bool logic_uScriptAct_Delay_Immediate_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay;
@@ -293,7 +293,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_Remaining_91()
     {
         logic_uScriptAct_Delay_Duration_91 = DelayOnLossFocus;
-        logic_uScriptAct_Delay_uScriptAct_Delay_91.Remaining( logic_uScriptAct_Delay_Duration_91, ref logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
+        logic_uScriptAct_Delay_uScriptAct_Delay_91.Remaining( logic_uScriptAct_Delay_Duration_91, out logic_uScriptAct_Delay_TimeRemaining_91, logic_uScriptAct_Delay_SingleFrame_91 );
         logic_uScriptAct_Delay_DrivenDelay_91 = true;
         bool logic_uScriptAct_Delay_Immediate_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.Immediate;
         bool logic_uScriptAct_Delay_AfterDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.AfterDelay;
@@ -310,7 +310,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_DrivenDelay_91()
     {
         logic_uScriptAct_Delay_Duration_91 = DelayOnLossFocus;
-        logic_uScriptAct_Delay_DrivenDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_91 );
+        logic_uScriptAct_Delay_DrivenDelay_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_91 );
         if ( logic_uScriptAct_Delay_DrivenDelay_91 == true )
         {
             bool logic_uScriptAct_Delay_Immediate_91 = logic_uScriptAct_Delay_uScriptAct_Delay_91.Immediate;
@@ -458,7 +458,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_102()
     {
         logic_uScriptAct_SubtractInt_A_102 = local_DepthBack_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_102.In( logic_uScriptAct_SubtractInt_A_102, logic_uScriptAct_SubtractInt_B_102, ref logic_uScriptAct_SubtractInt_IntResult_102, ref logic_uScriptAct_SubtractInt_FloatResult_102 );
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_102.In( logic_uScriptAct_SubtractInt_A_102, logic_uScriptAct_SubtractInt_B_102, out logic_uScriptAct_SubtractInt_IntResult_102, out logic_uScriptAct_SubtractInt_FloatResult_102 );
         local_DepthBack_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_102;
         bool logic_uScriptAct_SubtractInt_Out_102 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_102.Out;
         if ( logic_uScriptAct_SubtractInt_Out_102 == true )
@@ -576,7 +576,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         // This must run after the texture depth is set, because it recomputes the shared back
         // depth that Relay_In_99 then applies to ScreenCaptureFrame2.
         logic_uScriptAct_SubtractInt_A_109 = ScreenDepthBase;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_109.In( logic_uScriptAct_SubtractInt_A_109, logic_uScriptAct_SubtractInt_B_109, ref logic_uScriptAct_SubtractInt_IntResult_109, ref logic_uScriptAct_SubtractInt_FloatResult_109 );
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_109.In( logic_uScriptAct_SubtractInt_A_109, logic_uScriptAct_SubtractInt_B_109, out logic_uScriptAct_SubtractInt_IntResult_109, out logic_uScriptAct_SubtractInt_FloatResult_109 );
         local_DepthBack_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_109;
         bool logic_uScriptAct_SubtractInt_Out_109 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_109.Out;
         if ( logic_uScriptAct_SubtractInt_Out_109 == true )
@@ -618,7 +618,7 @@ public partial class GameSummarySnapshots : uScriptLogic
             local_SelectedScreen_UnityEngine_GameObject_previous = local_SelectedScreen_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_113 = local_SelectedScreen_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_113.In( logic_uScriptAct_SetGameObject_Value_113, ref logic_uScriptAct_SetGameObject_TargetGameObject_113 );
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_113.In( logic_uScriptAct_SetGameObject_Value_113, out logic_uScriptAct_SetGameObject_TargetGameObject_113 );
         // The selection just taken is stored as the previous one before the loss-focus delay
         // starts. Its shadow copy is re-synced below because the value changed inside this relay.
         local_PreviousSelected_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_113;
@@ -643,7 +643,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_119()
     {
         logic_uScriptAct_SubtractInt_A_119 = ScreenDepthBase;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_119.In( logic_uScriptAct_SubtractInt_A_119, logic_uScriptAct_SubtractInt_B_119, ref logic_uScriptAct_SubtractInt_IntResult_119, ref logic_uScriptAct_SubtractInt_FloatResult_119 );
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_119.In( logic_uScriptAct_SubtractInt_A_119, logic_uScriptAct_SubtractInt_B_119, out logic_uScriptAct_SubtractInt_IntResult_119, out logic_uScriptAct_SubtractInt_FloatResult_119 );
         local_DepthBack_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_119;
         bool logic_uScriptAct_SubtractInt_Out_119 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_119.Out;
         if ( logic_uScriptAct_SubtractInt_Out_119 == true )

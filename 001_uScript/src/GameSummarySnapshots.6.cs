@@ -31,13 +31,13 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_True_227()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_227.True(ref logic_uScriptAct_SetBool_Target_227);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_227.True(out logic_uScriptAct_SetBool_Target_227);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_227;
     }
 
     void Relay_False_227()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_227.False(ref logic_uScriptAct_SetBool_Target_227);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_227.False(out logic_uScriptAct_SetBool_Target_227);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_227;
     }
 
@@ -212,25 +212,25 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     void Relay_True_242()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_242.True(ref logic_uScriptAct_SetBool_Target_242);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_242.True(out logic_uScriptAct_SetBool_Target_242);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_242;
     }
 
     void Relay_False_242()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_242.False(ref logic_uScriptAct_SetBool_Target_242);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_242.False(out logic_uScriptAct_SetBool_Target_242);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_242;
     }
 
     void Relay_True_245()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_245.True(ref logic_uScriptAct_SetBool_Target_245);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_245.True(out logic_uScriptAct_SetBool_Target_245);
         local_ReloadTexture2_System_Boolean = logic_uScriptAct_SetBool_Target_245;
     }
 
     void Relay_False_245()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_245.False(ref logic_uScriptAct_SetBool_Target_245);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_245.False(out logic_uScriptAct_SetBool_Target_245);
         local_ReloadTexture2_System_Boolean = logic_uScriptAct_SetBool_Target_245;
     }
 
@@ -341,7 +341,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_True_250()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_250.True(ref logic_uScriptAct_SetBool_Target_250);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_250.True(out logic_uScriptAct_SetBool_Target_250);
         local_LoadedScreen1_System_Boolean = logic_uScriptAct_SetBool_Target_250;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_250.SetTrue)
             Relay_In_148();
@@ -349,7 +349,7 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     void Relay_False_250()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_250.False(ref logic_uScriptAct_SetBool_Target_250);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_250.False(out logic_uScriptAct_SetBool_Target_250);
         local_LoadedScreen1_System_Boolean = logic_uScriptAct_SetBool_Target_250;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_250.SetTrue)
             Relay_In_148();
@@ -361,7 +361,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_True_251()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_251.True(ref logic_uScriptAct_SetBool_Target_251);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_251.True(out logic_uScriptAct_SetBool_Target_251);
         local_LoadedScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_251;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_251.SetTrue)
             Relay_In_149();
@@ -369,7 +369,7 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     void Relay_False_251()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_251.False(ref logic_uScriptAct_SetBool_Target_251);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_251.False(out logic_uScriptAct_SetBool_Target_251);
         local_LoadedScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_251;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_251.SetTrue)
             Relay_In_149();
@@ -382,7 +382,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_True_254()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_254.True(ref logic_uScriptAct_SetBool_Target_254);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_254.True(out logic_uScriptAct_SetBool_Target_254);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_254;
         local_LoadedScreen1_System_Boolean = logic_uScriptAct_SetBool_Target_254;
         local_LoadedScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_254;
@@ -397,7 +397,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_False_254()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_254.False(ref logic_uScriptAct_SetBool_Target_254);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_254.False(out logic_uScriptAct_SetBool_Target_254);
         local_ReloadTexture1_System_Boolean = logic_uScriptAct_SetBool_Target_254;
         local_LoadedScreen1_System_Boolean = logic_uScriptAct_SetBool_Target_254;
         local_LoadedScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_254;
@@ -539,7 +539,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     void Relay_True_267()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_267.True(ref logic_uScriptAct_SetBool_Target_267);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_267.True(out logic_uScriptAct_SetBool_Target_267);
         local_ReloadTexture2_System_Boolean = logic_uScriptAct_SetBool_Target_267;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_267.Out)
             Relay_In_266();
@@ -547,7 +547,7 @@ public partial class GameSummarySnapshots : uScriptLogic
 
     void Relay_False_267()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_267.False(ref logic_uScriptAct_SetBool_Target_267);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_267.False(out logic_uScriptAct_SetBool_Target_267);
         local_ReloadTexture2_System_Boolean = logic_uScriptAct_SetBool_Target_267;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_267.Out)
             Relay_In_266();

@@ -154,7 +154,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     private void Relay_True_353()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_353.True( ref logic_uScriptAct_SetBool_Target_353 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_353.True( out logic_uScriptAct_SetBool_Target_353 );
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_353;
         System.Boolean logic_uScriptAct_SetBool_SetTrue_353 = logic_uScriptAct_SetBool_uScriptAct_SetBool_353.SetTrue;
         System.Boolean logic_uScriptAct_SetBool_SetFalse_353 = logic_uScriptAct_SetBool_uScriptAct_SetBool_353.SetFalse;
@@ -174,7 +174,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     private void Relay_False_353()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_353.False( ref logic_uScriptAct_SetBool_Target_353 );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_353.False( out logic_uScriptAct_SetBool_Target_353 );
         local_RetrieveScreen2_System_Boolean = logic_uScriptAct_SetBool_Target_353;
         System.Boolean logic_uScriptAct_SetBool_SetTrue_353 = logic_uScriptAct_SetBool_uScriptAct_SetBool_353.SetTrue;
         System.Boolean logic_uScriptAct_SetBool_SetFalse_353 = logic_uScriptAct_SetBool_uScriptAct_SetBool_353.SetFalse;
@@ -317,7 +317,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_382()
     {
         logic_uScriptAct_SetString_Value_382 = local_RetrieveCrash_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_382.In(logic_uScriptAct_SetString_Value_382, logic_uScriptAct_SetString_ToUpperCase_382, logic_uScriptAct_SetString_ToLowerCase_382, logic_uScriptAct_SetString_TrimWhitespace_382, ref logic_uScriptAct_SetString_Target_382 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_382.In(logic_uScriptAct_SetString_Value_382, logic_uScriptAct_SetString_ToUpperCase_382, logic_uScriptAct_SetString_ToLowerCase_382, logic_uScriptAct_SetString_TrimWhitespace_382, out logic_uScriptAct_SetString_Target_382 );
         local_Retrieve1_System_String = logic_uScriptAct_SetString_Target_382;
         System.Boolean logic_uScriptAct_SetString_Out_382 = logic_uScriptAct_SetString_uScriptAct_SetString_382.Out;
         if (logic_uScriptAct_SetString_Out_382 == true)
@@ -333,7 +333,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_384()
     {
         logic_uScriptAct_SetString_Value_384 = local_RetrieveClose_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_384.In(logic_uScriptAct_SetString_Value_384, logic_uScriptAct_SetString_ToUpperCase_384, logic_uScriptAct_SetString_ToLowerCase_384, logic_uScriptAct_SetString_TrimWhitespace_384, ref logic_uScriptAct_SetString_Target_384 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_384.In(logic_uScriptAct_SetString_Value_384, logic_uScriptAct_SetString_ToUpperCase_384, logic_uScriptAct_SetString_ToLowerCase_384, logic_uScriptAct_SetString_TrimWhitespace_384, out logic_uScriptAct_SetString_Target_384 );
         local_Retrieve1_System_String = logic_uScriptAct_SetString_Target_384;
         System.Boolean logic_uScriptAct_SetString_Out_384 = logic_uScriptAct_SetString_uScriptAct_SetString_384.Out;
         if (logic_uScriptAct_SetString_Out_384 == true)
@@ -349,7 +349,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_387()
     {
         logic_uScriptAct_SetString_Value_387 = local_RetrieveCrash_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_387.In(logic_uScriptAct_SetString_Value_387, logic_uScriptAct_SetString_ToUpperCase_387, logic_uScriptAct_SetString_ToLowerCase_387, logic_uScriptAct_SetString_TrimWhitespace_387, ref logic_uScriptAct_SetString_Target_387 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_387.In(logic_uScriptAct_SetString_Value_387, logic_uScriptAct_SetString_ToUpperCase_387, logic_uScriptAct_SetString_ToLowerCase_387, logic_uScriptAct_SetString_TrimWhitespace_387, out logic_uScriptAct_SetString_Target_387 );
         local_Retrieve2_System_String = logic_uScriptAct_SetString_Target_387;
         System.Boolean logic_uScriptAct_SetString_Out_387 = logic_uScriptAct_SetString_uScriptAct_SetString_387.Out;
         if (logic_uScriptAct_SetString_Out_387 == true)
@@ -365,7 +365,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_391()
     {
         logic_uScriptAct_SetString_Value_391 = local_ShareCrash_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_391.In(logic_uScriptAct_SetString_Value_391, logic_uScriptAct_SetString_ToUpperCase_391, logic_uScriptAct_SetString_ToLowerCase_391, logic_uScriptAct_SetString_TrimWhitespace_391, ref logic_uScriptAct_SetString_Target_391 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_391.In(logic_uScriptAct_SetString_Value_391, logic_uScriptAct_SetString_ToUpperCase_391, logic_uScriptAct_SetString_ToLowerCase_391, logic_uScriptAct_SetString_TrimWhitespace_391, out logic_uScriptAct_SetString_Target_391 );
         local_Share1_System_String = logic_uScriptAct_SetString_Target_391;
         System.Boolean logic_uScriptAct_SetString_Out_391 = logic_uScriptAct_SetString_uScriptAct_SetString_391.Out;
         if (logic_uScriptAct_SetString_Out_391 == true)
@@ -380,7 +380,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_394()
     {
         logic_uScriptAct_SetString_Value_394 = local_ShareClose_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_394.In(logic_uScriptAct_SetString_Value_394, logic_uScriptAct_SetString_ToUpperCase_394, logic_uScriptAct_SetString_ToLowerCase_394, logic_uScriptAct_SetString_TrimWhitespace_394, ref logic_uScriptAct_SetString_Target_394 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_394.In(logic_uScriptAct_SetString_Value_394, logic_uScriptAct_SetString_ToUpperCase_394, logic_uScriptAct_SetString_ToLowerCase_394, logic_uScriptAct_SetString_TrimWhitespace_394, out logic_uScriptAct_SetString_Target_394 );
         local_Share1_System_String = logic_uScriptAct_SetString_Target_394;
         System.Boolean logic_uScriptAct_SetString_Out_394 = logic_uScriptAct_SetString_uScriptAct_SetString_394.Out;
         if (logic_uScriptAct_SetString_Out_394 == true)
@@ -395,7 +395,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     private void Relay_In_396()
     {
         logic_uScriptAct_SetString_Value_396 = local_ShareCrash_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_396.In(logic_uScriptAct_SetString_Value_396, logic_uScriptAct_SetString_ToUpperCase_396, logic_uScriptAct_SetString_ToLowerCase_396, logic_uScriptAct_SetString_TrimWhitespace_396, ref logic_uScriptAct_SetString_Target_396 );
+        logic_uScriptAct_SetString_uScriptAct_SetString_396.In(logic_uScriptAct_SetString_Value_396, logic_uScriptAct_SetString_ToUpperCase_396, logic_uScriptAct_SetString_ToLowerCase_396, logic_uScriptAct_SetString_TrimWhitespace_396, out logic_uScriptAct_SetString_Target_396 );
         local_Share2_System_String = logic_uScriptAct_SetString_Target_396;
         System.Boolean logic_uScriptAct_SetString_Out_396 = logic_uScriptAct_SetString_uScriptAct_SetString_396.Out;
         if (logic_uScriptAct_SetString_Out_396 == true)
@@ -410,7 +410,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     private void Relay_In_403()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_403.In( logic_uScriptAct_Delay_Duration_403, ref logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
+        logic_uScriptAct_Delay_uScriptAct_Delay_403.In( logic_uScriptAct_Delay_Duration_403, out logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
         logic_uScriptAct_Delay_DrivenDelay_403 = true;
         System.Boolean logic_uScriptAct_Delay_AfterDelay_403 = logic_uScriptAct_Delay_uScriptAct_Delay_403.AfterDelay;
         if (logic_uScriptAct_Delay_AfterDelay_403 == true)
@@ -424,7 +424,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     private void Relay_Stop_403()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_403.Stop(logic_uScriptAct_Delay_Duration_403, ref logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
+        logic_uScriptAct_Delay_uScriptAct_Delay_403.Stop(logic_uScriptAct_Delay_Duration_403, out logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
         logic_uScriptAct_Delay_DrivenDelay_403 = true;
         System.Boolean logic_uScriptAct_Delay_AfterDelay_403 = logic_uScriptAct_Delay_uScriptAct_Delay_403.AfterDelay;
         if (logic_uScriptAct_Delay_AfterDelay_403 == true)
@@ -435,7 +435,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     
     private void Relay_Remaining_403()
     {
-        logic_uScriptAct_Delay_uScriptAct_Delay_403.Remaining( logic_uScriptAct_Delay_Duration_403, ref logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
+        logic_uScriptAct_Delay_uScriptAct_Delay_403.Remaining( logic_uScriptAct_Delay_Duration_403, out logic_uScriptAct_Delay_TimeRemaining_403, logic_uScriptAct_Delay_SingleFrame_403);
         logic_uScriptAct_Delay_DrivenDelay_403 = true;
         System.Boolean logic_uScriptAct_Delay_AfterDelay_403 = logic_uScriptAct_Delay_uScriptAct_Delay_403.AfterDelay;
         if (logic_uScriptAct_Delay_AfterDelay_403 == true)
@@ -450,7 +450,7 @@ public partial class GameSummarySnapshots : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_403()
     {
-        logic_uScriptAct_Delay_DrivenDelay_403 = logic_uScriptAct_Delay_uScriptAct_Delay_403.DrivenDelay( ref logic_uScriptAct_Delay_TimeRemaining_403);
+        logic_uScriptAct_Delay_DrivenDelay_403 = logic_uScriptAct_Delay_uScriptAct_Delay_403.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_403);
         if (logic_uScriptAct_Delay_DrivenDelay_403 == true && logic_uScriptAct_Delay_uScriptAct_Delay_403.AfterDelay)
         {
             Relay_SetActive_421();

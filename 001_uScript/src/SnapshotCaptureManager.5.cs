@@ -763,7 +763,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
    private void Relay_In_331()
    {
       this.logic_uScriptCon_CompareTextures_A_331 = local_Screen1_UnityEngine_Texture2D;
-      this.logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_331.In((UnityEngine.Texture)this.logic_uScriptCon_CompareTextures_A_331, (UnityEngine.Texture)this.logic_uScriptCon_CompareTextures_B_331, logic_uScriptCon_CompareTextures_ReportNull_331);
+      this.logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_331.In(this.logic_uScriptCon_CompareTextures_A_331, this.logic_uScriptCon_CompareTextures_B_331, logic_uScriptCon_CompareTextures_ReportNull_331);
       bool Same = logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_331.Same;
       bool Different = logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_331.Different;
       if (Same)
@@ -783,7 +783,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
    private void Relay_In_336()
    {
       this.logic_uScriptCon_CompareTextures_A_336 = local_Screen2_UnityEngine_Texture2D;
-      this.logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_336.In((UnityEngine.Texture)this.logic_uScriptCon_CompareTextures_A_336, (UnityEngine.Texture)this.logic_uScriptCon_CompareTextures_B_336, logic_uScriptCon_CompareTextures_ReportNull_336);
+      this.logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_336.In(this.logic_uScriptCon_CompareTextures_A_336, this.logic_uScriptCon_CompareTextures_B_336, logic_uScriptCon_CompareTextures_ReportNull_336);
       bool Same = logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_336.Same;
       bool Different = logic_uScriptCon_CompareTextures_uScriptCon_CompareTextures_336.Different;
       if (Same)
