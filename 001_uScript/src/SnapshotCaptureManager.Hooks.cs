@@ -791,21 +791,30 @@ public partial class SnapshotCaptureManager : uScriptLogic
    }
 
    /// <summary>
-   /// Screen1 holds no picture: the crash shot is not saved.
+   /// A retrieve with Screen1 free (Relay_In_331, or after Relay_In_550): no clean-up has come since,
+   /// and the saved crash shot is loaded (Relay_In_177).
    /// </summary>
    private void Relay_False_523()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_523.False(out logic_uScriptAct_SetBool_Target_523);
-      local_SavedCrash_System_Boolean = logic_uScriptAct_SetBool_Target_523;
+      local_PostCleanUp_System_Boolean = logic_uScriptAct_SetBool_Target_523;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_523.Out)
+      {
+         Relay_In_177();
+      }
    }
 
    /// <summary>
-   /// Screen2 holds no picture: the close call is not saved.
+   /// The same for Screen2 and the close-call shot (Relay_In_192).
    /// </summary>
    private void Relay_False_524()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_524.False(out logic_uScriptAct_SetBool_Target_524);
-      local_SavedCloseCall_System_Boolean = logic_uScriptAct_SetBool_Target_524;
+      local_PostCleanUp_System_Boolean = logic_uScriptAct_SetBool_Target_524;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_524.Out)
+      {
+         Relay_In_192();
+      }
    }
 
    private void Relay_DrivenDelay_528()
@@ -822,12 +831,20 @@ public partial class SnapshotCaptureManager : uScriptLogic
    {
       logic_uScriptAct_DestroyObject_Target_550 = local_Screen1_UnityEngine_Texture2D;
       logic_uScriptAct_DestroyObject_uScriptAct_DestroyObject_550.In(logic_uScriptAct_DestroyObject_Target_550, logic_uScriptAct_DestroyObject_Delay_550);
+      if (logic_uScriptAct_DestroyObject_uScriptAct_DestroyObject_550.Out)
+      {
+         Relay_False_523();
+      }
    }
 
    private void Relay_In_551()
    {
       logic_uScriptAct_DestroyObject_Target_551 = local_Screen2_UnityEngine_Texture2D;
       logic_uScriptAct_DestroyObject_uScriptAct_DestroyObject_551.In(logic_uScriptAct_DestroyObject_Target_551, logic_uScriptAct_DestroyObject_Delay_551);
+      if (logic_uScriptAct_DestroyObject_uScriptAct_DestroyObject_551.Out)
+      {
+         Relay_False_524();
+      }
    }
 
    private void Relay_In_552()
