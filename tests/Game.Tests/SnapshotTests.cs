@@ -89,4 +89,18 @@ public class SnapshotTests
             uScriptAct_SendSignal.Sent -= sent;
         }
     }
+
+    [Fact]
+    public void WithNoShotCapturedTheSummaryHidesTheScreen()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "snapshot-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        GameSummarySnapshots_Component summary = Summary(Manager().gameObject);
+        PersistentData.Instance.SetBool("GameSummaryBusy", "Default", PersistentData.DataType.Global, true);
+        EngineLoop.Run(120);
+
+        Assert.False(summary.ScreenCapture1.activeSelf);
+        Assert.Null(summary.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture);
+    }
 }
