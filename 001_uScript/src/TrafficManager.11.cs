@@ -8,7 +8,7 @@ public partial class TrafficManager : uScriptLogic {
         // Creates the object that carries the loop component for the pool iteration; loop 539
         // later uses it as its event listener.
         this.logic_uScriptAct_CreateGameObject_Name_533 = this.local_534_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_533.In(this.logic_uScriptAct_CreateGameObject_Name_533, this.logic_uScriptAct_CreateGameObject_Location_533, out this.logic_uScriptAct_CreateGameObject_newGameObject_533);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_533.In(this.logic_uScriptAct_CreateGameObject_Name_533, this.logic_uScriptAct_CreateGameObject_Location_533, ref this.logic_uScriptAct_CreateGameObject_newGameObject_533);
         this.local_PoolConfigIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_533;
         {
             // Ensure Events
@@ -275,17 +275,17 @@ public partial class TrafficManager : uScriptLogic {
     /// then the session value.
     /// </summary>
     void Relay_True_548() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_548.True(out this.logic_uScriptAct_SetBool_Target_548);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_548.True(ref this.logic_uScriptAct_SetBool_Target_548);
         this.local_ReplaySession_System_Boolean = this.logic_uScriptAct_SetBool_Target_548;
     }
 
     void Relay_False_548() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_548.False(out this.logic_uScriptAct_SetBool_Target_548);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_548.False(ref this.logic_uScriptAct_SetBool_Target_548);
         this.local_ReplaySession_System_Boolean = this.logic_uScriptAct_SetBool_Target_548;
     }
 
     void Relay_True_551() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_551.True(out this.logic_uScriptAct_SetBool_Target_551);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_551.True(ref this.logic_uScriptAct_SetBool_Target_551);
         this.local_ReplayRecording_System_Boolean = this.logic_uScriptAct_SetBool_Target_551;
         if ((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_551.SetFalse) {
             this.Relay_In_467();
@@ -293,7 +293,7 @@ public partial class TrafficManager : uScriptLogic {
     }
 
     void Relay_False_551() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_551.False(out this.logic_uScriptAct_SetBool_Target_551);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_551.False(ref this.logic_uScriptAct_SetBool_Target_551);
         this.local_ReplayRecording_System_Boolean = this.logic_uScriptAct_SetBool_Target_551;
         if ((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_551.SetFalse) {
             this.Relay_In_467();
@@ -366,7 +366,7 @@ public partial class TrafficManager : uScriptLogic {
     /// always change together here.
     /// </summary>
     void Relay_True_564() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_564.True(out this.logic_uScriptAct_SetBool_Target_564);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_564.True(ref this.logic_uScriptAct_SetBool_Target_564);
         this.local_EndOfStream_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
         this.local_ReadType_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
         this.local_ReaderDone_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
@@ -380,7 +380,7 @@ public partial class TrafficManager : uScriptLogic {
     /// the read is reset.
     /// </summary>
     void Relay_False_564() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_564.False(out this.logic_uScriptAct_SetBool_Target_564);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_564.False(ref this.logic_uScriptAct_SetBool_Target_564);
         this.local_EndOfStream_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
         this.local_ReadType_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
         this.local_ReaderDone_System_Boolean = this.logic_uScriptAct_SetBool_Target_564;
@@ -414,7 +414,7 @@ public partial class TrafficManager : uScriptLogic {
     /// Draws a float between the node's Min and Max and stores it for the next signal.
     /// </summary>
     void Relay_In_570() {
-        this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_570.In((System.Single)logic_uScriptAct_SetRandomFloat_Min_570, (System.Single)logic_uScriptAct_SetRandomFloat_Max_570, out this.logic_uScriptAct_SetRandomFloat_TargetFloat_570);
+        this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_570.In((System.Single)logic_uScriptAct_SetRandomFloat_Min_570, (System.Single)logic_uScriptAct_SetRandomFloat_Max_570, ref this.logic_uScriptAct_SetRandomFloat_TargetFloat_570);
         this.local_RandomRange_System_Single = logic_uScriptAct_SetRandomFloat_TargetFloat_570;
     }
 
@@ -448,14 +448,14 @@ public partial class TrafficManager : uScriptLogic {
         // RunTime is overwritten with the difference, so running this twice without Relay_In_581
         // in between subtracts StartTime twice. Example: a run time of 12.5 and a start time of
         // 2.0 leave 10.5.
-        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_580.In((System.Single)logic_uScriptAct_SubtractFloat_A_580, (System.Single)logic_uScriptAct_SubtractFloat_B_580, out this.logic_uScriptAct_SubtractFloat_FloatResult_580, out this.logic_uScriptAct_SubtractFloat_IntResult_580);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_580.In((System.Single)logic_uScriptAct_SubtractFloat_A_580, (System.Single)logic_uScriptAct_SubtractFloat_B_580, ref this.logic_uScriptAct_SubtractFloat_FloatResult_580, ref this.logic_uScriptAct_SubtractFloat_IntResult_580);
         this.local_RunTime_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_580;
     }
 
     void Relay_In_581() {
         // This refreshes RunTime from the clock before the subtraction in Relay_In_580, which
         // turns it into elapsed time since StartTime.
-        this.logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.In(out this.logic_uScriptAct_GetRunTime_RunTime_581, out this.logic_uScriptAct_GetRunTime_FixedRunTime_581);
+        this.logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.In(ref this.logic_uScriptAct_GetRunTime_RunTime_581, ref this.logic_uScriptAct_GetRunTime_FixedRunTime_581);
         this.local_RunTime_System_Single = logic_uScriptAct_GetRunTime_RunTime_581;
         if ((bool)logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.Out) {
             this.Relay_In_580();
@@ -463,12 +463,12 @@ public partial class TrafficManager : uScriptLogic {
     }
 
     void Relay_True_585() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_585.True(out this.logic_uScriptAct_SetBool_Target_585);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_585.True(ref this.logic_uScriptAct_SetBool_Target_585);
         this.local_ReaderDone_System_Boolean = this.logic_uScriptAct_SetBool_Target_585;
     }
 
     void Relay_False_585() {
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_585.False(out this.logic_uScriptAct_SetBool_Target_585);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_585.False(ref this.logic_uScriptAct_SetBool_Target_585);
         this.local_ReaderDone_System_Boolean = this.logic_uScriptAct_SetBool_Target_585;
     }
 
@@ -490,7 +490,7 @@ public partial class TrafficManager : uScriptLogic {
             }
         }
         this.logic_uScriptAct_GetAllChildrenNotRecursive_Target_589 = this.local_CurrentPool_UnityEngine_GameObject;
-        this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_589.In(logic_uScriptAct_GetAllChildrenNotRecursive_Target_589, out this.logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_589, out this.logic_uScriptAct_GetAllChildrenNotRecursive_Children_589, out this.logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_589);
+        this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_589.In(logic_uScriptAct_GetAllChildrenNotRecursive_Target_589, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_589, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_Children_589, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_589);
         // The children are stored even when none are found, but the inner loop starts only when
         // some exist.
         this.local_545_UnityEngine_GameObjectArray = logic_uScriptAct_GetAllChildrenNotRecursive_Children_589;
@@ -509,7 +509,7 @@ public partial class TrafficManager : uScriptLogic {
             }
         }
         this.logic_uScriptAct_GetAllChildrenNotRecursive_Target_590 = this.local_ObjPoolRoot_UnityEngine_GameObject;
-        this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_590.In(logic_uScriptAct_GetAllChildrenNotRecursive_Target_590, out this.logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_590, out this.logic_uScriptAct_GetAllChildrenNotRecursive_Children_590, out this.logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_590);
+        this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_590.In(logic_uScriptAct_GetAllChildrenNotRecursive_Target_590, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_590, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_Children_590, ref this.logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_590);
         // The first direct child of the pool root is the object picked to receive the signal.
         this.local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_590;
         {

@@ -2,6 +2,9 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
+[FriendlyName("Traffic Manager", "")]
+[NodePath("Graphs")]
+[System.Serializable]
 public partial class TrafficManager : uScriptLogic
 {
     private void Relay_In_88()
@@ -19,7 +22,7 @@ public partial class TrafficManager : uScriptLogic
         // The copy runs after the resize, so it never writes past the end. With an empty list both
         // lengths are zero and nothing is copied.
         System.Array.Copy(instances, 0, logic_uScriptAct_GetListSizeGameObject_List_88, offset, instances.Length);
-        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_88.In(logic_uScriptAct_GetListSizeGameObject_List_88, out logic_uScriptAct_GetListSizeGameObject_ListSize_88);
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_88.In(logic_uScriptAct_GetListSizeGameObject_List_88, ref logic_uScriptAct_GetListSizeGameObject_ListSize_88);
         // The pool size is stored before any branch, so later steps read the fresh count whichever
         // way this call goes.
         local_InstanceCount_System_Int32 = logic_uScriptAct_GetListSizeGameObject_ListSize_88;
@@ -49,7 +52,7 @@ public partial class TrafficManager : uScriptLogic
         // has refreshed the count in the same pass. A stale count would bound the draw by an old
         // pool size.
         logic_uScriptAct_SetRandomInt_Max_93 = local_InstanceCount_System_Int32;
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_93.In(logic_uScriptAct_SetRandomInt_Min_93, logic_uScriptAct_SetRandomInt_Max_93, out logic_uScriptAct_SetRandomInt_TargetInt_93);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_93.In(logic_uScriptAct_SetRandomInt_Min_93, logic_uScriptAct_SetRandomInt_Max_93, ref logic_uScriptAct_SetRandomInt_TargetInt_93);
         local_Index_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_93;
         bool output = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_93.Out;
         if (output)
@@ -73,7 +76,7 @@ public partial class TrafficManager : uScriptLogic
         System.Array.Copy(instances, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_96, offset, instances.Length);
         // Index is passed on every entry, including First, Last and Random, not only AtIndex.
         logic_uScriptAct_AccessListGameObject_Index_96 = local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, out logic_uScriptAct_AccessListGameObject_GameObj_96);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, ref logic_uScriptAct_AccessListGameObject_GameObj_96);
         local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_96;
         // The _previous copy is brought in step whenever the value changed or events are not yet
         // registered. The same test comes before every read or write of a tracked GameObject in
@@ -100,7 +103,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(instances, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_96, offset, instances.Length);
         logic_uScriptAct_AccessListGameObject_Index_96 = local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, out logic_uScriptAct_AccessListGameObject_GameObj_96);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, ref logic_uScriptAct_AccessListGameObject_GameObj_96);
         local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_96;
         if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -124,7 +127,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(instances, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_96, offset, instances.Length);
         logic_uScriptAct_AccessListGameObject_Index_96 = local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, out logic_uScriptAct_AccessListGameObject_GameObj_96);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, ref logic_uScriptAct_AccessListGameObject_GameObj_96);
         local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_96;
         if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -148,7 +151,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(instances, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_96, offset, instances.Length);
         logic_uScriptAct_AccessListGameObject_Index_96 = local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, out logic_uScriptAct_AccessListGameObject_GameObj_96);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_96, logic_uScriptAct_AccessListGameObject_Index_96, ref logic_uScriptAct_AccessListGameObject_GameObj_96);
         local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_96;
         if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -218,7 +221,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_In_104()
     {
         logic_uScriptAct_CreateGameObject_Name_104 = local_103_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_104.In(logic_uScriptAct_CreateGameObject_Name_104, logic_uScriptAct_CreateGameObject_Location_104, out logic_uScriptAct_CreateGameObject_newGameObject_104);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_104.In(logic_uScriptAct_CreateGameObject_Name_104, logic_uScriptAct_CreateGameObject_Location_104, ref logic_uScriptAct_CreateGameObject_newGameObject_104);
         // The new object replaces any earlier one held in local_ActivateIterator. Relay_In_206
         // runs only when the node reports Out.
         local_ActivateIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_newGameObject_104;
@@ -303,7 +306,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_In_115()
     {
         // Resets ObjToActivate to Value_115 without sending any signal or changing active state.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_115.In(logic_uScriptAct_SetGameObject_Value_115, out logic_uScriptAct_SetGameObject_TargetGameObject_115);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_115.In(logic_uScriptAct_SetGameObject_Value_115, ref logic_uScriptAct_SetGameObject_TargetGameObject_115);
         local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_115;
         if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -359,7 +362,7 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_SetRandomFloat_Max_126 = SpawnOffsetMax;
         // Worked number: with local_Distance 100 and offsets 20 to 50, a draw of 35 sets SpawnDist
         // to 35, and Relay_In_128 then makes it 135.
-        logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.In(logic_uScriptAct_SetRandomFloat_Min_126, logic_uScriptAct_SetRandomFloat_Max_126, out logic_uScriptAct_SetRandomFloat_TargetFloat_126);
+        logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.In(logic_uScriptAct_SetRandomFloat_Min_126, logic_uScriptAct_SetRandomFloat_Max_126, ref logic_uScriptAct_SetRandomFloat_TargetFloat_126);
         local_SpawnDist_System_Single = logic_uScriptAct_SetRandomFloat_TargetFloat_126;
         bool output = logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.Out;
         if (output)
@@ -374,7 +377,7 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_AddTwoFloats_B_128 = local_SpawnDist_System_Single;
         // This adds onto SpawnDist in place, so it must follow a fresh draw from Relay_In_126.
         // Running it twice adds local_Distance twice.
-        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.In(logic_uScriptAct_AddTwoFloats_A_128, logic_uScriptAct_AddTwoFloats_B_128, out logic_uScriptAct_AddTwoFloats_FloatResult_128);
+        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.In(logic_uScriptAct_AddTwoFloats_A_128, logic_uScriptAct_AddTwoFloats_B_128, ref logic_uScriptAct_AddTwoFloats_FloatResult_128);
         local_SpawnDist_System_Single = logic_uScriptAct_AddTwoFloats_FloatResult_128;
         bool output = logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.Out;
         if (output)
@@ -388,7 +391,7 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_DivideInt_A_134 = LaneCount;
         // Only the integer result is kept, so any fraction is dropped. With a divisor of 2,
         // LaneCount 5 gives a lane offset of 2.
-        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.In(logic_uScriptAct_DivideInt_A_134, logic_uScriptAct_DivideInt_B_134, out logic_uScriptAct_DivideInt_IntResult_134, out logic_uScriptAct_DivideInt_FloatResult_134);
+        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.In(logic_uScriptAct_DivideInt_A_134, logic_uScriptAct_DivideInt_B_134, ref logic_uScriptAct_DivideInt_IntResult_134, ref logic_uScriptAct_DivideInt_FloatResult_134);
         local_LaneOffsetVal_System_Int32 = logic_uScriptAct_DivideInt_IntResult_134;
         bool output = logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.Out;
         if (output)
@@ -399,7 +402,7 @@ public partial class TrafficManager : uScriptLogic
 
     private void Relay_True_137()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(out logic_uScriptAct_SetBool_Target_137);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(ref logic_uScriptAct_SetBool_Target_137);
         // Either value of Initialized is followed by Relay_SendSignal_251, so that signal fires on
         // both set and clear.
         local_Initialized_System_Boolean = logic_uScriptAct_SetBool_Target_137;
@@ -412,7 +415,7 @@ public partial class TrafficManager : uScriptLogic
 
     private void Relay_False_137()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(out logic_uScriptAct_SetBool_Target_137);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(ref logic_uScriptAct_SetBool_Target_137);
         local_Initialized_System_Boolean = logic_uScriptAct_SetBool_Target_137;
         bool output = logic_uScriptAct_SetBool_uScriptAct_SetBool_137.Out;
         if (output)
@@ -438,7 +441,7 @@ public partial class TrafficManager : uScriptLogic
         // B_141 is subtracted from the random draw before it reaches AtIndex. The draw range and
         // this offset together decide which indices can be picked.
         logic_uScriptAct_SubtractInt_A_141 = local_Index_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.In(logic_uScriptAct_SubtractInt_A_141, logic_uScriptAct_SubtractInt_B_141, out logic_uScriptAct_SubtractInt_IntResult_141, out logic_uScriptAct_SubtractInt_FloatResult_141);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.In(logic_uScriptAct_SubtractInt_A_141, logic_uScriptAct_SubtractInt_B_141, ref logic_uScriptAct_SubtractInt_IntResult_141, ref logic_uScriptAct_SubtractInt_FloatResult_141);
         local_Index_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_141;
         bool output = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.Out;
         if (output)
@@ -471,7 +474,7 @@ public partial class TrafficManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_147 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_147.In(logic_uScriptAct_SetGameObject_Value_147, out logic_uScriptAct_SetGameObject_TargetGameObject_147);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_147.In(logic_uScriptAct_SetGameObject_Value_147, ref logic_uScriptAct_SetGameObject_TargetGameObject_147);
         local_Surface_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_147;
         if (local_Surface_UnityEngine_GameObject_previous != local_Surface_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -501,7 +504,7 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_ModulusInt_A_151 = LaneCount;
         // LaneCount modulo B_151 chooses between Relay_In_157 and Relay_In_162. Both cap OffsetInt
         // at LaneOffsetVal, so Relay_In_134 must have run first.
-        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.In(logic_uScriptAct_ModulusInt_A_151, logic_uScriptAct_ModulusInt_B_151, out logic_uScriptAct_ModulusInt_IntResult_151);
+        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.In(logic_uScriptAct_ModulusInt_A_151, logic_uScriptAct_ModulusInt_B_151, ref logic_uScriptAct_ModulusInt_IntResult_151);
         local_153_System_Int32 = logic_uScriptAct_ModulusInt_IntResult_151;
         bool output = logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.Out;
         if (output)
@@ -531,7 +534,7 @@ public partial class TrafficManager : uScriptLogic
     {
         // A separate draw, bounded by the node's own Min and Max fields, picks between
         // Relay_In_193 and Relay_In_194 through Relay_In_160.
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.In(logic_uScriptAct_SetRandomInt_Min_155, logic_uScriptAct_SetRandomInt_Max_155, out logic_uScriptAct_SetRandomInt_TargetInt_155);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.In(logic_uScriptAct_SetRandomInt_Min_155, logic_uScriptAct_SetRandomInt_Max_155, ref logic_uScriptAct_SetRandomInt_TargetInt_155);
         local_156_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_155;
         bool output = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.Out;
         if (output)
@@ -543,7 +546,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_In_157()
     {
         logic_uScriptAct_SetRandomInt_Max_157 = local_LaneOffsetVal_System_Int32;
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.In(logic_uScriptAct_SetRandomInt_Min_157, logic_uScriptAct_SetRandomInt_Max_157, out logic_uScriptAct_SetRandomInt_TargetInt_157);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.In(logic_uScriptAct_SetRandomInt_Min_157, logic_uScriptAct_SetRandomInt_Max_157, ref logic_uScriptAct_SetRandomInt_TargetInt_157);
         local_OffsetInt_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_157;
         bool output = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.Out;
         if (output)
@@ -571,7 +574,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_In_162()
     {
         logic_uScriptAct_SetRandomInt_Max_162 = local_LaneOffsetVal_System_Int32;
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.In(logic_uScriptAct_SetRandomInt_Min_162, logic_uScriptAct_SetRandomInt_Max_162, out logic_uScriptAct_SetRandomInt_TargetInt_162);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.In(logic_uScriptAct_SetRandomInt_Min_162, logic_uScriptAct_SetRandomInt_Max_162, ref logic_uScriptAct_SetRandomInt_TargetInt_162);
         local_OffsetInt_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_162;
         bool output = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.Out;
         if (output)
@@ -607,7 +610,7 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_AddTwoInts_A_166 = local_UpdateIndex_System_Int32;
         // Advances UpdateIndex by B_166 in place and then continues to Relay_In_172. Nothing here
         // wraps or bounds the value.
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.In(logic_uScriptAct_AddTwoInts_A_166, logic_uScriptAct_AddTwoInts_B_166, out logic_uScriptAct_AddTwoInts_IntResult_166);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.In(logic_uScriptAct_AddTwoInts_A_166, logic_uScriptAct_AddTwoInts_B_166, ref logic_uScriptAct_AddTwoInts_IntResult_166);
         local_UpdateIndex_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_166;
         bool output = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.Out;
         if (output)

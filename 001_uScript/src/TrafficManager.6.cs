@@ -3,6 +3,9 @@ using System;
 using UnityEngine;
 
 
+[Serializable()]
+[FriendlyName("Traffic Manager", "")]
+[NodePath("Graphs")]
 
 public partial class TrafficManager : uScriptLogic
 {

@@ -599,7 +599,9 @@ public partial class @TrafficManager : uScriptLogic
    
    private void Relay_ReadByte_465()
    {
-      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object;
+      // `as` yields null when RecordStream holds anything other than a MemoryStream, and the
+      // reader then receives null.
+      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object as System.IO.MemoryStream;
       logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadByte(logic_uScriptAct_MemoryStreamReader_streamData_465, out logic_uScriptAct_MemoryStreamReader_byteData_465, out logic_uScriptAct_MemoryStreamReader_intData_465, out logic_uScriptAct_MemoryStreamReader_floatData_465, out logic_uScriptAct_MemoryStreamReader_vector3Data_465, out logic_uScriptAct_MemoryStreamReader_vector4Data_465, out logic_uScriptAct_MemoryStreamReader_colorData_465);
       // Only the byte and float outputs are kept. The pool index comes back through the byte slot
       // and the time through the float slot, matching what Relay_WriteByte_453 and
@@ -628,7 +630,7 @@ public partial class @TrafficManager : uScriptLogic
    
    private void Relay_ReadInt_465()
    {
-      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object;
+      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object as System.IO.MemoryStream;
       logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadInt(logic_uScriptAct_MemoryStreamReader_streamData_465, out logic_uScriptAct_MemoryStreamReader_byteData_465, out logic_uScriptAct_MemoryStreamReader_intData_465, out logic_uScriptAct_MemoryStreamReader_floatData_465, out logic_uScriptAct_MemoryStreamReader_vector3Data_465, out logic_uScriptAct_MemoryStreamReader_vector4Data_465, out logic_uScriptAct_MemoryStreamReader_colorData_465);
       local_Index_System_Int32 = logic_uScriptAct_MemoryStreamReader_byteData_465;
       local_Time_System_Single = logic_uScriptAct_MemoryStreamReader_floatData_465;
@@ -649,7 +651,7 @@ public partial class @TrafficManager : uScriptLogic
    
    private void Relay_ReadFloat_465()
    {
-      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object;
+      logic_uScriptAct_MemoryStreamReader_streamData_465 = local_RecordStream_System_Object as System.IO.MemoryStream;
       logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadFloat(logic_uScriptAct_MemoryStreamReader_streamData_465, out logic_uScriptAct_MemoryStreamReader_byteData_465, out logic_uScriptAct_MemoryStreamReader_intData_465, out logic_uScriptAct_MemoryStreamReader_floatData_465, out logic_uScriptAct_MemoryStreamReader_vector3Data_465, out logic_uScriptAct_MemoryStreamReader_vector4Data_465, out logic_uScriptAct_MemoryStreamReader_colorData_465);
       local_Index_System_Int32 = logic_uScriptAct_MemoryStreamReader_byteData_465;
       local_Time_System_Single = logic_uScriptAct_MemoryStreamReader_floatData_465;

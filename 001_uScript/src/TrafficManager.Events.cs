@@ -24,7 +24,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_338, count_, join_.Length);
         // Increase List count accurately- join
         count_ += join_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_338, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_338, out logic_uScriptAct_ModifyListGameObject_ListCount_338);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_338, out logic_uScriptAct_ModifyListGameObject_GameObjectList_338, out logic_uScriptAct_ModifyListGameObject_ListCount_338);
         // The list passed to EmptyList is a copy, so the source list changes only through this
         // write-back.
         local_SourceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_338;
@@ -50,7 +50,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join0_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_340, count0_, join0_.Length);
         // Increase List count accurately- join
         count0_ += join0_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.AddToList(logic_uScriptAct_ModifyListGameObject_Target_340, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.AddToList(logic_uScriptAct_ModifyListGameObject_Target_340, out logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_340;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.Out) {
             Relay_AddToList_343();
@@ -74,7 +74,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join0_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_340, count0_, join0_.Length);
         // Increase List count accurately- join
         count0_ += join0_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_340, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_340, out logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_340;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.Out) {
             Relay_AddToList_343();
@@ -97,7 +97,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join0_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_340, count0_, join0_.Length);
         // Increase List count accurately- join
         count0_ += join0_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_340, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_340, out logic_uScriptAct_ModifyListGameObject_GameObjectList_340, out logic_uScriptAct_ModifyListGameObject_ListCount_340);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_340;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.Out) {
             Relay_AddToList_343();
@@ -131,7 +131,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join1_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_343, count1_, join1_.Length);
         // Increase List count accurately- join
         count1_ += join1_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.AddToList(logic_uScriptAct_ModifyListGameObject_Target_343, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.AddToList(logic_uScriptAct_ModifyListGameObject_Target_343, out logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_343;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.Out) {
             // Changing the instance list stops the spawn delay. Stop's outcome then routes through
@@ -166,7 +166,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join1_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_343, count1_, join1_.Length);
         // Increase List count accurately- join
         count1_ += join1_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_343, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_343, out logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_343;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.Out) {
             Relay_Stop_364();
@@ -200,7 +200,7 @@ public partial class TrafficManager : uScriptLogic {
         System.Array.Copy(join1_, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_343, count1_, join1_.Length);
         // Increase List count accurately- join
         count1_ += join1_.Length;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_343, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_343, out logic_uScriptAct_ModifyListGameObject_GameObjectList_343, out logic_uScriptAct_ModifyListGameObject_ListCount_343);
         local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_343;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_343.Out) {
             Relay_Stop_364();

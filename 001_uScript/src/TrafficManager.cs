@@ -459,7 +459,7 @@ public partial class TrafficManager : uScriptLogic
     uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_232 = new uScriptAct_SetPersistentDataInt( );
     System.String logic_uScriptAct_SetPersistentDataInt_keyName_232 = (string) string.Empty;
     System.String logic_uScriptAct_SetPersistentDataInt_collection_232 = (string) "Default";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_232 = (PersistentData.DataType) (0);
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_232 = (PersistentData.DataType) (1);
     System.Boolean logic_uScriptAct_SetPersistentDataInt_Out_232 = true;
     //pointer to script instanced logic node
     uScriptAct_RemoveFromListGameObject logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234 = new uScriptAct_RemoveFromListGameObject( );
@@ -688,7 +688,7 @@ public partial class TrafficManager : uScriptLogic
     uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_384 = new uScriptAct_GetPersistentDataString( );
     System.String logic_uScriptAct_GetPersistentDataString_keyName_384 = (string) string.Empty;
     System.String logic_uScriptAct_GetPersistentDataString_collection_384 = (string) string.Empty;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_384 = (PersistentData.DataType) (0);
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_384 = (PersistentData.DataType) (1);
     System.String logic_uScriptAct_GetPersistentDataString_defaultValue_384 = (string) string.Empty;
     System.Boolean logic_uScriptAct_GetPersistentDataString_Out_384 = true;
     //pointer to script instanced logic node
@@ -714,7 +714,7 @@ public partial class TrafficManager : uScriptLogic
     uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_400 = new uScriptAct_SetPersistentDataString( );
     System.String logic_uScriptAct_SetPersistentDataString_keyName_400 = (string) string.Empty;
     System.String logic_uScriptAct_SetPersistentDataString_collection_400 = (string) string.Empty;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_400 = (PersistentData.DataType) (0);
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_400 = (PersistentData.DataType) (1);
     System.String logic_uScriptAct_SetPersistentDataString_valueData_400 = (string) string.Empty;
     System.Boolean logic_uScriptAct_SetPersistentDataString_Out_400 = true;
     //pointer to script instanced logic node
