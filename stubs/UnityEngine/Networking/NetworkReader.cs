@@ -8,6 +8,7 @@ namespace UnityEngine.Networking
         readonly BinaryReader m_Reader;
 
         public NetworkReader(byte[] buffer) { m_Reader = new BinaryReader(new MemoryStream(buffer ?? new byte[0])); }
+        public void SeekZero() { m_Reader.BaseStream.Position = 0; }
 
         public short ReadInt16() { return m_Reader.ReadInt16(); }
         public int ReadInt32() { return m_Reader.ReadInt32(); }
