@@ -395,8 +395,8 @@ Relay_In_352();
 	
 private void Relay_In_352()
 {
-// local_StartCoins is the baseline for coins earned this run. If this reads the key that
-// Relay_In_373 writes, reading it after a save would make the earned amount zero.
+// local_StartCoins is the baseline for coins earned this run: the coin count that Relay_In_373
+// stored at the round reset.
 logic_uScriptCon_CompareBool_Bool_352 = local_351_System_Boolean;
 logic_uScriptCon_CompareBool_uScriptCon_CompareBool_352.In(logic_uScriptCon_CompareBool_Bool_352);
 bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_352.True;

@@ -38,7 +38,7 @@ public class EconomyScoreTests
             EngineLoop.Run(1);
         }
 
-        Assert.Equal(40f, Float("TotalScore"));
+        Assert.Equal(40f, Float("LastScore"));
 
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.Source, score.GameplayEventRoot);
         EngineLoop.Run(80);
