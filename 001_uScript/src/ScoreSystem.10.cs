@@ -952,8 +952,12 @@ public partial class ScoreSystem : uScriptLogic
 
    private void Relay_In_530()
    {
-      logic_uScriptCon_CompareBool_Bool_530 = local_351_System_Boolean;
+      logic_uScriptCon_CompareBool_Bool_530 = local_TestMode_System_Boolean;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_530.In(logic_uScriptCon_CompareBool_Bool_530);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_530.False == true)
+      {
+         Relay_In_232();
+      }
    }
 
    /// <summary>
