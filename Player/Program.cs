@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -13,21 +14,28 @@ public static class Player
     const string Usage = @"Usage: dotnet run --project Player -- [options]
   --object NAME[:GRAPH]     create a GameObject NAME, with the wrapper GRAPH_Component when GRAPH is given
                             (NAME as PARENT/NAME: under the object PARENT named before it)
-  --link NAME.FIELD=OTHER   set the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it;
-                            a field of another type: to the value OTHER, a number, true/false or a string)
-  --pd COLLECTION/KEY=VALUE set a persistent-data value (of every data type) before the start, as the game's other
-                            graphs do (VALUE +H:MM:SS: the time that lies that long from now, as the game's timers keep)
+  --add NAME=COMPONENT      add the component COMPONENT (Rigidbody, BoxCollider, Camera, ... or a game class) to NAME
+  --link [FRAME:]NAME.FIELD=OTHER  set (at the start, or at FRAME) the inspector field FIELD of NAME's graph to the object OTHER (a list field: add it;
+                            a field of another type: to the value OTHER, a number, true/false, X,Y,Z or a string);
+                            NAME.COMPONENT.MEMBER=VALUE sets a field or property of NAME's component COMPONENT
+                            (Transform.position=X,Y,Z, Rigidbody.isKinematic=true, ...)
+  --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER) at exit
+  --pd [FRAME:]COLLECTION/KEY=VALUE  set a persistent-data value (of every data type) before the start, or at FRAME,
+                            as the game's other graphs do (VALUE +H:MM:SS: the time that lies that long from now,
+                            as the game's timers keep)
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
   --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
+  --axis FRAME:AXIS=VALUE   set the input axis AXIS (Horizontal, ...) to VALUE from FRAME on
+  --message FRAME:OBJECT.NAME  send the message NAME to OBJECT at FRAME, as the engine and NGUI do (OnClick, ...)
   --signal FRAME:[OBJECT.]NAME[=VALUE]  send the signal NAME at FRAME to the object OBJECT, or with no target as the
                             game's Send Signal nodes do
                             (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y,Z a vector, R,G,B,A
                             a colour or else a string; none: a plain signal)
-  --event FRAME:NAME[=VALUE]   send the custom event NAME to all objects at FRAME (VALUE: a number, true/false,
-                            @OBJECT or a string)
+  --event FRAME:[OBJECT.]NAME[=VALUE]   send the custom event NAME to all objects at FRAME, from OBJECT when given
+                            (VALUE: a number, true/false, @OBJECT or a string)
   --help                    this text
 With no --object, the startup graph Load is started as the first scene would.";
 
@@ -37,10 +45,14 @@ With no --object, the startup graph Load is started as the first scene would.";
 
     public static int Run(string[] args, System.IO.TextWriter output)
     {
+        Dictionary<string, MonoBehaviour> wrappers = new Dictionary<string, MonoBehaviour>();
+        List<GameObject> made = new List<GameObject>();
         List<string[]> objects = new List<string[]>();
         List<string[]> links = new List<string[]>();
         List<Input_> inputs = new List<Input_>();
         List<string[]> pd = new List<string[]>();
+        List<string[]> adds = new List<string[]>();
+        List<string> shows = new List<string>();
         int frames = 100;
         for (int i = 0; i < args.Length; i++)
         {
@@ -50,8 +62,24 @@ With no --object, the startup graph Load is started as the first scene would.";
             {
                 case "--help": case "-h": output.WriteLine(Usage); return 0;
                 case "--object": objects.Add(v.Split(new[] { ':' }, 2)); i++; break;
-                case "--link": { string[] nv = v.Split(new[] { '=' }, 2); string[] of = nv[0].Split(new[] { '.' }, 2); links.Add(new[] { of[0], of[1], nv[1] }); i++; break; }
-                case "--pd": { string[] nv = v.Split(new[] { '=' }, 2); string[] ck = nv[0].Split(new[] { '/' }, 2); pd.Add(new[] { ck[0], ck[1], nv[1] }); i++; break; }
+                case "--link":
+                {
+                    string[] nv = v.Split(new[] { '=' }, 2); string[] fp = nv[0].Split(new[] { ':' }, 2);
+                    if (fp.Length == 1) links.Add(new[] { nv[0], nv[1] });
+                    else inputs.Add(new Input_ { Frame = int.Parse(fp[0], CultureInfo.InvariantCulture), Apply = () => Link(wrappers, made, fp[1], nv[1]) });
+                    i++; break;
+                }
+                case "--add": adds.Add(v.Split(new[] { '=' }, 2)); i++; break;
+                case "--show": shows.Add(v); i++; break;
+                case "--axis": { string[] p = v.Split(':', '='); inputs.Add(new Input_ { Frame = int.Parse(p[0], CultureInfo.InvariantCulture), Apply = () => Input.SetAxis(p[1], Single(p[2])) }); i++; break; }
+                case "--message": { string[] p = v.Split(new[] { ':' }, 2); string[] tn = p[1].Split(new[] { '.' }, 2); inputs.Add(new Input_ { Frame = int.Parse(p[0], CultureInfo.InvariantCulture), Apply = () => GameObject.Find(tn[0]).SendMessage(tn[1]) }); i++; break; }
+                case "--pd":
+                {
+                    string[] nv = v.Split(new[] { '=' }, 2); string[] fk = nv[0].Split(new[] { ':' }, 2); string[] ck = fk[fk.Length - 1].Split(new[] { '/' }, 2);
+                    if (fk.Length == 1) pd.Add(new[] { ck[0], ck[1], nv[1] });
+                    else inputs.Add(new Input_ { Frame = int.Parse(fk[0], CultureInfo.InvariantCulture), Apply = () => SetData(new[] { ck[0], ck[1], nv[1] }) });
+                    i++; break;
+                }
                 case "--frames": frames = int.Parse(v, CultureInfo.InvariantCulture); i++; break;
                 case "--step": Time.frameStep = float.Parse(v, CultureInfo.InvariantCulture); i++; break;
                 case "--data": Application.dataRoot = v; i++; break;
@@ -80,7 +108,7 @@ With no --object, the startup graph Load is started as the first scene would.";
                     string[] nv = p[1].Split(new[] { '=' }, 2);
                     int frame = int.Parse(p[0], CultureInfo.InvariantCulture);
                     string[] tn = nv[0].Split(new[] { '.' }, 2);
-                    Action send = a == "--signal" ? Signal(tn.Length > 1 ? tn[0] : null, tn[tn.Length - 1], nv.Length > 1 ? nv[1] : null) : CustomEvent(nv[0], nv.Length > 1 ? nv[1] : null);
+                    Action send = (a == "--signal" ? (Func<string, string, string, Action>)Signal : CustomEvent)(tn.Length > 1 ? tn[0] : null, tn[tn.Length - 1], nv.Length > 1 ? nv[1] : null);
                     inputs.Add(new Input_ { Frame = frame, Apply = send });
                     i++; break;
                 }
@@ -99,8 +127,6 @@ With no --object, the startup graph Load is started as the first scene would.";
         uScriptAct_SendSignal.Sent += (name, value) => output.WriteLine("[signal] " + name + Shown(value));
         uScriptAct_SendCustomEvent.Sent += (name, value) => output.WriteLine("[event] " + name + Shown(value));
 
-        Dictionary<string, MonoBehaviour> wrappers = new Dictionary<string, MonoBehaviour>();
-        List<GameObject> made = new List<GameObject>();
         foreach (string[] o in objects)
         {
             int slash = o[0].LastIndexOf('/');
@@ -115,31 +141,15 @@ With no --object, the startup graph Load is started as the first scene would.";
                 wrappers[go.name] = (MonoBehaviour)go.AddComponent(wrapper);
             }
         }
-        foreach (string[] l in links)
+        foreach (string[] c in adds)
         {
-            object graph = wrappers[l[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[l[0]]);
-            FieldInfo f = graph.GetType().GetField(l[1]);
-            GameObject other = made.Find(g => g.name == l[2]);
-            // A list field (GameObject[]) gets the object added at its end, so that repeated links fill it.
-            if (f.FieldType == typeof(GameObject[]))
-            {
-                List<GameObject> list = new List<GameObject>((GameObject[])f.GetValue(graph) ?? new GameObject[0]);
-                list.Add(other);
-                f.SetValue(graph, list.ToArray());
-            }
-            else f.SetValue(graph, f.FieldType == typeof(GameObject) ? other
-                : f.FieldType == typeof(LayerMask) ? (LayerMask)int.Parse(l[2], CultureInfo.InvariantCulture)
-                : Convert.ChangeType(l[2], f.FieldType, CultureInfo.InvariantCulture));
+            Type type = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), s => s.GetName().Name == "Stubs").GetTypes().Concat(typeof(PersistentData).Assembly.GetTypes())
+                .FirstOrDefault(t => t.Name == c[1] && typeof(Component).IsAssignableFrom(t));
+            if (type == null) { output.WriteLine("No component " + c[1] + " in the build."); return 2; }
+            made.FindLast(g => g.name == c[0]).AddComponent(type);
         }
-        PersistentData.DataType every = PersistentData.DataType.All;
-        foreach (string[] d in pd)
-        {
-            if (d[2].StartsWith("+") && TimeSpan.TryParse(d[2].Substring(1), CultureInfo.InvariantCulture, out TimeSpan t)) PersistentData.Instance.SetLong(d[1], d[0], every, DateTime.Now.Add(t).Ticks);
-            else if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], every, i);
-            else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], every, f);
-            else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], every, b);
-            else PersistentData.Instance.SetString(d[1], d[0], every, d[2]);
-        }
+        foreach (string[] l in links) Link(wrappers, made, l[0], l[1]);
+        foreach (string[] d in pd) SetData(d);
         // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
         foreach (GameObject go in made) go.SetActive(true);
 
@@ -149,6 +159,7 @@ With no --object, the startup graph Load is started as the first scene would.";
             EngineLoop.Step();
         }
 
+        foreach (string path in shows) { object owner = Member(wrappers, made, path, out MemberInfo m); output.WriteLine("[show] " + path + " =" + Shown(Get(owner, m))); }
         output.WriteLine("[active] " + string.Join(", ", made.FindAll(g => g != null && g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[inactive] " + string.Join(", ", made.FindAll(g => g != null && !g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[saved] PlayerPrefs:");
@@ -177,14 +188,63 @@ With no --object, the startup graph Load is started as the first scene would.";
         return () => new uScriptAct_SendSignalString().SendSignal(To(to), name, value);
     }
     static GameObject To(string name) { return name == null ? null : GameObject.Find(name); }
-    static Action CustomEvent(string name, string value)
+    static Action CustomEvent(string from, string name, string value)
     {
         uScriptCustomEvent.SendGroup all = uScriptCustomEvent.SendGroup.All;
-        if (value == null) return () => new uScriptAct_SendCustomEvent().SendCustomEvent(name, all, null);
-        if (value.StartsWith("@")) return () => new uScriptAct_SendCustomEventGameObject().SendCustomEvent(name, GameObject.Find(value.Substring(1)), all, null);
-        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendCustomEventFloat().SendCustomEvent(name, f, all, null);
-        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendCustomEventBool().SendCustomEvent(name, b, all, null);
-        return () => new uScriptAct_SendCustomEventString().SendCustomEvent(name, value, all, null);
+        if (value == null) return () => new uScriptAct_SendCustomEvent().SendCustomEvent(name, all, To(from));
+        if (value.StartsWith("@")) return () => new uScriptAct_SendCustomEventGameObject().SendCustomEvent(name, GameObject.Find(value.Substring(1)), all, To(from));
+        if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendCustomEventFloat().SendCustomEvent(name, f, all, To(from));
+        if (bool.TryParse(value, out bool b)) return () => new uScriptAct_SendCustomEventBool().SendCustomEvent(name, b, all, To(from));
+        return () => new uScriptAct_SendCustomEventString().SendCustomEvent(name, value, all, To(from));
+    }
+    // NAME.FIELD: the field of NAME's graph; NAME.COMPONENT.MEMBER: a field or property of NAME's component COMPONENT
+    // (NAME.GameObject.MEMBER: of the object itself).
+    static object Member(Dictionary<string, MonoBehaviour> wrappers, List<GameObject> made, string path, out MemberInfo member)
+    {
+        string[] p = path.Split('.');
+        object owner = p.Length == 2 ? wrappers[p[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[p[0]])
+            : p[1] == "GameObject" ? made.FindLast(g => g.name == p[0]) : (object)made.FindLast(g => g.name == p[0]).GetComponent(p[1]);
+        member = (MemberInfo)owner.GetType().GetField(p[p.Length - 1]) ?? owner.GetType().GetProperty(p[p.Length - 1]);
+        if (member == null) throw new ArgumentException("No member " + path);
+        return owner;
+    }
+    static void Link(Dictionary<string, MonoBehaviour> wrappers, List<GameObject> made, string path, string text)
+    {
+        object owner = Member(wrappers, made, path, out MemberInfo m);
+        Type ft = m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType;
+        object value;
+        // A list field (an array or List) gets the value added at its end, so that repeated links fill it.
+        if (ft.IsArray)
+        {
+            Array old = (Array)Get(owner, m) ?? Array.CreateInstance(ft.GetElementType(), 0);
+            Array list = Array.CreateInstance(ft.GetElementType(), old.Length + 1);
+            old.CopyTo(list, 0);
+            list.SetValue(Value(ft.GetElementType(), text, made), old.Length);
+            value = list;
+        }
+        else if (typeof(System.Collections.IList).IsAssignableFrom(ft)) { ((System.Collections.IList)Get(owner, m)).Add(Value(ft.GetGenericArguments()[0], text, made)); return; }
+        else value = Value(ft, text, made);
+        if (m is FieldInfo fi) fi.SetValue(owner, value); else ((PropertyInfo)m).SetValue(owner, value);
+    }
+    static object Get(object owner, MemberInfo m) { return m is FieldInfo f ? f.GetValue(owner) : ((PropertyInfo)m).GetValue(owner); }
+    // A value of the member's type from its text: an object by name (or its component of that type), X,Y,Z, a layer, a name of an enum.
+    static object Value(Type type, string text, List<GameObject> made)
+    {
+        if (type == typeof(GameObject)) return made.Find(g => g.name == text);
+        if (typeof(Component).IsAssignableFrom(type)) return made.Find(g => g.name == text).GetComponent(type);
+        if (type == typeof(LayerMask)) return (LayerMask)int.Parse(text, CultureInfo.InvariantCulture);
+        if (type == typeof(Vector3)) { string[] xyz = text.Split(','); return new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])); }
+        if (type.IsEnum) return Enum.Parse(type, text, true);
+        return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+    }
+    static void SetData(string[] d)
+    {
+        PersistentData.DataType every = PersistentData.DataType.All;
+        if (d[2].StartsWith("+") && TimeSpan.TryParse(d[2].Substring(1), CultureInfo.InvariantCulture, out TimeSpan t)) PersistentData.Instance.SetLong(d[1], d[0], every, DateTime.Now.Add(t).Ticks);
+        else if (int.TryParse(d[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PersistentData.Instance.SetInt(d[1], d[0], every, i);
+        else if (float.TryParse(d[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PersistentData.Instance.SetFloat(d[1], d[0], every, f);
+        else if (bool.TryParse(d[2], out bool b)) PersistentData.Instance.SetBool(d[1], d[0], every, b);
+        else PersistentData.Instance.SetString(d[1], d[0], every, d[2]);
     }
     static float Single(string text) { return float.Parse(text, CultureInfo.InvariantCulture); }
     static string Shown(object value)
