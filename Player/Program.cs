@@ -228,15 +228,21 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (m is FieldInfo fi) fi.SetValue(owner, value); else ((PropertyInfo)m).SetValue(owner, value);
     }
     static object Get(object owner, MemberInfo m) { return m is FieldInfo f ? f.GetValue(owner) : ((PropertyInfo)m).GetValue(owner); }
-    // A value of the member's type from its text: an object by name (or its component of that type), X,Y,Z, a layer, a name of an enum.
+    // A value of the member's type from its text: an object by name (or its component of that type), a layer, a name of
+    // an enum, a number, true/false or a string, or else the value's fields in order (X,Y,Z).
     static object Value(Type type, string text, List<GameObject> made)
     {
         if (type == typeof(GameObject)) return made.Find(g => g.name == text);
         if (typeof(Component).IsAssignableFrom(type)) return made.Find(g => g.name == text).GetComponent(type);
         if (type == typeof(LayerMask)) return (LayerMask)int.Parse(text, CultureInfo.InvariantCulture);
-        if (type == typeof(Vector3)) { string[] xyz = text.Split(','); return new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])); }
         if (type.IsEnum) return Enum.Parse(type, text, true);
-        return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        if (type.IsPrimitive || type == typeof(string)) return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        // Another value (a vector, an entry of a list of settings): its fields in order, A,B,...
+        object value = Activator.CreateInstance(type);
+        string[] parts = text.Split(',');
+        FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
+        for (int i = 0; i < parts.Length; i++) fields[i].SetValue(value, Value(fields[i].FieldType, parts[i], made));
+        return value;
     }
     static void SetData(string[] d)
     {
