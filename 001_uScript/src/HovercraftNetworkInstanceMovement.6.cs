@@ -486,7 +486,7 @@ Relay_In_50();
     // receivers ignore the packet.
     logic_uScriptAct_ClientSendCustomMessage_messageId_63 = (System.Int32) local_MoveUpdateId_System_Int32;
     // The target is the owner connection, cast to the integer the send node takes.
-    logic_uScriptAct_ClientSendCustomMessage_targetObj_63 = (System.Int32) owner_Connection_65;
+    logic_uScriptAct_ClientSendCustomMessage_targetObj_63 = (UnityEngine.GameObject) owner_Connection_65;
     // Movement is sent on the unreliable channel, so a lost packet is simply superseded by the
     // next one a SendRate later.
     logic_uScriptAct_ClientSendCustomMessage_channelId_63 = (System.Int32) local_Unreliable_System_Int32;

@@ -41,7 +41,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         // reflects the current handler and index.
         logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_handlerObject_81 = ServerMessageHandler;
         logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_81 = local_82_System_Int32;
-        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_81.In(logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_handlerObject_81, logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_81, ref logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_81);
+        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_81.In(logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_handlerObject_81, logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_index_81, out logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_81);
         // local_MoveUpdateId holds the message type id at index local_82 of the handler's list.
         // Movement messages are matched against this id.
         local_MoveUpdateId_System_Int32 = logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_typeId_81;
@@ -52,7 +52,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         // The rotation travels as a Vector4, so it is turned back into a quaternion before
         // becoming the slerp target.
         logic_uScriptAct_ConvertVector4ToQuaternion_value_84 = local_Vec4Data_UnityEngine_Vector4;
-        logic_uScriptAct_ConvertVector4ToQuaternion_uScriptAct_ConvertVector4ToQuaternion_84.In(logic_uScriptAct_ConvertVector4ToQuaternion_value_84, ref logic_uScriptAct_ConvertVector4ToQuaternion_result_84);
+        logic_uScriptAct_ConvertVector4ToQuaternion_uScriptAct_ConvertVector4ToQuaternion_84.In(logic_uScriptAct_ConvertVector4ToQuaternion_value_84, out logic_uScriptAct_ConvertVector4ToQuaternion_result_84);
         local_RotationTarget_UnityEngine_Quaternion = logic_uScriptAct_ConvertVector4ToQuaternion_result_84;
         // The Vector3 is read only after the quaternion conversion reports Out. The read order
         // must mirror the write order on the sending side.
@@ -66,7 +66,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         // A quaternion is written as a Vector4. Relay_In_84 reverses this on receipt.
         logic_uScriptAct_ConvertQuaternionToVector4_value_85 = local_Rotation_UnityEngine_Quaternion;
-        logic_uScriptAct_ConvertQuaternionToVector4_uScriptAct_ConvertQuaternionToVector4_85.In(logic_uScriptAct_ConvertQuaternionToVector4_value_85, ref logic_uScriptAct_ConvertQuaternionToVector4_result_85);
+        logic_uScriptAct_ConvertQuaternionToVector4_uScriptAct_ConvertQuaternionToVector4_85.In(logic_uScriptAct_ConvertQuaternionToVector4_value_85, out logic_uScriptAct_ConvertQuaternionToVector4_result_85);
         local_Vec4Data_UnityEngine_Vector4 = logic_uScriptAct_ConvertQuaternionToVector4_result_85;
         if (logic_uScriptAct_ConvertQuaternionToVector4_uScriptAct_ConvertQuaternionToVector4_85.Out == true)
         {
@@ -110,7 +110,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_True_102()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.True(ref logic_uScriptAct_SetBool_Target_102);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.True(out logic_uScriptAct_SetBool_Target_102);
         local_HasMovementData_System_Boolean = logic_uScriptAct_SetBool_Target_102;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_102.SetTrue == true)
         {
@@ -120,7 +120,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_False_102()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.False(ref logic_uScriptAct_SetBool_Target_102);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.False(out logic_uScriptAct_SetBool_Target_102);
         local_HasMovementData_System_Boolean = logic_uScriptAct_SetBool_Target_102;
         // In both setters, flow continues to Relay_In_106 only when the SetBool node reports
         // SetTrue.
@@ -147,7 +147,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_True_105()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_105.True(ref logic_uScriptAct_SetBool_Target_105);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_105.True(out logic_uScriptAct_SetBool_Target_105);
         local_IsLocalPlayer_System_Boolean = logic_uScriptAct_SetBool_Target_105;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.SetFalse;
@@ -165,7 +165,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_False_105()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_105.False(ref logic_uScriptAct_SetBool_Target_105);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_105.False(out logic_uScriptAct_SetBool_Target_105);
         local_IsLocalPlayer_System_Boolean = logic_uScriptAct_SetBool_Target_105;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.SetFalse;
@@ -198,7 +198,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_In_110()
     {
-        logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_110.In(ref logic_uScriptAct_GetDeltaTime_DeltaTime_110, ref logic_uScriptAct_GetDeltaTime_SmoothDeltaTime_110, ref logic_uScriptAct_GetDeltaTime_FixedDeltaTime_110);
+        logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_110.In(out logic_uScriptAct_GetDeltaTime_DeltaTime_110, out logic_uScriptAct_GetDeltaTime_SmoothDeltaTime_110, out logic_uScriptAct_GetDeltaTime_FixedDeltaTime_110);
         // local_InterpTime grows by one fixed step per physics tick. Relay_In_141 resets it when a
         // new position is applied.
         local_FixedDelta_System_Single = logic_uScriptAct_GetDeltaTime_FixedDeltaTime_110;
@@ -212,7 +212,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         logic_uScriptAct_AddTwoFloats_A_112 = local_FixedDelta_System_Single;
         logic_uScriptAct_AddTwoFloats_B_112 = local_InterpTime_System_Single;
-        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_112.In(logic_uScriptAct_AddTwoFloats_A_112, logic_uScriptAct_AddTwoFloats_B_112, ref logic_uScriptAct_AddTwoFloats_FloatResult_112);
+        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_112.In(logic_uScriptAct_AddTwoFloats_A_112, logic_uScriptAct_AddTwoFloats_B_112, out logic_uScriptAct_AddTwoFloats_FloatResult_112);
         // Example: with a fixed step of 0.02, three ticks after a reset local_InterpTime is 0.06.
         local_InterpTime_System_Single = logic_uScriptAct_AddTwoFloats_FloatResult_112;
         if (logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_112.Out == true)
@@ -227,7 +227,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         logic_uScriptAct_DivideFloat_B_116 = SendRate;
         // SendRate is the divisor, so local_Interp is the fraction of one send interval that has
         // passed. Example: 0.06 / 0.1 gives 0.6.
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_116.In(logic_uScriptAct_DivideFloat_A_116, logic_uScriptAct_DivideFloat_B_116, ref logic_uScriptAct_DivideFloat_FloatResult_116, ref logic_uScriptAct_DivideFloat_IntResult_116);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_116.In(logic_uScriptAct_DivideFloat_A_116, logic_uScriptAct_DivideFloat_B_116, out logic_uScriptAct_DivideFloat_FloatResult_116, out logic_uScriptAct_DivideFloat_IntResult_116);
         local_Interp_System_Single = logic_uScriptAct_DivideFloat_FloatResult_116;
         if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_116.Out == true)
         {
@@ -263,7 +263,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         logic_uScriptAct_ClampFloat_Target_121 = local_Interp_System_Single;
         logic_uScriptAct_ClampFloat_Min_121 = local_122_System_Single;
         logic_uScriptAct_ClampFloat_Max_121 = local_123_System_Single;
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_121.In(logic_uScriptAct_ClampFloat_Target_121, logic_uScriptAct_ClampFloat_Min_121, logic_uScriptAct_ClampFloat_Max_121, ref logic_uScriptAct_ClampFloat_FloatResult_121, ref logic_uScriptAct_ClampFloat_IntResult_121);
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_121.In(logic_uScriptAct_ClampFloat_Target_121, logic_uScriptAct_ClampFloat_Min_121, logic_uScriptAct_ClampFloat_Max_121, out logic_uScriptAct_ClampFloat_FloatResult_121, out logic_uScriptAct_ClampFloat_IntResult_121);
         local_Interp_System_Single = logic_uScriptAct_ClampFloat_FloatResult_121;
         if (logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_121.Out == true)
         {
@@ -278,7 +278,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         logic_uScriptAct_SlerpQuaternion_A_126 = local_RotationPrevious_UnityEngine_Quaternion;
         logic_uScriptAct_SlerpQuaternion_B_126 = local_RotationTarget_UnityEngine_Quaternion;
         logic_uScriptAct_SlerpQuaternion_time_126 = local_Interp_System_Single;
-        logic_uScriptAct_SlerpQuaternion_uScriptAct_SlerpQuaternion_126.In(logic_uScriptAct_SlerpQuaternion_A_126, logic_uScriptAct_SlerpQuaternion_B_126, logic_uScriptAct_SlerpQuaternion_time_126, ref logic_uScriptAct_SlerpQuaternion_result_126);
+        logic_uScriptAct_SlerpQuaternion_uScriptAct_SlerpQuaternion_126.In(logic_uScriptAct_SlerpQuaternion_A_126, logic_uScriptAct_SlerpQuaternion_B_126, logic_uScriptAct_SlerpQuaternion_time_126, out logic_uScriptAct_SlerpQuaternion_result_126);
         local_Rotation_UnityEngine_Quaternion = logic_uScriptAct_SlerpQuaternion_result_126;
         if (logic_uScriptAct_SlerpQuaternion_uScriptAct_SlerpQuaternion_126.Out == true)
         {
@@ -301,7 +301,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private void Relay_In_132()
     {
         logic_uScriptAct_GetGameObjectRotation_target_132 = owner_Connection_133;
-        logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_132.In(logic_uScriptAct_GetGameObjectRotation_target_132, ref logic_uScriptAct_GetGameObjectRotation_rotation_132, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_132);
+        logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_132.In(logic_uScriptAct_GetGameObjectRotation_target_132, out logic_uScriptAct_GetGameObjectRotation_rotation_132, logic_uScriptAct_GetGameObjectRotation_coordinateSystem_132);
         // The craft's current rotation becomes the slerp start. A new target then turns smoothly
         // from where the craft is instead of snapping.
         local_RotationPrevious_UnityEngine_Quaternion = logic_uScriptAct_GetGameObjectRotation_rotation_132;
@@ -322,7 +322,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         // local_InterpTime restarts from this value after each position update, so the next slerp
         // begins at that fraction of the interval.
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_141.In(logic_uScriptAct_SetFloat_Value_141, ref logic_uScriptAct_SetFloat_Target_141);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_141.In(logic_uScriptAct_SetFloat_Value_141, out logic_uScriptAct_SetFloat_Target_141);
         local_InterpTime_System_Single = logic_uScriptAct_SetFloat_Target_141;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_141.Out == true)
         {
@@ -333,7 +333,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private void Relay_In_142()
     {
         logic_uScriptAct_SetGameObject_Value_142 = owner_Connection_144;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_142.In(logic_uScriptAct_SetGameObject_Value_142, ref logic_uScriptAct_SetGameObject_TargetGameObject_142);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_142.In(logic_uScriptAct_SetGameObject_Value_142, out logic_uScriptAct_SetGameObject_TargetGameObject_142);
         local_RemoteUpdate_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_142;
         // Same re-hook rule as the message handler. Both update events are moved together, so
         // FixedUpdate and LateUpdate never end up bound to different objects.
@@ -413,7 +413,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         logic_uScriptAct_GetClosestPointParamOnSpline_position_147 = local_Position_UnityEngine_Vector3;
         // The search is limited to rangeMin..rangeMax and the given number of iterations. The
         // result is a spline parameter, not a distance.
-        logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_147.In(logic_uScriptAct_GetClosestPointParamOnSpline_splineObject_147, logic_uScriptAct_GetClosestPointParamOnSpline_position_147, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMin_147, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMax_147, logic_uScriptAct_GetClosestPointParamOnSpline_iterations_147, ref logic_uScriptAct_GetClosestPointParamOnSpline_parameter_147);
+        logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_147.In(logic_uScriptAct_GetClosestPointParamOnSpline_splineObject_147, logic_uScriptAct_GetClosestPointParamOnSpline_position_147, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMin_147, logic_uScriptAct_GetClosestPointParamOnSpline_rangeMax_147, logic_uScriptAct_GetClosestPointParamOnSpline_iterations_147, out logic_uScriptAct_GetClosestPointParamOnSpline_parameter_147);
         local_SplineParam_System_Single = logic_uScriptAct_GetClosestPointParamOnSpline_parameter_147;
         if (logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_147.Out == true)
         {
@@ -428,7 +428,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
             local_PlatformHit_UnityEngine_GameObject_previous = local_PlatformHit_UnityEngine_GameObject;
         }
         logic_uScriptAct_SetGameObject_Value_148 = local_PlatformHit_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_148.In(logic_uScriptAct_SetGameObject_Value_148, ref logic_uScriptAct_SetGameObject_TargetGameObject_148);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_148.In(logic_uScriptAct_SetGameObject_Value_148, out logic_uScriptAct_SetGameObject_TargetGameObject_148);
         // local_PlatformCollider is overwritten only when the ray hits something. On a miss,
         // Relay_In_146 still works with the last track that was hit.
         local_PlatformCollider_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_148;
@@ -449,7 +449,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
             local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
         }
         logic_uScriptCon_IsSplineActive_splineObject_155 = local_PlatformCollider_UnityEngine_GameObject;
-        logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_155.In(logic_uScriptCon_IsSplineActive_splineObject_155);
+        logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_155.In(logic_uScriptCon_IsSplineActive_splineObject_155, out logic_uScriptCon_IsSplineActive_splineObject_155);
         // The closest-point search runs only on an active spline, so an inactive track leaves
         // local_SplineParam and local_TrackRotation at their last values.
         if (logic_uScriptCon_IsSplineActive_uScriptCon_IsSplineActive_155.True == true)
@@ -468,7 +468,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         // PlatformRayCastRange is inverted so the ray points against the craft's own up vector and
         // follows the craft's tilt, rather than world down.
         logic_uScriptAct_InvertFloat_Target_163 = PlatformRayCastRange;
-        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_163.In(logic_uScriptAct_InvertFloat_Target_163, ref logic_uScriptAct_InvertFloat_Value_163);
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_163.In(logic_uScriptAct_InvertFloat_Target_163, out logic_uScriptAct_InvertFloat_Value_163);
         local_Range_System_Single = logic_uScriptAct_InvertFloat_Value_163;
         if (logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_163.Out == true)
         {
@@ -480,7 +480,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_167 = local_Up_UnityEngine_Vector3;
         logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_167 = local_Range_System_Single;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_167.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_167, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_167, ref logic_uScriptAct_MultiplyVector3WithFloat_Result_167);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_167.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_167, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_167, out logic_uScriptAct_MultiplyVector3WithFloat_Result_167);
         // Example: up (0,1,0) and a range of 5 give an offset of (0,-5,0).
         local_179_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_167;
         if (logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_167.Out == true)
@@ -493,7 +493,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         logic_uScriptAct_AddTwoVector3s_A_170 = local_179_UnityEngine_Vector3;
         logic_uScriptAct_AddTwoVector3s_B_170 = local_Position_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_170.In(logic_uScriptAct_AddTwoVector3s_A_170, logic_uScriptAct_AddTwoVector3s_B_170, ref logic_uScriptAct_AddTwoVector3s_Result_170);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_170.In(logic_uScriptAct_AddTwoVector3s_A_170, logic_uScriptAct_AddTwoVector3s_B_170, out logic_uScriptAct_AddTwoVector3s_Result_170);
         // The ray end is the position plus the downward offset. Example: position (10,2,0) gives
         // an end of (10,-3,0).
         local_RayCastEnd_UnityEngine_Vector3 = logic_uScriptAct_AddTwoVector3s_Result_170;
@@ -505,7 +505,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_True_171()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_171.True(ref logic_uScriptAct_SetBool_Target_171);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_171.True(out logic_uScriptAct_SetBool_Target_171);
         local_OverSurface_System_Boolean = logic_uScriptAct_SetBool_Target_171;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_171.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_171.SetFalse;
@@ -521,7 +521,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 
     private void Relay_False_171()
     {
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_171.False(ref logic_uScriptAct_SetBool_Target_171);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_171.False(out logic_uScriptAct_SetBool_Target_171);
         local_OverSurface_System_Boolean = logic_uScriptAct_SetBool_Target_171;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_171.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_171.SetFalse;
@@ -542,7 +542,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         // Only objects on PlatformLayers can count as track. The craft's own collider must be left
         // out of these layers, or the ray may report it.
         logic_uScriptAct_RaycastVector3_layerMask_175 = PlatformLayers;
-        logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_175.In(logic_uScriptAct_RaycastVector3_Start_175, logic_uScriptAct_RaycastVector3_End_175, logic_uScriptAct_RaycastVector3_layerMask_175, logic_uScriptAct_RaycastVector3_include_175, ref logic_uScriptAct_RaycastVector3_HitObject_175, ref logic_uScriptAct_RaycastVector3_HitDistance_175, ref logic_uScriptAct_RaycastVector3_HitLocation_175, ref logic_uScriptAct_RaycastVector3_HitNormal_175);
+        logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_175.In(logic_uScriptAct_RaycastVector3_Start_175, logic_uScriptAct_RaycastVector3_End_175, logic_uScriptAct_RaycastVector3_layerMask_175, logic_uScriptAct_RaycastVector3_include_175, out logic_uScriptAct_RaycastVector3_HitObject_175, out logic_uScriptAct_RaycastVector3_HitDistance_175, out logic_uScriptAct_RaycastVector3_HitLocation_175, out logic_uScriptAct_RaycastVector3_HitNormal_175);
         local_PlatformHit_UnityEngine_GameObject = logic_uScriptAct_RaycastVector3_HitObject_175;
         if (local_PlatformHit_UnityEngine_GameObject_previous != local_PlatformHit_UnityEngine_GameObject || m_RegisteredForEvents == false) 
         {
@@ -569,7 +569,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private void Relay_In_176()
     {
         logic_uScriptAct_GetPositionAndRotation_Target_176 = owner_Connection_164;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_176.In(logic_uScriptAct_GetPositionAndRotation_Target_176, logic_uScriptAct_GetPositionAndRotation_GetLocal_176, ref logic_uScriptAct_GetPositionAndRotation_Position_176, ref logic_uScriptAct_GetPositionAndRotation_Rotation_176, ref logic_uScriptAct_GetPositionAndRotation_EulerAngles_176, ref logic_uScriptAct_GetPositionAndRotation_Forward_176, ref logic_uScriptAct_GetPositionAndRotation_Up_176, ref logic_uScriptAct_GetPositionAndRotation_Right_176);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_176.In(logic_uScriptAct_GetPositionAndRotation_Target_176, logic_uScriptAct_GetPositionAndRotation_GetLocal_176, out logic_uScriptAct_GetPositionAndRotation_Position_176, out logic_uScriptAct_GetPositionAndRotation_Rotation_176, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_176, out logic_uScriptAct_GetPositionAndRotation_Forward_176, out logic_uScriptAct_GetPositionAndRotation_Up_176, out logic_uScriptAct_GetPositionAndRotation_Right_176);
         // The position and up vector both come from one read, so the ray origin and direction
         // match the same transform state.
         local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_176;
@@ -588,7 +588,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
         }
         logic_uScriptAct_GetSplineRotationAtParam_splineObject_180 = local_PlatformCollider_UnityEngine_GameObject;
         logic_uScriptAct_GetSplineRotationAtParam_parameter_180 = local_SplineParam_System_Single;
-        logic_uScriptAct_GetSplineRotationAtParam_uScriptAct_GetSplineRotationAtParam_180.In(logic_uScriptAct_GetSplineRotationAtParam_splineObject_180, logic_uScriptAct_GetSplineRotationAtParam_parameter_180, ref logic_uScriptAct_GetSplineRotationAtParam_rotation_180);
+        logic_uScriptAct_GetSplineRotationAtParam_uScriptAct_GetSplineRotationAtParam_180.In(logic_uScriptAct_GetSplineRotationAtParam_splineObject_180, logic_uScriptAct_GetSplineRotationAtParam_parameter_180, out logic_uScriptAct_GetSplineRotationAtParam_rotation_180);
         // local_TrackRotation is the spline's rotation at the point closest to the craft. It
         // changes only when the whole chain from Relay_In_146 succeeds.
         local_TrackRotation_UnityEngine_Quaternion = logic_uScriptAct_GetSplineRotationAtParam_rotation_180;

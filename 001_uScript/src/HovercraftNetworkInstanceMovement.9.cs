@@ -521,7 +521,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         local_UpdateSegment_UnityEngine_GameObject_previous = local_UpdateSegment_UnityEngine_GameObject;
         logic_uScriptAct_GetGameObjectPosition_target_378 = (UnityEngine.GameObject) local_UpdateSegment_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_378.In(logic_uScriptAct_GetGameObjectPosition_target_378, out logic_uScriptAct_GetGameObjectPosition_position_378, (UScriptAct_GetGameObjectPosition.CoordinateSystem) logic_uScriptAct_GetGameObjectPosition_coordinateSystem_378 );
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_378.In(logic_uScriptAct_GetGameObjectPosition_target_378, out logic_uScriptAct_GetGameObjectPosition_position_378, (UnityEngine.Space) logic_uScriptAct_GetGameObjectPosition_coordinateSystem_378 );
         local_SegmentPos_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetGameObjectPosition_position_378;
         if ( logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_378.Out )
         {
@@ -549,7 +549,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     {
         local_Segment_UnityEngine_GameObject_previous = local_Segment_UnityEngine_GameObject;
         logic_uScriptAct_GetGameObjectPosition_target_385 = (UnityEngine.GameObject) local_Segment_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_385.In(logic_uScriptAct_GetGameObjectPosition_target_385, out logic_uScriptAct_GetGameObjectPosition_position_385, (UScriptAct_GetGameObjectPosition.CoordinateSystem) logic_uScriptAct_GetGameObjectPosition_coordinateSystem_385 );
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_385.In(logic_uScriptAct_GetGameObjectPosition_target_385, out logic_uScriptAct_GetGameObjectPosition_position_385, (UnityEngine.Space) logic_uScriptAct_GetGameObjectPosition_coordinateSystem_385 );
         local_SegmentPos_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetGameObjectPosition_position_385;
         if ( logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_385.Out )
         {
