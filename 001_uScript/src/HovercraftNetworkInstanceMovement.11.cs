@@ -45,7 +45,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private UnityEngine.Networking.NetworkReader local_Reader_UnityEngine_Networking_NetworkReader = default(UnityEngine.Networking.NetworkReader);
     private UnityEngine.GameObject local_RemoteUpdate_UnityEngine_GameObject = null;
     private UnityEngine.GameObject local_RemoteUpdate_UnityEngine_GameObject_previous = null;
-    private int local_SegmentIndex_System_Int32 = 0;
+    private int local_SegmentIndex_System_Int32 = -1;
     private UnityEngine.GameObject local_Segment_UnityEngine_GameObject = null;
     private UnityEngine.GameObject local_Segment_UnityEngine_GameObject_previous = null;
     private float local_SignalFloat_System_Single = 0f;

@@ -1,4 +1,5 @@
 // Stand-in for the uScript node uScriptAct_MemoryStreamReader: reads bytes, ints, floats, vectors and colours one after another from data a MemoryStreamWriter made.
+// A byte reads back signed (-128..127): the movement graph writes a segment index of -1 as a byte and compares the value read with -1.
 using System;
 using UnityEngine;
 
@@ -20,7 +21,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 
     public void ReadByte(object streamData, out int byteData, out int intData, out float floatData, out Vector3 vector3Data, out Vector4 vector4Data, out Color colorData)
     {
-        if (Open(streamData, 1)) m_Byte = m_Reader.ReadByte();
+        if (Open(streamData, 1)) m_Byte = m_Reader.ReadSByte();
         Give(out byteData, out intData, out floatData, out vector3Data, out vector4Data, out colorData);
     }
 

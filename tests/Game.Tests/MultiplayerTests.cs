@@ -233,4 +233,38 @@ public class MultiplayerTests
         Assert.NotSame(prefab, spawned);
         Assert.Equal(1, count);
     }
+
+    [Fact]
+    public void TheOwnersCraftSendsItsMovementAndTheRemoteCopyFollowsIt()
+    {
+        EngineLoop.Reset();
+        var server = Handler("ServerMessageHandler", true, 60, 61, 62, 63);
+        new uScriptAct_ServerListen().In("localhost", 7777);
+        new uScriptAct_ClientConnectToLocalServer().In();
+        var player = new GameObject("PlayerHovercraft");
+        var owned = new GameObject("Hovercraft");
+        var copy = new GameObject("RemoteHovercraft");
+        foreach (var craft in new[] { owned, copy })
+        {
+            craft.SetActive(false);
+            craft.AddComponent<UnityEngine.Networking.NetworkIdentity>();
+            craft.AddComponent<NetworkBehaviourEvents>();
+            var movement = craft.AddComponent<HovercraftNetworkInstanceMovement_Component>();
+            movement.ServerMessageHandler = server.gameObject;
+            movement.SendRate = 0.1f;
+            craft.SetActive(true);
+        }
+        EngineLoop.Run(3);
+        new uScriptAct_SendSignalGameObject().SendSignal(owned, "SetLocalPlayer", player);
+        UnityEngine.Networking.NetworkServer.AddPlayerForConnection(UnityEngine.Networking.NetworkServer.connections[0], owned, 0);
+
+        player.transform.position = new Vector3(10, 2, 30);
+        EngineLoop.Run(10);
+        Vector3 first = copy.transform.position;
+        player.transform.position = new Vector3(-4, 1, 60);
+        EngineLoop.Run(10);
+
+        Assert.Equal(new Vector3(10, 2, 30), first);
+        Assert.Equal(new Vector3(-4, 1, 60), copy.transform.position);
+    }
 }
