@@ -57,6 +57,22 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
                 }
             }
         }
+        if (null == owner_Connection_120 || !m_RegisteredForEvents)
+        {
+            owner_Connection_120 = parentGameObject;
+            if (null != owner_Connection_120)
+            {
+                uScript_ApplicationQuit component = owner_Connection_120.GetComponent<uScript_ApplicationQuit>();
+                if (null == component)
+                {
+                    component = owner_Connection_120.AddComponent<uScript_ApplicationQuit>();
+                }
+                if (null != component)
+                {
+                    component.QuitEvent += Instance_QuitEvent_119;
+                }
+            }
+        }
         if (null == owner_Connection_235 || !m_RegisteredForEvents)
         {
             owner_Connection_235 = parentGameObject;
@@ -236,6 +252,18 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
                 component.OnReceiveSignal += Instance_OnReceiveSignal_54;
             }
         }
+        if (!m_RegisteredForEvents && null != owner_Connection_120)
+        {
+            uScript_ApplicationQuit component = owner_Connection_120.GetComponent<uScript_ApplicationQuit>();
+            if (null == component)
+            {
+                component = owner_Connection_120.AddComponent<uScript_ApplicationQuit>();
+            }
+            if (null != component)
+            {
+                component.QuitEvent += Instance_QuitEvent_119;
+            }
+        }
         if (!m_RegisteredForEvents && null != owner_Connection_235)
         {
             uScript_PersistentDataListenerInt component = owner_Connection_235.GetComponent<uScript_PersistentDataListenerInt>();
@@ -294,6 +322,14 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
             if (null != component)
             {
                 component.OnReceiveSignal -= Instance_OnReceiveSignal_54;
+            }
+        }
+        if (null != owner_Connection_120)
+        {
+            uScript_ApplicationQuit component = owner_Connection_120.GetComponent<uScript_ApplicationQuit>();
+            if (null != component)
+            {
+                component.QuitEvent -= Instance_QuitEvent_119;
             }
         }
         if (null != owner_Connection_235)
