@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
+// The declarations lost from the graph's field block and the relays of nodes 520-545 and 1118-1143, rebuilt in the generated pattern.
 public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {
     public UnityEngine.AnimationCurve PlayerDistanceGapScale = new UnityEngine.AnimationCurve();
@@ -421,6 +422,10 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     private int event_UnityEngine_GameObject_EventData_343 = 0;
     private int event_UnityEngine_GameObject_EventData_545 = 0;
     
+    /// <summary>
+    /// The craft's position when an update arrives is the start of the interpolation (Relay_In_499); the received
+    /// segment index is then resolved from 369 on.
+    /// </summary>
     private void Relay_In_520()
     {
         logic_uScriptAct_GetGameObjectPosition_target_520 = owner_Connection_519;
@@ -434,6 +439,9 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     }
     
     
+    /// <summary>
+    /// A GameObject signal that the switch at 244 does not name: SetOwner stores the spawner.
+    /// </summary>
     private void Relay_In_527()
     {
         logic_uScriptCon_CompareString_A_527 = (System.String) local_Signal_System_String;
@@ -458,6 +466,10 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     }
     
     
+    /// <summary>
+    /// On a new surface the track manager is asked for the segment's index (GetSegmentIndex), then for the answer
+    /// (GetIndexFoundForSegment), which comes back to the owner as FoundSegmentWithIndex (545).
+    /// </summary>
     private void Relay_SendSignal_535()
     {
         local_LocalTrackManager_UnityEngine_GameObject_previous = local_LocalTrackManager_UnityEngine_GameObject;
@@ -547,6 +559,9 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     }
     
     
+    /// <summary>
+    /// The remote copy's LateUpdate: once movement data has arrived, the ray cast for the surface below runs (176).
+    /// </summary>
     private void Relay_In_1137()
     {
         logic_uScriptCon_CompareBool_Bool_1137 = (System.Boolean) local_HasMovementData_System_Boolean;
@@ -559,6 +574,9 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
     }
     
     
+    /// <summary>
+    /// After the distance accumulation is reset for a new update, MovementUpdate goes to the graph's own object (1118).
+    /// </summary>
     private void Relay_SendSignal_1143()
     {
         logic_uScriptAct_SendSignal_signalName_1143 = (System.String) local_MovementUpdate_System_String;
