@@ -159,6 +159,8 @@ With no --object, the startup graph Load is started as the first scene would.";
             foreach (Input_ input in inputs) if (input.Frame == frame) input.Apply();
             EngineLoop.Step();
         }
+        // The run ends: the application quits, and the engine tells every object so.
+        EngineLoop.SendToAll("OnApplicationQuit", null);
 
         foreach (string path in shows) { object owner = Member(wrappers, made, path, out MemberInfo m); output.WriteLine("[show] " + path + " =" + Shown(Get(owner, m))); }
         output.WriteLine("[active] " + string.Join(", ", made.FindAll(g => g != null && g.activeSelf).ConvertAll(g => g.name)));

@@ -28,7 +28,6 @@ namespace UnityEngine
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
-        public static bool quitRequested { get; private set; }
         public static string lastOpenedURL { get; private set; }
         public static void OpenURL(string url) { lastOpenedURL = url; Debug.Log("OpenURL " + url); }
     }
