@@ -4,7 +4,8 @@ using UnityEngine;
 // node instances and presets declared in DragMultiTouchGestureHandling.cs. Gate wiring is inferred: Output1 of the
 // touch gate (272) and of the axis gate (274) starts the accumulation (Relay_Initiate_29, whose callers are lost);
 // Output2 reports the drag - on the touch path only once the gesture has been valid (Relay_In_191), on the axis
-// path at once (Relay_Connection_159). Gate 273 (Input Axis off) and Connection_278 lead nowhere recoverable.
+// path at once (Relay_Connection_159). Connection_278 raises Inactive: on the touch path while the gesture has not been
+// valid (Relay_In_191), and through Output2 of gate 273 when there is no two-finger gesture and Input Axis is off.
 public partial class DragMultiTouchGestureHandling : uScriptLogic
 {
     private void Relay_In_245()
@@ -65,6 +66,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_Output2_273()
     {
+        Relay_Connection_278();
     }
     private void Relay_Output3_273()
     {
@@ -86,5 +88,13 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
     }
     private void Relay_Connection_278()
     {
+        if ( null != Inactive )
+        {
+            DragMultiTouchGestureHandling.LogicEventArgs EventData = new DragMultiTouchGestureHandling.LogicEventArgs();
+            EventData.Drag = (UnityEngine.Vector2)external_162;
+            EventData.Gesture_Valid = (System.Boolean)external_262;
+            EventData.Gesture_Active = (System.Boolean)external_184;
+            Inactive( this, EventData );
+        }
     }
 }

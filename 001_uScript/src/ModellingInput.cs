@@ -239,7 +239,7 @@ public partial class ModellingInput : uScriptLogic
    int logic_uScriptAct_DivideFloat_IntResult_129 = (int)0;
    float logic_uScriptAct_InvertFloat_Target_130 = (float)0;
    float logic_uScriptAct_InvertFloat_Value_130 = (float)0;
-   bool logic_uScriptAct_SetGameObjectPosition_AsOffset_131 = (bool)true;
+   bool logic_uScriptAct_SetGameObjectPosition_AsOffset_131 = (bool)false;
    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_136 = (float)0;
    Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_136 = new Vector3( (float)0, (float)0, (float)0 );
    Vector3 logic_uScriptAct_NormalizeVector3_NormalizedVector_137 = new Vector3( (float)0, (float)0, (float)0 );

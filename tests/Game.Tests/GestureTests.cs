@@ -25,4 +25,48 @@ public class GestureTests
         }
         Assert.NotEqual(0f, drag.x);
     }
+
+    // The modeller's camera rig as a scene holds it, with the gamepad cursors shown, so that the axes drive it.
+    static ModellingInput_Component EditorCamera(out GameObject root, out GameObject camera)
+    {
+        EngineLoop.Reset();
+        root = new GameObject("CameraRoot");
+        camera = new GameObject("Camera");
+        camera.AddComponent<Camera>();
+        camera.transform.SetParent(root.transform);
+        camera.transform.localPosition = new Vector3(0f, 0f, -20f);
+        var input = new GameObject("Input").AddComponent<ModellingInput_Component>();
+        input.CameraObject = camera;
+        input.CameraRoot = root;
+        input.CameraPanObject = new GameObject("CameraPan");
+        input.VoxelManager = new GameObject("VoxelManager");
+        input.GamepadCursors = new GameObject("Cursors");
+        EngineLoop.Run(3);
+        return input;
+    }
+
+    // ModellingInput rotate mode (DragGestureHandling #87): with no two-finger gesture the multi-touch pan reports
+    // Inactive and the held axis turns CameraRoot.
+    [Fact]
+    public void HeldAxisRotatesTheEditorCamera()
+    {
+        GameObject root, camera;
+        EditorCamera(out root, out camera);
+        Input.SetAxis("Horizontal", 1f);
+        EngineLoop.Run(20);
+        Assert.True(root.transform.eulerAngles.y > 1f);
+    }
+
+    // ModellingInput zoom mode (PinchZoomGestureHandling #289, after ChangeMode): the vertical axis zooms out to
+    // ZoomMaxDistance and no further; the camera sits that far along its own line.
+    [Fact]
+    public void HeldAxisZoomsTheEditorCameraWithinItsLimits()
+    {
+        GameObject root, camera;
+        ModellingInput_Component input = EditorCamera(out root, out camera);
+        new uScriptAct_SendSignal().SendSignal(input.gameObject, "ChangeMode");
+        Input.SetAxis("Vertical", -1f);
+        EngineLoop.Run(30);
+        Assert.Equal(-input.ZoomMaxDistance, camera.transform.localPosition.z, 3);
+    }
 }

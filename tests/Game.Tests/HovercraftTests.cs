@@ -41,6 +41,38 @@ public class HovercraftTests
         Assert.Equal(new[] { "1:True", "1:False", "2:True" }, played);
     }
 
+    // ForceControlHovering record and playback: the steering of one run is recorded and written at GameOver
+    // (LastSessionRecording); a craft given that collection by SetGhostDataCollection replays it with no input held.
+    [Fact]
+    public void RecordedSteeringIsPlayedBackByAGhostCraft()
+    {
+        Start();
+        GameObject first = new GameObject("Craft");
+        first.AddComponent<Rigidbody>();
+        first.AddComponent<ForceControlHovering_Component>();
+        EngineLoop.Run(2);
+        new uScriptAct_SetPersistentDataBool().In("InputEnabled", "", PersistentData.DataType.Shared, true);
+        new uScriptAct_SetPersistentDataFloat().In("Handling0", "Upgrades", PersistentData.DataType.Shared, 40f);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(5);
+        Input.SetAxis("Horizontal", -1f);
+        EngineLoop.Run(20);
+        Input.SetAxis("Horizontal", 0f);
+        EngineLoop.Run(5);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, null);
+        Object.Destroy(first);
+        EngineLoop.Run(1);
+
+        GameObject ghost = new GameObject("Ghost");
+        Rigidbody body = ghost.AddComponent<Rigidbody>();
+        ghost.AddComponent<ForceControlHovering_Component>();
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(ghost, "SetGhostDataCollection", "LastSessionRecording");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, null);
+        EngineLoop.Run(60);
+        Assert.True(body.velocity.x < -1f);
+    }
+
     // MultiNodeHovering: once HoverStart arrives, each force node over a platform pushes the craft up
     // (NodeHovering), against the gravity the graph adds itself; without it the craft only falls.
     [Fact]
