@@ -892,8 +892,20 @@ public partial class HoverCraft : uScriptLogic
       owner_Connection_468 = parentGameObject;
       owner_Connection_731 = parentGameObject;
    }
+   // Output callbacks of the physics gate 17 for its first two jobs (recompute properties, constant force);
+   // HoverCraft.3.cs holds the third.
+   private void uScriptCon_SequentialGate3Way_Output1_17(object o, EventArgs e)
+   {
+      Relay_Output1_17();
+   }
+   private void uScriptCon_SequentialGate3Way_Output2_17(object o, EventArgs e)
+   {
+      Relay_Output2_17();
+   }
    public void Awake()
    {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output1 += uScriptCon_SequentialGate3Way_Output1_17;
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output2 += uScriptCon_SequentialGate3Way_Output2_17;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output3 += uScriptCon_SequentialGate3Way_Output3_17;
       logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_267.Finally += uScriptCon_ForLoopGameObject_Finally_267;
       logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_459.Finally += uScriptCon_ForLoopGameObject_Finally_459;
@@ -967,6 +979,8 @@ public partial class HoverCraft : uScriptLogic
    public void OnDestroy()
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_715.OnDestroy();
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output1 -= uScriptCon_SequentialGate3Way_Output1_17;
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output2 -= uScriptCon_SequentialGate3Way_Output2_17;
       logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.Output3 -= uScriptCon_SequentialGate3Way_Output3_17;
       logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_267.Finally -= uScriptCon_ForLoopGameObject_Finally_267;
       logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_459.Finally -= uScriptCon_ForLoopGameObject_Finally_459;

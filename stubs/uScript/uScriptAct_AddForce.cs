@@ -1,4 +1,4 @@
-// Stand-in for the uScript node uScriptAct_AddForce: adds a force, scaled, to the Rigidbody of a GameObject.
+// Stand-in for the uScript node uScriptAct_AddForce: adds a force, scaled by Scale (0: unscaled, as every force node of HoverCraft passes), to the Rigidbody of a GameObject.
 using System;
 using UnityEngine;
 
@@ -9,6 +9,6 @@ public class uScriptAct_AddForce : uScriptLogic
     public void In(GameObject Target, Vector3 Force, float Scale, bool UseForceMode, ForceMode ForceModeType)
     {
         Rigidbody body = Target != null ? Target.GetComponent<Rigidbody>() : null;
-        if (body != null) body.AddForce(Force * Scale, UseForceMode ? ForceModeType : ForceMode.Force);
+        if (body != null) body.AddForce(Force * (Scale == 0f ? 1f : Scale), UseForceMode ? ForceModeType : ForceMode.Force);
     }
 }

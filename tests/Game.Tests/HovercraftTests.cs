@@ -144,6 +144,39 @@ public class HovercraftTests
         Assert.Equal(0f, body.velocity.z);
     }
 
+    // HoverCraft launch and physics step: once the model has loaded (ModelLoadInProgress true, then false with a part
+    // under ModelObject), LaunchHovercraft sends HoverStart and the fixed step pushes the craft forward by its
+    // constant force (Upgrades/Speed6 along z, at daily speed 6) along ConstantForceCurve, scaled by ConstantForceScale and
+    // turned to the surface orientation.
+    [Fact]
+    public void LaunchedCraftIsPushedForward()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform);
+        new GameObject("Block").transform.SetParent(model.transform);
+        var hover = craft.AddComponent<HoverCraft_Component>();
+        hover.ModelObject = model;
+        hover.GameplayEventRoot = new GameObject("Events");
+        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(10f, 1f));
+        var events = new List<string>();
+        hover.GameplayEventRoot.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        EngineLoop.Run(3);
+        new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, true);
+        EngineLoop.Run(2);
+        new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, false);
+        new uScriptAct_SetPersistentDataFloat().In("Speed6", "Upgrades", PersistentData.DataType.Shared, 30f);
+        new uScriptAct_SetPersistentDataFloat().In("ConstantForceScale", "Default", PersistentData.DataType.Persistent, 1f);
+        EngineLoop.Run(50);
+        new uScriptAct_SendSignal().SendSignal(craft, "LaunchHovercraft");
+        new uScriptAct_SendSignalQuaternion().SendSignal(craft, "SurfaceOrientation", Quaternion.identity);
+        EngineLoop.Run(60);
+        Assert.Contains("HoverStart", events);
+        Assert.True(body.velocity.z > 1f, body.velocity.ToString());
+    }
+
     // HoverCraft model load: while the saved bool ModelLoadInProgress is true the craft is reset and held kinematic.
     [Fact]
     public void ModelLoadInProgressHoldsTheCraft()
