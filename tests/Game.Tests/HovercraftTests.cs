@@ -203,4 +203,29 @@ public class HovercraftTests
         EngineLoop.Run(3);
         Assert.NotNull(GameObject.Find("ImpactIterator"));
     }
+
+    // HoverCraftCollisionHandling: a voxel that loses its connection is knocked free (debris layer, under the debris
+    // root); RestoreLostVoxels then asks each freed voxel to restore itself.
+    [Fact]
+    public void LostVoxelIsFreedAndRestored()
+    {
+        Start();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<Rigidbody>();
+        GameObject voxel = new GameObject("V1");
+        voxel.layer = 9;
+        GameObject debris = new GameObject("Debris");
+        var handling = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        handling.VoxelDebrisRoot = debris;
+        var restored = new List<string>();
+        voxel.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => restored.Add(e.Signal);
+        EngineLoop.Run(3);
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "ConnectionLost", voxel);
+        EngineLoop.Run(2);
+        Assert.Same(debris.transform, voxel.transform.parent);
+        Assert.Equal(10, voxel.layer);
+        new uScriptAct_SendSignal().SendSignal(craft, "RestoreLostVoxels");
+        EngineLoop.Run(2);
+        Assert.Contains("Restore", restored);
+    }
 }
