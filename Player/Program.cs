@@ -33,8 +33,8 @@ public static class Player
   --message FRAME:OBJECT.NAME  send the message NAME to OBJECT at FRAME, as the engine and NGUI do (OnClick, ...)
   --signal FRAME:[OBJECT.]NAME[=VALUE]  send the signal NAME at FRAME to the object OBJECT, or with no target as the
                             game's Send Signal nodes do
-                            (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y,Z a vector, R,G,B,A
-                            a colour or else a string; none: a plain signal)
+                            (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y or X,Y,Z a vector,
+                            R,G,B,A a colour or else a string; none: a plain signal)
   --event FRAME:[OBJECT.]NAME[=VALUE]   send the custom event NAME to all objects at FRAME, from OBJECT when given
                             (VALUE: a number, true/false, @OBJECT or a string)
   --help                    this text
@@ -184,6 +184,7 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(To(to), name, GameObject.Find(value.Substring(1)));
         string[] xyz = value.Split(',');
         if (xyz.Length == 4) return () => new uScriptAct_SendSignalColor().SendSignal(To(to), name, new Color(Single(xyz[0]), Single(xyz[1]), Single(xyz[2]), Single(xyz[3])));
+        if (xyz.Length == 2) return () => new uScriptAct_SendSignalVector2().SendSignal(To(to), name, new Vector2(Single(xyz[0]), Single(xyz[1])));
         if (xyz.Length == 3) return () => new uScriptAct_SendSignalVector3().SendSignal(To(to), name, new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])));
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(To(to), name, i);
         if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) return () => new uScriptAct_SendSignalFloat().SendSignal(To(to), name, f);

@@ -801,7 +801,7 @@ public partial class CameraTransition : uScriptLogic
    UnityEngine.RenderTexture logic_uScriptAct_CameraForceRender_renderTex_395 = default(UnityEngine.RenderTexture);
    //pointer to script instanced logic node
    uScriptAct_SaveTexture2DToPNG logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_397 = new uScriptAct_SaveTexture2DToPNG( );
-   System.Boolean logic_uScriptAct_SaveTexture2DToPNG_createPath_397 = (bool) false;
+   System.Boolean logic_uScriptAct_SaveTexture2DToPNG_createPath_397 = (bool) true;
    System.String logic_uScriptAct_SaveTexture2DToPNG_savePath_397 = "";
    UnityEngine.Texture2D logic_uScriptAct_SaveTexture2DToPNG_texture_397 = default(UnityEngine.Texture2D);
    //pointer to script instanced logic node

@@ -6,29 +6,22 @@ using Xunit;
 [Collection("Engine")]
 public class SnapshotTests
 {
-    /// <summary>The snapshot manager with its scene objects; the camera transition (not in the build) answers as it
-    /// would: both buffers free, and a saved buffer written as a PNG to the path it is given.</summary>
+    /// <summary>The snapshot manager with its scene objects and the camera transition that captures and saves its shots.</summary>
     static SnapshotCaptureManager_Component Manager()
     {
         GameObject m = new GameObject("Snapshot Manager");
         m.SetActive(false);
         SnapshotCaptureManager_Component c = m.AddComponent<SnapshotCaptureManager_Component>();
         c.CameraTransition = new GameObject("Camera Transition");
-        c.CameraTransition.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) =>
-        {
-            if (e.Signal != "SaveBuffer1") return;
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(e.EventData));
-            System.IO.File.WriteAllBytes(e.EventData, new Texture2D(4, 3).EncodeToPNG());
-        };
+        c.CameraTransition.AddComponent<CameraTransition_Component>();
         c.GameplayCamera = new GameObject("Gameplay Camera");
+        c.GameplayCamera.AddComponent<Camera>();
         c.GameplayCameraRoot = new GameObject("Gameplay Camera Root");
         c.GameplayEventRoot = new GameObject("Gameplay Event Root");
         c.HovercraftImpactListener = c.Hovercraft = new GameObject("Hovercraft");
         c.SaveShotsOnGameOver = true;
         m.SetActive(true);
         EngineLoop.Run(2);
-        new uScriptAct_SendSignalBool().SendSignal(m, "Buffer1Available", true);
-        new uScriptAct_SendSignalBool().SendSignal(m, "Buffer2Available", true);
         return c;
     }
 
@@ -81,8 +74,7 @@ public class SnapshotTests
             Assert.Contains("RetrievedCrashShot", signals);
             Assert.True(summary.ScreenCapture1.activeSelf);
             Texture shown = summary.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture;
-            Assert.Equal(4, shown.width);
-            Assert.Equal(3, shown.height);
+            Assert.Equal(new[] { Screen.height, Screen.height }, new[] { shown.width, shown.height });
         }
         finally
         {
