@@ -20,7 +20,8 @@ public static class Player
                             string); NAME.COMPONENT.MEMBER=VALUE sets a field or property of NAME's component
                             COMPONENT (Transform.position=X,Y,Z, Rigidbody.isKinematic=true; GameObject.layer=8 of
                             the object itself); with FRAME at that frame, else before the start
-  --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER) at exit
+  --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER, or an engine class's
+                            static member such as Time.timeScale) at exit
   --pd [FRAME:]COLLECTION/KEY=VALUE  set a persistent-data value (of every data type) before the start, or at FRAME,
                             as the game's other graphs do (VALUE +H:MM:SS: the time that lies that long from now,
                             as the game's timers keep)
@@ -30,7 +31,9 @@ public static class Player
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
   --axis FRAME:AXIS=VALUE   set the input axis AXIS (Horizontal, ...) to VALUE from FRAME on
-  --message FRAME:OBJECT.NAME  send the message NAME to OBJECT at FRAME, as the engine and NGUI do (OnClick, ...)
+  --message FRAME:[OBJECT.]NAME[=VALUE]  send the message NAME (with VALUE, true/false or a string) to OBJECT at
+                            FRAME, as the engine and NGUI do (OnClick, ...); with no OBJECT to every object, as the
+                            engine sends the application's messages (OnApplicationFocus=false, OnApplicationPause=true)
   --signal FRAME:[OBJECT.]NAME[=VALUE]  send the signal NAME at FRAME to the object OBJECT, or with no target as the
                             game's Send Signal nodes do
                             (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y or X,Y,Z a vector,
@@ -73,7 +76,13 @@ With no --object, the startup graph Load is started as the first scene would.";
                 case "--add": adds.Add(v.Split(new[] { '=' }, 2)); i++; break;
                 case "--show": shows.Add(v); i++; break;
                 case "--axis": { string[] p = v.Split(':', '='); inputs.Add(new Input_ { Frame = int.Parse(p[0], CultureInfo.InvariantCulture), Apply = () => Input.SetAxis(p[1], Single(p[2])) }); i++; break; }
-                case "--message": { string[] p = v.Split(new[] { ':' }, 2); string[] tn = p[1].Split(new[] { '.' }, 2); inputs.Add(new Input_ { Frame = int.Parse(p[0], CultureInfo.InvariantCulture), Apply = () => GameObject.Find(tn[0]).SendMessage(tn[1]) }); i++; break; }
+                case "--message":
+                {
+                    string[] p = v.Split(new[] { ':' }, 2); string[] nv = p[1].Split(new[] { '=' }, 2); string[] tn = nv[0].Split(new[] { '.' }, 2);
+                    object value = nv.Length < 2 ? null : bool.TryParse(nv[1], out bool b) ? b : (object)nv[1];
+                    inputs.Add(new Input_ { Frame = int.Parse(p[0], CultureInfo.InvariantCulture), Apply = () => { if (tn.Length > 1) GameObject.Find(tn[0]).SendMessage(tn[1], value); else EngineLoop.SendToAll(tn[0], value); } });
+                    i++; break;
+                }
                 case "--pd":
                 {
                     string[] nv = v.Split(new[] { '=' }, 2); string[] fk = nv[0].Split(new[] { ':' }, 2); string[] ck = fk[fk.Length - 1].Split(new[] { '/' }, 2);
@@ -206,6 +215,9 @@ With no --object, the startup graph Load is started as the first scene would.";
     static object Member(Dictionary<string, MonoBehaviour> wrappers, List<GameObject> made, string path, out MemberInfo member)
     {
         string[] p = path.Split('.');
+        // An engine class's static member (Time.timeScale), when no object of that name was made.
+        Type engine = p.Length == 2 && made.FindLast(g => g.name == p[0]) == null ? typeof(Time).Assembly.GetType("UnityEngine." + p[0]) : null;
+        if (engine != null) { member = (MemberInfo)engine.GetField(p[1]) ?? engine.GetProperty(p[1]); return null; }
         object owner = p.Length == 2 ? wrappers[p[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[p[0]])
             : p[1] == "GameObject" ? made.FindLast(g => g.name == p[0]) : (object)made.FindLast(g => g.name == p[0]).GetComponent(p[1]);
         member = (MemberInfo)owner.GetType().GetField(p[p.Length - 1]) ?? owner.GetType().GetProperty(p[p.Length - 1]);
