@@ -226,8 +226,8 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void Relay_In_465()
    {
-      // Only a signal equal to local_VidWatched hides EarnCoins. Any other signal falls through
-      // and does nothing here.
+      // Only a signal equal to local_VidWatched hides EarnCoins and shows the coins earned (its
+      // EventData, on EarnedLabel through Relay_In_600). Any other signal does nothing here.
       logic_uScriptCon_CompareString_A_465 = local_Signal_System_String;
       logic_uScriptCon_CompareString_B_465 = local_VidWatched_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_465.In(logic_uScriptCon_CompareString_A_465, logic_uScriptCon_CompareString_B_465);
@@ -237,6 +237,7 @@ public partial class GameSummarySystem : uScriptLogic
          if ( test == true )
          {
             Relay_TurnOff_467();
+            Relay_In_600();
          }
       }
    }

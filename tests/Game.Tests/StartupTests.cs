@@ -307,7 +307,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void GameSummaryShowsTheCoinsStillToGoAndWithdrawsTheVideoOfferWhenNoNetworkHasOne()
+    public void GameSummaryShowsTheCoinsStillToGoWithdrawsTheVideoOfferWhenNoNetworkHasOneAndShowsTheCoinsAVideoEarned()
     {
         Fresh();
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", default(PersistentData.DataType), 150);
@@ -327,6 +327,12 @@ public class StartupTests
         Assert.Equal("850 summary coins remain", coinsToGo.text);
         Assert.Equal(new[] { "EarnCoinsDone:<none>" }, ads);
         Assert.False(summary.EarnCoins.activeSelf);
+
+        summary.EarnedLabel = new GameObject("Earned Label");
+        UILabel earned = summary.EarnedLabel.AddComponent<UILabel>();
+        new uScriptAct_SendSignalInt().SendSignal(go, "VidWatched", 50);
+        EngineLoop.Run(10);
+        Assert.Equal("50 summary earned", earned.text);
     }
 
     [Fact]
