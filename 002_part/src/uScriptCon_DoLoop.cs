@@ -59,6 +59,9 @@ public class uScriptCon_DoLoop : uScriptLogic
 	/// </summary>
 	public void Stop() 
 	{
+        // Only a running loop has a Finally: a Stop with no loop running (as when a loop's own Finally
+        // chain stops it again) does nothing, so the two cannot call each other without end.
+        if (!this.looping) return;
         // Clearing the flag lets a running Loop exit after the current Iterate handler returns.
         this.looping = false;
 

@@ -231,4 +231,25 @@ public class WeaponLoadoutTests
 
         Assert.Equal(new[] { 0 }, counts.ToArray());
     }
+
+    [Fact]
+    public void LoadingALoadoutNothingWasSavedUnderEndsWithNoPoints()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "combat-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<WeaponLoadout_Component>();
+        GameObject asker = new GameObject("Asker");
+        System.Collections.Generic.List<int> counts = new System.Collections.Generic.List<int>();
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "GetPointCount") counts.Add(e.EventData); };
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalString().SendSignal(craft, "LoadLoadout", "Racer");
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "GetPointCount", asker);
+        EngineLoop.Run(2);
+
+        Assert.Equal(new[] { 0 }, counts.ToArray());
+    }
 }
