@@ -170,10 +170,10 @@ public partial class Projectile : uScriptLogic
     Vector3 logic_uScriptAct_SetVector3_TargetVector3_90 = new Vector3( (float)0, (float)1, (float)0 );
     GameObject logic_uScriptAct_ToggleCollider_target_93 = default(GameObject);
     /// <summary>
-    /// These settings target 2D colliders, search child objects too, and include inactive
-    /// colliders.
+    /// These settings target the 3D colliders that the projectile's Rigidbody and ImpactDamage use,
+    /// search child objects too, and include inactive colliders.
     /// </summary>
-    bool logic_uScriptAct_ToggleCollider_twoDimensionalColldier_93 = (bool) true;
+    bool logic_uScriptAct_ToggleCollider_twoDimensionalColldier_93 = (bool) false;
     bool logic_uScriptAct_ToggleCollider_findInChildren_93 = (bool) true;
     bool logic_uScriptAct_ToggleCollider_ignoreInactive_93 = (bool) false;
     float logic_uScriptAct_MultiplyTwoFloats_A_94 = (float) 0;

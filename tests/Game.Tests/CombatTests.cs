@@ -178,6 +178,60 @@ public class CombatTests
     }
 
     [Fact]
+    public void CoordinatorRegistersAndActivatesANodeOnTheRegisterSignal()
+    {
+        Start();
+        GameObject unit = new GameObject("Unit");
+        unit.SetActive(false); // the inspector fields are in place before the graph's enable, as in a scene
+        AttackCoordinator_Component coordinator = unit.AddComponent<AttackCoordinator_Component>();
+        GameObject root = new GameObject("Root"), gun = new GameObject("Gun"), targeting = new GameObject("Targeting");
+        coordinator.NodeRoot = root;
+        coordinator.NodeList = new[] { gun };
+        coordinator.GameplayTargetingObject = targeting;
+        coordinator.Owner = unit;
+        coordinator.NodeSignalRoot = unit;
+        coordinator.NodeSignalRegister = "Register";
+        coordinator.RegisterAllNodes = false;
+        List<object> registered = Heard(targeting, "RegisterTargetingNode");
+        List<object> activated = Heard(gun, "ActivateAttackNode");
+        unit.SetActive(true);
+        EngineLoop.Run(5);
+        Assert.Empty(activated);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(unit, "Register", unit);
+        EngineLoop.Run(2);
+
+        Assert.Equal(new object[] { gun }, registered.ToArray());
+        Assert.Equal(new object[] { 0 }, activated.ToArray());
+    }
+
+    [Fact]
+    public void ProjectileFiredAtItsTargetFliesTowardItAtItsSpeed()
+    {
+        Start();
+        GameObject bolt = new GameObject("Bolt");
+        bolt.AddComponent<SphereCollider>();
+        bolt.AddComponent<Rigidbody>().isKinematic = true;
+        Projectile_Component projectile = bolt.AddComponent<Projectile_Component>();
+        projectile.Collider = bolt;
+        projectile.Speed = 10;
+        projectile.Lifetime = 5;
+        GameObject enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0, 0, 20);
+        EngineLoop.Run(3);
+
+        // As the pool and the attack node hand it on: parked, then fire time, target, active.
+        new uScriptAct_SendSignalBool().SendSignal(bolt, "SetActive", false);
+        new uScriptAct_SendSignalFloat().SendSignal(bolt, "SetFireTime", 0.2f);
+        new uScriptAct_SendSignalGameObject().SendSignal(bolt, "SetTarget", enemy);
+        new uScriptAct_SendSignalBool().SendSignal(bolt, "SetActive", true);
+        EngineLoop.Run(10);
+
+        Assert.InRange(bolt.transform.position.z, 3f, 5f);
+        Assert.Equal(0f, bolt.transform.position.x, 3);
+    }
+
+    [Fact]
     public void LoadoutStreamSavedByWeaponLoadoutIOLoadsBackTheSamePoints()
     {
         Start();
