@@ -178,6 +178,60 @@ public class CombatTests
     }
 
     [Fact]
+    public void CoordinatorRegistersAndActivatesANodeOnTheRegisterSignal()
+    {
+        Start();
+        GameObject unit = new GameObject("Unit");
+        unit.SetActive(false); // the inspector fields are in place before the graph's enable, as in a scene
+        AttackCoordinator_Component coordinator = unit.AddComponent<AttackCoordinator_Component>();
+        GameObject root = new GameObject("Root"), gun = new GameObject("Gun"), targeting = new GameObject("Targeting");
+        coordinator.NodeRoot = root;
+        coordinator.NodeList = new[] { gun };
+        coordinator.GameplayTargetingObject = targeting;
+        coordinator.Owner = unit;
+        coordinator.NodeSignalRoot = unit;
+        coordinator.NodeSignalRegister = "Register";
+        coordinator.RegisterAllNodes = false;
+        List<object> registered = Heard(targeting, "RegisterTargetingNode");
+        List<object> activated = Heard(gun, "ActivateAttackNode");
+        unit.SetActive(true);
+        EngineLoop.Run(5);
+        Assert.Empty(activated);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(unit, "Register", unit);
+        EngineLoop.Run(2);
+
+        Assert.Equal(new object[] { gun }, registered.ToArray());
+        Assert.Equal(new object[] { 0 }, activated.ToArray());
+    }
+
+    [Fact]
+    public void ProjectileFiredAtItsTargetFliesTowardItAtItsSpeed()
+    {
+        Start();
+        GameObject bolt = new GameObject("Bolt");
+        bolt.AddComponent<SphereCollider>();
+        bolt.AddComponent<Rigidbody>().isKinematic = true;
+        Projectile_Component projectile = bolt.AddComponent<Projectile_Component>();
+        projectile.Collider = bolt;
+        projectile.Speed = 10;
+        projectile.Lifetime = 5;
+        GameObject enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0, 0, 20);
+        EngineLoop.Run(3);
+
+        // As the pool and the attack node hand it on: parked, then fire time, target, active.
+        new uScriptAct_SendSignalBool().SendSignal(bolt, "SetActive", false);
+        new uScriptAct_SendSignalFloat().SendSignal(bolt, "SetFireTime", 0.2f);
+        new uScriptAct_SendSignalGameObject().SendSignal(bolt, "SetTarget", enemy);
+        new uScriptAct_SendSignalBool().SendSignal(bolt, "SetActive", true);
+        EngineLoop.Run(10);
+
+        Assert.InRange(bolt.transform.position.z, 3f, 5f);
+        Assert.Equal(0f, bolt.transform.position.x, 3);
+    }
+
+    [Fact]
     public void LoadoutStreamSavedByWeaponLoadoutIOLoadsBackTheSamePoints()
     {
         Start();
@@ -228,6 +282,27 @@ public class WeaponLoadoutTests
 
         new uScriptAct_SendSignalGameObject().SendSignal(craft, "GetPointCount", asker);
         EngineLoop.Run(5);
+
+        Assert.Equal(new[] { 0 }, counts.ToArray());
+    }
+
+    [Fact]
+    public void LoadingALoadoutNothingWasSavedUnderEndsWithNoPoints()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "combat-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        GameObject craft = new GameObject("Craft");
+        craft.AddComponent<WeaponLoadout_Component>();
+        GameObject asker = new GameObject("Asker");
+        System.Collections.Generic.List<int> counts = new System.Collections.Generic.List<int>();
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "GetPointCount") counts.Add(e.EventData); };
+        EngineLoop.Run(3);
+
+        new uScriptAct_SendSignalString().SendSignal(craft, "LoadLoadout", "Racer");
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "GetPointCount", asker);
+        EngineLoop.Run(2);
 
         Assert.Equal(new[] { 0 }, counts.ToArray());
     }
