@@ -5,17 +5,17 @@ public partial class TimeManagement
 {
    void Relay_In_257()
    {
-      logic_uScriptCon_CompareFloatEquality_A_257 = local_CurrentTIme_System_Single;
+      logic_uScriptCon_CompareFloatEquality_A_257 = local_InterpTIme_System_Single;
       logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257.In(logic_uScriptCon_CompareFloatEquality_A_257, logic_uScriptCon_CompareFloatEquality_B_257);
       // when done we can check values if needed like:
       bool bLogic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257_Out = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257.EqualTo;
       bool bLogic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257_Out1 = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257.NotEqualTo;
       // RP 
       if ( bLogic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257_Out ) {
-         Relay_In_235();
+         Relay_In_44();
       }
       if ( bLogic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_257_Out1 ) {
-         Relay_In_44();
+         Relay_In_169();
       }
    }
 
@@ -29,24 +29,56 @@ public partial class TimeManagement
    void Relay_True_262()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_262.True( out logic_uScriptAct_SetBool_Target_262 );
-      local_ShouldEase_System_Boolean = logic_uScriptAct_SetBool_Target_262;
+      local_NextFound_System_Boolean = logic_uScriptAct_SetBool_Target_262;
+      // when done we can check values if needed like:
+      bool bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetTrue;
+      bool bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetFalse;
+      // RP 
+      if ( bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out ) {
+         Relay_In_53();
+      }
+      if ( bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out1 ) {
+         Relay_In_235();
+      }
    }
 
    void Relay_False_262()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_262.False( out logic_uScriptAct_SetBool_Target_262 );
-      local_ShouldEase_System_Boolean = logic_uScriptAct_SetBool_Target_262;
+      local_NextFound_System_Boolean = logic_uScriptAct_SetBool_Target_262;
+      // when done we can check values if needed like:
+      bool bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetTrue;
+      bool bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetFalse;
+      // RP 
+      if ( bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out ) {
+         Relay_In_53();
+      }
+      if ( bLogic_uScriptAct_SetBool_uScriptAct_SetBool_262_Out1 ) {
+         Relay_In_235();
+      }
    }
 
    void Relay_In_264()
    {
       logic_uScriptCon_CompareBool_Bool_264 = local_NextFound_System_Boolean;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_264.In(logic_uScriptCon_CompareBool_Bool_264);
+      // when done we can check values if needed like:
+      bool bLogic_uScriptCon_CompareBool_uScriptCon_CompareBool_264_Out = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_264.False;
+      // RP 
+      if ( bLogic_uScriptCon_CompareBool_uScriptCon_CompareBool_264_Out ) {
+         Relay_AddToList_61();
+      }
    }
 
    void Relay_In_266()
    {
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_266.In();
+      // when done we can check values if needed like:
+      bool bLogic_uScriptAct_Passthrough_uScriptAct_Passthrough_266_Out = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_266.Out;
+      // RP 
+      if ( bLogic_uScriptAct_Passthrough_uScriptAct_Passthrough_266_Out ) {
+         Relay_In_40();
+      }
    }
 
    void Relay_In_270()

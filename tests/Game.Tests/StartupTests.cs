@@ -352,4 +352,22 @@ public class StartupTests
         EngineLoop.Run(1);
         Assert.Equal(1f, Time.timeScale);
     }
+
+    [Fact]
+    public void TimeManagementEasesAQuarterEaseRequestDownAndBackOverItsDuration()
+    {
+        Fresh();
+        GameObject manager = new GameObject("Time Manager");
+        manager.AddComponent<TimeManagement_Component>().EaseTransitionTime = 0.5f;
+        EngineLoop.Run(2);
+
+        // As HoverCameraControl asks on an impact: a quarter time scale for 1 s.
+        new uScriptAct_SendSignalFloat().SendSignal(manager, "QuarterEase", 1f);
+        EngineLoop.Run(13);
+        Assert.InRange(Time.timeScale, 0.3f, 0.9f);
+        EngineLoop.Run(30);
+        Assert.Equal(0.25f, Time.timeScale);
+        EngineLoop.Run(80);
+        Assert.Equal(1f, Time.timeScale);
+    }
 }
