@@ -292,8 +292,7 @@ public partial class TimeManagement : uScriptLogic {
     }
     
     /// <summary>
-    /// When ShouldEase is false, flow goes through the passthrough to In_270 without touching
-    /// CurrentScale here.
+    /// When ShouldEase is false, the targets are copied at once (as with no EaseTransitionTime).
     /// </summary>
     private void Relay_In_152() {
         logic_uScriptCon_CompareBool_Bool_152 = local_ShouldEase_System_Boolean;
@@ -304,7 +303,7 @@ public partial class TimeManagement : uScriptLogic {
             Relay_In_176();
         }
         if (bool_False_175 == true) {
-            Relay_In_178();
+            Relay_False_162();
         }
     }
     
