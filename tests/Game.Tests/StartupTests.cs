@@ -336,6 +336,46 @@ public class StartupTests
     }
 
     [Fact]
+    public void GameSummaryAsksForARatingFromTheThirdSessionOnUntilThisVersionIsRated()
+    {
+        Fresh();
+        GameObject go = new GameObject("Game Summary");
+        go.SetActive(false);
+        GameSummarySystem_Component summary = go.AddComponent<GameSummarySystem_Component>();
+        summary.RateUs = new GameObject("Rate Us");
+        summary.RateUs.SetActive(false);
+        foreach (int sessions in new[] { 2, 3 })
+        {
+            new uScriptAct_SetPersistentDataInt().In("Sessions", "Default", default(PersistentData.DataType), sessions);
+            go.SetActive(true);
+            EngineLoop.Run(5);
+            Assert.Equal(sessions == 3, summary.RateUs.activeSelf);
+            go.SetActive(false);
+        }
+        int shown;
+        new uScriptAct_GetPersistentDataInt().In("AppRateShownCount" + Application.version, "Default", default(PersistentData.DataType), 0, out shown);
+        Assert.Equal(1, shown);
+
+        new uScriptAct_SetPersistentDataBool().In("AppRated" + Application.version, "Default", default(PersistentData.DataType), true);
+        go.SetActive(true);
+        EngineLoop.Run(5);
+        Assert.False(summary.RateUs.activeSelf);
+    }
+
+    [Fact]
+    public void GameSummaryLeaderboardButtonTriesToSignInAndReloadsTheShotsWhenNobodyIsSignedIn()
+    {
+        Fresh();
+        GameObject go = new GameObject("Game Summary");
+        go.AddComponent<GameSummarySystem_Component>();
+        EngineLoop.Run(5);
+        List<string> heard = Heard(go);
+        Signal(go, "LeaderboardButton");
+        EngineLoop.Run(5);
+        Assert.Equal(new[] { "LeaderboardButton", "ReloadShots", "ReloadShots" }, heard);
+    }
+
+    [Fact]
     public void TimeManagementStopsTimeOnPauseAndRestoresItOnUnPause()
     {
         Fresh();
