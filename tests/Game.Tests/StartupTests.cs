@@ -307,7 +307,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void GameSummaryShowsTheCoinsStillToGoAndWithdrawsTheVideoOfferWhenNoNetworkHasOne()
+    public void GameSummaryShowsTheCoinsStillToGoWithdrawsTheVideoOfferWhenNoNetworkHasOneAndShowsTheCoinsAVideoEarned()
     {
         Fresh();
         new uScriptAct_SetPersistentDataInt().In("Coins", "Default", default(PersistentData.DataType), 150);
@@ -327,6 +327,52 @@ public class StartupTests
         Assert.Equal("850 summary coins remain", coinsToGo.text);
         Assert.Equal(new[] { "EarnCoinsDone:<none>" }, ads);
         Assert.False(summary.EarnCoins.activeSelf);
+
+        summary.EarnedLabel = new GameObject("Earned Label");
+        UILabel earned = summary.EarnedLabel.AddComponent<UILabel>();
+        new uScriptAct_SendSignalInt().SendSignal(go, "VidWatched", 50);
+        EngineLoop.Run(10);
+        Assert.Equal("50 summary earned", earned.text);
+    }
+
+    [Fact]
+    public void GameSummaryAsksForARatingFromTheThirdSessionOnUntilThisVersionIsRated()
+    {
+        Fresh();
+        GameObject go = new GameObject("Game Summary");
+        go.SetActive(false);
+        GameSummarySystem_Component summary = go.AddComponent<GameSummarySystem_Component>();
+        summary.RateUs = new GameObject("Rate Us");
+        summary.RateUs.SetActive(false);
+        foreach (int sessions in new[] { 2, 3 })
+        {
+            new uScriptAct_SetPersistentDataInt().In("Sessions", "Default", default(PersistentData.DataType), sessions);
+            go.SetActive(true);
+            EngineLoop.Run(5);
+            Assert.Equal(sessions == 3, summary.RateUs.activeSelf);
+            go.SetActive(false);
+        }
+        int shown;
+        new uScriptAct_GetPersistentDataInt().In("AppRateShownCount" + Application.version, "Default", default(PersistentData.DataType), 0, out shown);
+        Assert.Equal(1, shown);
+
+        new uScriptAct_SetPersistentDataBool().In("AppRated" + Application.version, "Default", default(PersistentData.DataType), true);
+        go.SetActive(true);
+        EngineLoop.Run(5);
+        Assert.False(summary.RateUs.activeSelf);
+    }
+
+    [Fact]
+    public void GameSummaryLeaderboardButtonTriesToSignInAndReloadsTheShotsWhenNobodyIsSignedIn()
+    {
+        Fresh();
+        GameObject go = new GameObject("Game Summary");
+        go.AddComponent<GameSummarySystem_Component>();
+        EngineLoop.Run(5);
+        List<string> heard = Heard(go);
+        Signal(go, "LeaderboardButton");
+        EngineLoop.Run(5);
+        Assert.Equal(new[] { "LeaderboardButton", "ReloadShots", "ReloadShots" }, heard);
     }
 
     [Fact]
@@ -344,6 +390,24 @@ public class StartupTests
 
         Signal(manager, "UnPause");
         EngineLoop.Run(1);
+        Assert.Equal(1f, Time.timeScale);
+    }
+
+    [Fact]
+    public void TimeManagementEasesAQuarterEaseRequestDownAndBackOverItsDuration()
+    {
+        Fresh();
+        GameObject manager = new GameObject("Time Manager");
+        manager.AddComponent<TimeManagement_Component>().EaseTransitionTime = 0.5f;
+        EngineLoop.Run(2);
+
+        // As HoverCameraControl asks on an impact: a quarter time scale for 1 s.
+        new uScriptAct_SendSignalFloat().SendSignal(manager, "QuarterEase", 1f);
+        EngineLoop.Run(13);
+        Assert.InRange(Time.timeScale, 0.3f, 0.9f);
+        EngineLoop.Run(30);
+        Assert.Equal(0.25f, Time.timeScale);
+        EngineLoop.Run(80);
         Assert.Equal(1f, Time.timeScale);
     }
 }
