@@ -331,7 +331,7 @@ public partial class HoverCameraControl : uScriptLogic
     /// the moment it is added.
     /// </summary>
     private GameObject logic_uScriptAct_AddForce_Target_263;
-    private float logic_uScriptAct_AddForce_Scale_263 = (float)1;
+    private float logic_uScriptAct_AddForce_Scale_263;
     private bool logic_uScriptCon_CompareBool_Bool_266;
     private bool logic_uScriptAct_SetBool_Target_274;
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_276;
