@@ -17,7 +17,7 @@ public static class Player
   --add NAME=COMPONENT      add the component COMPONENT (Rigidbody, BoxCollider, Camera, ... or a game class) to NAME
   --link [FRAME:]NAME.FIELD=OTHER  set the inspector field FIELD of NAME's graph to the object OTHER (a list field:
                             add it; a field of another type: to the value OTHER, a number, true/false, X,Y,Z or a
-                            string); NAME.COMPONENT.MEMBER=VALUE sets a field or property of NAME's component
+                            string; a curve: its keys T:V,T:V); NAME.COMPONENT.MEMBER=VALUE sets a field or property of NAME's component
                             COMPONENT (Transform.position=X,Y,Z, Rigidbody.isKinematic=true; GameObject.layer=8 of
                             the object itself); with FRAME at that frame, else before the start
   --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER, or an engine class's
@@ -37,10 +37,13 @@ public static class Player
   --signal FRAME:[OBJECT.]NAME[=VALUE]  send the signal NAME at FRAME to the object OBJECT, or with no target as the
                             game's Send Signal nodes do
                             (VALUE an int, a float, true/false, @OBJECT an object by name, X,Y or X,Y,Z a vector,
-                            R,G,B,A a colour or else a string; none: a plain signal)
+                            X,Y,Z,W a quaternion where the receiver takes one, else R,G,B,A a colour, or else a
+                            string; none: a plain signal)
   --event FRAME:[OBJECT.]NAME[=VALUE]   send the custom event NAME to all objects at FRAME, from OBJECT when given
                             (VALUE: a number, true/false, @OBJECT or a string)
   --help                    this text
+At exit it prints the fields asked for, the objects, and the saved data: PlayerPrefs, the persistent data and
+the session (temporary) persistent data.
 With no --object, the startup graph Load is started as the first scene would.";
 
     class Input_ { public int Frame; public Action Apply; }
@@ -176,11 +179,14 @@ With no --object, the startup graph Load is started as the first scene would.";
         output.WriteLine("[inactive] " + string.Join(", ", made.FindAll(g => g != null && !g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[saved] PlayerPrefs:");
         foreach (KeyValuePair<string, string> kv in PlayerPrefs.All()) output.WriteLine("  " + kv.Key + " = " + kv.Value);
-        output.WriteLine("[saved] PersistentData:");
-        foreach (string line in PersistentData.Instance.List(PersistentData.DataType.Persistent))
+        foreach (PersistentData.DataType type in new[] { PersistentData.DataType.Persistent, PersistentData.DataType.Session })
         {
-            string[] p = line.Split('\t');
-            output.WriteLine("  " + p[1] + "/" + p[2] + " = " + p[3] + " (" + p[0] + ")");
+            output.WriteLine(type == PersistentData.DataType.Persistent ? "[saved] PersistentData:" : "[session] PersistentData:");
+            foreach (string line in PersistentData.Instance.List(type))
+            {
+                string[] p = line.Split('\t');
+                output.WriteLine("  " + p[1] + "/" + p[2] + " = " + p[3] + " (" + p[0] + ")");
+            }
         }
         return 0;
     }
@@ -192,7 +198,13 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (value == null) return () => new uScriptAct_SendSignal().SendSignal(To(to), name);
         if (value.StartsWith("@")) return () => new uScriptAct_SendSignalGameObject().SendSignal(To(to), name, GameObject.Find(value.Substring(1)));
         string[] xyz = value.Split(',');
-        if (xyz.Length == 4) return () => new uScriptAct_SendSignalColor().SendSignal(To(to), name, new Color(Single(xyz[0]), Single(xyz[1]), Single(xyz[2]), Single(xyz[3])));
+        // Four numbers: a quaternion to a receiver that takes one (the target, or with none any object), else a colour.
+        if (xyz.Length == 4) return () =>
+        {
+            if ((to == null ? GameObject.FindObjectOfType<uScript_ReceiveSignalQuaternion>() : To(to).GetComponent<uScript_ReceiveSignalQuaternion>()) != null)
+                new uScriptAct_SendSignalQuaternion().SendSignal(To(to), name, new Quaternion(Single(xyz[0]), Single(xyz[1]), Single(xyz[2]), Single(xyz[3])));
+            else new uScriptAct_SendSignalColor().SendSignal(To(to), name, new Color(Single(xyz[0]), Single(xyz[1]), Single(xyz[2]), Single(xyz[3])));
+        };
         if (xyz.Length == 2) return () => new uScriptAct_SendSignalVector2().SendSignal(To(to), name, new Vector2(Single(xyz[0]), Single(xyz[1])));
         if (xyz.Length == 3) return () => new uScriptAct_SendSignalVector3().SendSignal(To(to), name, new Vector3(Single(xyz[0]), Single(xyz[1]), Single(xyz[2])));
         if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return () => new uScriptAct_SendSignalInt().SendSignal(To(to), name, i);
@@ -252,6 +264,8 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (type == typeof(LayerMask)) return (LayerMask)int.Parse(text, CultureInfo.InvariantCulture);
         if (type.IsEnum) return Enum.Parse(type, text, true);
         if (type.IsPrimitive || type == typeof(string)) return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        // A curve: its keys, TIME:VALUE,TIME:VALUE.
+        if (type == typeof(AnimationCurve)) return new AnimationCurve(Array.ConvertAll(text.Split(','), k => new Keyframe(Single(k.Split(':')[0]), Single(k.Split(':')[1]))));
         // Another value (a vector, an entry of a list of settings): its fields in order, A,B,...
         object value = Activator.CreateInstance(type);
         string[] parts = text.Split(',');
