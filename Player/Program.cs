@@ -16,10 +16,10 @@ public static class Player
                             (NAME as PARENT/NAME: under the object PARENT named before it)
   --add NAME=COMPONENT      add the component COMPONENT (Rigidbody, BoxCollider, Camera, ... or a game class) to NAME
   --link [FRAME:]NAME.FIELD=OTHER  set the inspector field FIELD of NAME's graph to the object OTHER (a list field:
-                            add it; a field of another type: to the value OTHER, a number, true/false, X,Y,Z or a
-                            string; a curve: its keys T:V,T:V); NAME.COMPONENT.MEMBER=VALUE sets a field or property of NAME's component
-                            COMPONENT (Transform.position=X,Y,Z, Rigidbody.isKinematic=true; GameObject.layer=8 of
-                            the object itself); with FRAME at that frame, else before the start
+                            add it; a field of another type: to the value OTHER, a number, true/false, X,Y,Z, a
+                            string or a curve's keys T:V,T:V); NAME.COMPONENT.MEMBER=VALUE sets a field or property
+                            of NAME's component COMPONENT (Transform.position=X,Y,Z, Rigidbody.isKinematic=true;
+                            GameObject.layer=8 of the object itself); with FRAME at that frame, else before the start
   --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER, or an engine class's
                             static member such as Time.timeScale) at exit
   --pd [FRAME:]COLLECTION/KEY=VALUE  set a persistent-data value (of every data type) before the start, or at FRAME,
