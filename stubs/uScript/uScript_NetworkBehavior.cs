@@ -1,4 +1,4 @@
-// Stand-in for the uScript event component uScript_NetworkBehavior: raises the start, stop, visibility and destroy
+// Stand-in for the uScript event component uScript_NetworkBehavior: raises the start, stop and destroy
 // events of the network behaviour on its object ("StoptLocalAuthorityEvent" is spelled so by the graphs).
 using System;
 using UnityEngine;
@@ -23,10 +23,5 @@ public class uScript_NetworkBehavior : MonoBehaviour
     public void RaiseStartServer() { if (StartServerEvent != null) StartServerEvent(this, EventArgs.Empty); }
     public void RaiseStartLocalAuthority() { if (StartLocalAuthorityEvent != null) StartLocalAuthorityEvent(this, EventArgs.Empty); }
     public void RaiseStopLocalAuthority() { if (StoptLocalAuthorityEvent != null) StoptLocalAuthorityEvent(this, EventArgs.Empty); }
-    public void RaiseVisibility(bool visible)
-    {
-        uScriptEventHandler handler = visible ? BecameVisibleLocallyEvent : BecameInvisibleLocallyEvent;
-        if (handler != null) handler(this, EventArgs.Empty);
-    }
     public void RaiseNetworkDestroy() { if (NetworkDestroyEvent != null) NetworkDestroyEvent(this, EventArgs.Empty); }
 }

@@ -32,18 +32,7 @@ namespace UnityEngine.Networking
         public static void RegisterHandler(short msgType, NetworkMessageDelegate handler) { s_Handlers[msgType] = handler; }
         public static void UnregisterHandler(short msgType) { s_Handlers.Remove(msgType); }
 
-        public static bool SendToClient(int connectionId, short msgType, MessageBase msg)
-        {
-            NetworkConnection conn = s_Connections.Find(c => c.connectionId == connectionId);
-            return conn != null && conn.Send(msgType, msg);
-        }
 
-        public static bool SendByChannelToAll(short msgType, MessageBase msg, int channelId)
-        {
-            bool sent = true;
-            foreach (NetworkConnection conn in s_Connections.ToArray()) sent &= conn.SendByChannel(msgType, msg, channelId);
-            return sent;
-        }
 
         /// <summary>Gives the player object to the connection: spawns it on the server and on every client, as the
         /// local player on the client of that connection.</summary>
