@@ -485,7 +485,7 @@ Relay_In_50();
     // The send id is the same MoveUpdateId that Relay_In_28 checks on receipt. If they differ,
     // receivers ignore the packet.
     logic_uScriptAct_ClientSendCustomMessage_messageId_63 = (System.Int32) local_MoveUpdateId_System_Int32;
-    // The target is the owner connection, cast to the integer the send node takes.
+    // The target is the owner connection, cast to the GameObject the send node takes.
     logic_uScriptAct_ClientSendCustomMessage_targetObj_63 = (UnityEngine.GameObject) owner_Connection_65;
     // Movement is sent on the unreliable channel, so a lost packet is simply superseded by the
     // next one a SendRate later.

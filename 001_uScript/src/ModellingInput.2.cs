@@ -153,7 +153,7 @@ System.String logic_uScriptAct_SendSignal_signalName_36 = System.String.Empty;
 System.Boolean logic_uScriptAct_SendSignal_Out_36 = true;
 uScriptAct_IsComponentActive logic_uScriptAct_IsComponentActive_uScriptAct_IsComponentActive_39 = new uScriptAct_IsComponentActive( );
 /// <summary>
-/// The component is named by a string, so renaming the voxel's component type (now Voxel) does not update this
+/// The voxel's component (Voxel) is named by a string, so renaming its type does not update this
 /// value.
 /// </summary>
 System.String logic_uScriptAct_IsComponentActive_component_39 = "Voxel";
