@@ -494,7 +494,7 @@ public partial class HoverCameraControl : uScriptLogic
     private GameObject logic_uScriptAct_SetGameObject_Value_453;
     private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_453;
     private float logic_uScriptAct_MultiplyTwoFloats_A_455;
-    private float logic_uScriptAct_MultiplyTwoFloats_B_455 = (float)0.01;
+    private float logic_uScriptAct_MultiplyTwoFloats_B_455;
     private float logic_uScriptAct_MultiplyTwoFloats_FloatResult_455;
     private float logic_uScriptAct_ClampFloat_Target_458;
     private float logic_uScriptAct_ClampFloat_Min_458;
