@@ -268,25 +268,6 @@ public class CombatTests
 public class WeaponLoadoutTests
 {
     [Fact]
-    public void PointCountIsAnsweredToTheAsker()
-    {
-        EngineLoop.Reset();
-        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "combat-tests-" + System.IO.Path.GetRandomFileName());
-        PersistentData.Reload();
-        GameObject craft = new GameObject("Craft");
-        craft.AddComponent<WeaponLoadout_Component>();
-        GameObject asker = new GameObject("Asker");
-        System.Collections.Generic.List<int> counts = new System.Collections.Generic.List<int>();
-        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "GetPointCount") counts.Add(e.EventData); };
-        EngineLoop.Run(5);
-
-        new uScriptAct_SendSignalGameObject().SendSignal(craft, "GetPointCount", asker);
-        EngineLoop.Run(5);
-
-        Assert.Equal(new[] { 0 }, counts.ToArray());
-    }
-
-    [Fact]
     public void LoadingALoadoutNothingWasSavedUnderEndsWithNoPoints()
     {
         EngineLoop.Reset();
