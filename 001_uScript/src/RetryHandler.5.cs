@@ -365,16 +365,66 @@ public partial class RetryHandler : uScriptLogic
          SendSignal(logic_uScriptAct_SendSignal_objectToSignal_90, logic_uScriptAct_SendSignal_signalName_90);
    }
    
-   // The links past the nodes below are lost with the graph's other halves (their compare strings and
-   // targets were never in the pieces): each relay keeps what its event carries for the graph's locals.
-   
+   /// <summary>
+   /// The track manager answers with SetDistance and then SetSegment: the segment starts the
+   /// distance tracker, whose Update_Done gives the spline and param the respawn places the craft at.
+   /// </summary>
    private void Relay_In_318()
    {
       logic_uScriptCon_CompareString_A_318 = local_Signal_System_String;
+      logic_uScriptCon_CompareString_B_318 = local_SetSegment_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_318.
          In(logic_uScriptCon_CompareString_A_318, logic_uScriptCon_CompareString_B_318);
+
+      bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_318.
+         Same;
+      if( test )
+      {
+         Relay_Update_Distance_329();
+      }
    }
    
+   private void Relay_Update_Distance_329()
+   {
+      logic_TrackDistanceSegment_Value_329 = local_Distance_System_Single;
+      if ( local_Segment_UnityEngine_GameObject_previous != local_Segment_UnityEngine_GameObject 
+            || m_RegisteredForEvents == false ) 
+      { 
+         local_Segment_UnityEngine_GameObject_previous = local_Segment_UnityEngine_GameObject;
+      }
+      logic_TrackDistanceSegment_Start_Segment_329 = local_Segment_UnityEngine_GameObject;
+      logic_TrackDistanceSegment_TrackDistanceSegment_329.
+         Update_Distance(logic_TrackDistanceSegment_Value_329, logic_TrackDistanceSegment_Offset_329, logic_TrackDistanceSegment_Start_Segment_329);
+   }
+   
+   private void Relay_In_302()
+   {
+      logic_uScriptCon_CompareString_A_302 = local_Signal_System_String;
+      logic_uScriptCon_CompareString_B_302 = local_SetDistance_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_302.
+         In(logic_uScriptCon_CompareString_A_302, logic_uScriptCon_CompareString_B_302);
+
+      bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_302.
+         Same;
+      if( test )
+      {
+         Relay_In_308();
+      }
+   }
+   
+   private void Relay_In_308()
+   {
+      logic_uScriptAct_SetFloat_Value_308 = local_SignalFloat_System_Single;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_308.
+         In(logic_uScriptAct_SetFloat_Value_308, out logic_uScriptAct_SetFloat_Target_308);
+
+      local_Distance_System_Single
+         = logic_uScriptAct_SetFloat_Target_308;
+   }
+   
+   
+   // The links past the nodes below are lost with the graph's other halves (their compare strings and
+   // targets were never in the pieces): each relay keeps what its event carries for the graph's locals.
    
    private void Relay_OnReceiveSignal_191()
    {
@@ -406,6 +456,8 @@ public partial class RetryHandler : uScriptLogic
          = event_UnityEngine_GameObject_Signal_305;
       local_SignalFloat_System_Single
          = event_UnityEngine_GameObject_EventData_305;
+
+      Relay_In_302();
    }
    
    private void Relay_ModificationEvent_226()

@@ -21,6 +21,7 @@ public partial class RetryHandler : uScriptLogic
     private System.String local_ReLaunch_System_String = "ReLaunchHovercraft";
     private System.String local_Recalculate_System_String = "RecalculateProperties";
     private System.String local_RestoreLost_System_String = "RestoreLostVoxels";
+    private System.String local_SetDistance_System_String = "SetDistance";
     private System.String local_SetHandler_System_String = "SetSignalHandler";
     private System.String local_SetSegment_System_String = "SetSegment";
     private System.String local_SetSnapshot_System_String = "SetSnapshot";
@@ -771,6 +772,8 @@ int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_104 = (int) 0;
 float logic_uScriptAct_NGUI_Set_SliderValue_targetValue_103 = (float) 0;
 string logic_uScriptCon_CompareString_A_148 = "";
 string logic_uScriptCon_CompareString_B_148 = "";
+string logic_uScriptCon_CompareString_A_302 = "";
+string logic_uScriptCon_CompareString_B_302 = "";
 string logic_uScriptCon_CompareString_A_318 = "";
 string logic_uScriptCon_CompareString_B_318 = "";
 string logic_uScriptAct_SendSignal_signalName_426 = "";

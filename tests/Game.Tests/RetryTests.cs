@@ -73,6 +73,22 @@ public class RetryTests : IDisposable
         GameObject projectile = new GameObject("Projectile");
         projectile.transform.parent = retry.ProjectileWorldRoot.transform;
         List<string> projectiles = Heard(projectile);
+        // The track manager's answer: 30 along a road whose spline runs 100 along z (the road answers as a segment).
+        GameObject road = new GameObject("Road");
+        Spline spline = road.AddComponent<Spline>();
+        foreach (float z in new[] { 0f, 100f })
+        {
+            GameObject node = new GameObject("RoadNode");
+            node.transform.position = new Vector3(0, 0, z);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        spline.UpdateSpline();
+        road.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetSegmentSpline") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "SegmentSpline", road);
+        };
+        new uScriptAct_SendSignalFloat().SendSignal(retry.gameObject, "SetDistance", 30f);
+        new uScriptAct_SendSignalGameObject().SendSignal(retry.gameObject, "SetSegment", road);
         Crash();
         new uScriptAct_SendSignal().SendSignal(retry.gameObject, "Positive");
         EngineLoop.Run(2);
@@ -83,7 +99,8 @@ public class RetryTests : IDisposable
         // The camera transition reports its fade to the handler it was given.
         new uScriptAct_SendSignalBool().SendSignal(retry.gameObject, "Transition", true);
         EngineLoop.Run(5);
-        Assert.Equal(new Vector3(0, 0.5f, 0), retry.Hovercraft.transform.position);
+        Vector3 at = retry.Hovercraft.transform.position;
+        Assert.Equal(new[] { 0f, 0.5f, 30f }, new[] { (float)Math.Round(at.x, 3), (float)Math.Round(at.y, 3), (float)Math.Round(at.z, 3) });
         Assert.Equal(new[] { "RestoreLostVoxels", "RecalculateProperties", "ReInitializeVoxels", "ReLaunchHovercraft" }, hovercraft);
         Assert.Equal(new[] { "TriggerVisualCull" }, projectiles);
 
