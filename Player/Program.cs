@@ -21,7 +21,7 @@ public static class Player
                             of NAME's component COMPONENT (Transform.position=X,Y,Z, Rigidbody.isKinematic=true;
                             GameObject.layer=8 of the object itself); with FRAME at that frame, else before the start
   --show NAME.FIELD         print the value of NAME's graph field (or NAME.COMPONENT.MEMBER, or an engine class's
-                            static member such as Time.timeScale) at exit
+                            static member such as Time.timeScale) at exit (NAME as PARENT/NAME: an object the game made)
   --pd [FRAME:]COLLECTION/KEY=VALUE  set a persistent-data value (of every data type) before the start, or at FRAME,
                             as the game's other graphs do (VALUE +H:MM:SS: the time that lies that long from now,
                             as the game's timers keep)
@@ -230,8 +230,10 @@ With no --object, the startup graph Load is started as the first scene would.";
         // An engine class's static member (Time.timeScale), when no object of that name was made.
         Type engine = p.Length == 2 && made.FindLast(g => g.name == p[0]) == null ? typeof(Time).Assembly.GetType("UnityEngine." + p[0]) : null;
         if (engine != null) { member = (MemberInfo)engine.GetField(p[1]) ?? engine.GetProperty(p[1]); return null; }
+        // NAME as a path (Pools/PoolRoot/Pool/Bolt): an object the game made, such as a pooled projectile.
+        GameObject named = made.FindLast(g => g.name == p[0]) ?? GameObject.Find(p[0]);
         object owner = p.Length == 2 ? wrappers[p[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[p[0]])
-            : p[1] == "GameObject" ? made.FindLast(g => g.name == p[0]) : (object)made.FindLast(g => g.name == p[0]).GetComponent(p[1]);
+            : p[1] == "GameObject" ? named : (object)named.GetComponent(p[1]);
         member = (MemberInfo)owner.GetType().GetField(p[p.Length - 1]) ?? owner.GetType().GetProperty(p[p.Length - 1]);
         if (member == null) throw new ArgumentException("No member " + path);
         return owner;
