@@ -228,10 +228,11 @@ With no --object, the startup graph Load is started as the first scene would.";
     {
         string[] p = path.Split('.');
         // An engine class's static member (Time.timeScale), when no object of that name was made.
-        Type engine = p.Length == 2 && made.FindLast(g => g.name == p[0]) == null ? typeof(Time).Assembly.GetType("UnityEngine." + p[0]) : null;
+        GameObject named = made.FindLast(g => g.name == p[0]);
+        Type engine = p.Length == 2 && named == null ? typeof(Time).Assembly.GetType("UnityEngine." + p[0]) : null;
         if (engine != null) { member = (MemberInfo)engine.GetField(p[1]) ?? engine.GetProperty(p[1]); return null; }
         // NAME as a path (Pools/PoolRoot/Pool/Bolt): an object the game made, such as a pooled projectile.
-        GameObject named = made.FindLast(g => g.name == p[0]) ?? GameObject.Find(p[0]);
+        named = named ?? GameObject.Find(p[0]);
         object owner = p.Length == 2 ? wrappers[p[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[p[0]])
             : p[1] == "GameObject" ? named : (object)named.GetComponent(p[1]);
         member = (MemberInfo)owner.GetType().GetField(p[p.Length - 1]) ?? owner.GetType().GetProperty(p[p.Length - 1]);

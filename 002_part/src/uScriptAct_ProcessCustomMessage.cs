@@ -16,8 +16,6 @@ public class uScriptAct_ProcessCustomMessage : uScriptLogic
         bytePayload = emptyStream;
         targetObj = null;
         if (netMessage == null || netMessage.reader == null) { return; }
-        // every graph listening on the handler reads the same message from its start
-        netMessage.reader.SeekZero();
         var msg = netMessage.ReadMessage<NetworkCustomMessage>();
         bytePayload = msg.rawData ?? emptyStream;
         if (msg.instanceId.IsEmpty()) { return; }

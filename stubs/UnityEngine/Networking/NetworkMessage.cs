@@ -13,7 +13,9 @@ namespace UnityEngine.Networking
 
         public TMsg ReadMessage<TMsg>() where TMsg : MessageBase, new()
         {
+            // Each read takes the message from its start, so every graph listening on one handler reads it whole.
             TMsg msg = new TMsg();
+            reader.SeekZero();
             msg.Deserialize(reader);
             return msg;
         }
