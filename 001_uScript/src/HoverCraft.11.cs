@@ -111,8 +111,8 @@ public partial class HoverCraft : uScriptLogic
          local_SignalObject_UnityEngine_GameObject_previous = local_SignalObject_UnityEngine_GameObject;
       }
       logic_uScriptCon_CompareGameObjects_A_662 = local_SignalObject_UnityEngine_GameObject;
-      // The start pose is captured only when SignalObject differs from B by the configured tag and
-      // name rules. Otherwise the earlier start position and rotation are kept.
+      // The start pose is captured only when SignalObject differs from B, which is none: when an
+      // object came with the signal. Otherwise the earlier start position and rotation are kept.
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_662.In(logic_uScriptCon_CompareGameObjects_A_662, logic_uScriptCon_CompareGameObjects_B_662, logic_uScriptCon_CompareGameObjects_CompareByTag_662, logic_uScriptCon_CompareGameObjects_CompareByName_662, logic_uScriptCon_CompareGameObjects_ReportNull_662);
       var test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_662.Different;
       if ( test == true  )

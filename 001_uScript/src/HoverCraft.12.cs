@@ -73,7 +73,7 @@ public partial class HoverCraft : uScriptLogic
 
 	/// <summary>
 	/// Decides whether the centre-of-mass marker needs moving before continuing at 333. If the
-	/// marker matches B_747 (by the tag and name flags set elsewhere), it goes straight on.
+	/// marker matches B_747, which is none (no marker set), it goes straight on.
 	/// Otherwise it is moved first at 748, which then also reaches 333.
 	/// </summary>
 	private void Relay_In_747()

@@ -220,13 +220,7 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Transform logic_uScriptAct_GetTransformChildCount_targetTransform_33 = (UnityEngine.Transform) null;
 	bool logic_uScriptAct_GetTransformChildCount_activeChildrenOnly_33 = (bool) false;
 	int logic_uScriptAct_GetTransformChildCount_childCount_33;
-	/// <summary>
-	/// Every field in this class initialized with new UnityEngine.GameObject() creates a real,
-	/// empty GameObject in the loaded scene when the instance is constructed. Each such field
-	/// therefore adds one scene object per instance, and construction has to happen where Unity
-	/// allows object creation.
-	/// </summary>
-	UnityEngine.GameObject logic_uScriptAct_GetTransform_Target_34 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetTransform_Target_34 = default(UnityEngine.GameObject);
 	UnityEngine.Transform logic_uScriptAct_GetTransform_targetTransform_34 = (UnityEngine.Transform) null;
 	/// <summary>
 	/// A starts at 1 and B at 0, so the two differ until one of them is written.
@@ -236,8 +230,8 @@ public partial class HoverCraft : uScriptLogic
 	bool logic_uScriptAct_SetBool_Target_39 = (bool) true;
 	bool logic_uScriptCon_CompareBoolState_target_41 = (bool) false;
 	bool logic_uScriptCon_CompareBoolState_previousState_41 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_45 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_GetRigidbodyVelocity_Target_51 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_45 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_GetRigidbodyVelocity_Target_51 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetRigidbodyVelocity_Velocity_51;
 	float logic_uScriptAct_GetRigidbodyVelocity_Magnitude_51;
 	/// <summary>
@@ -274,7 +268,7 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_83;
 	float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_90 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_90;
-	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_96 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_96 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_GetPositionAndRotation_GetLocal_96 = (bool) false;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_96;
 	UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_96;
@@ -291,7 +285,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_117 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_117;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyQuaternionVector3_result_118;
-	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_119 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_119 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddForceAtPosition_Scale_119 = (float) 0;
 	bool logic_uScriptAct_AddForceAtPosition_UseForceMode_119 = (bool) false;
 	/// <summary>
@@ -327,11 +321,11 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_DivideFloat_B_151 = (float) 0;
 	float logic_uScriptAct_DivideFloat_FloatResult_151;
 	int logic_uScriptAct_DivideFloat_IntResult_151;
-	UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_153 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_153 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddTorque_Scale_153 = (float) 0;
 	bool logic_uScriptAct_AddTorque_UseForceMode_153 = (bool) false;
 	UnityEngine.ForceMode logic_uScriptAct_AddTorque_ForceModeType_153 = UnityEngine.ForceMode.Force;
-	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_155 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_155 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddForceAtPosition_Scale_155 = (float) 0;
 	bool logic_uScriptAct_AddForceAtPosition_UseForceMode_155 = (bool) false;
 	UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_155 = UnityEngine.ForceMode.Force;
@@ -351,7 +345,7 @@ public partial class HoverCraft : uScriptLogic
 	/// No initializer, so this holds null until an object is created and stored here.
 	/// </summary>
 	UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_181;
-	UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_184 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_184 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_187;
 	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_187;
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_187 = (bool) true;
@@ -359,11 +353,11 @@ public partial class HoverCraft : uScriptLogic
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_187 = (bool) false;
 	bool logic_uScriptCon_CompareBool_Bool_188 = (bool) true;
 	bool logic_uScriptCon_CompareBool_Bool_189 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_193 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_193 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareBool_Bool_196 = (bool) false;
 	float logic_uScriptCon_CompareFloatEquality_A_198 = (float) 0;
 	float logic_uScriptCon_CompareFloatEquality_B_198 = (float) 0;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_201 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_201 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetBoundsInfo_center_206;
 	UnityEngine.Vector3 logic_uScriptAct_GetBoundsInfo_extents_206;
 	UnityEngine.Vector3 logic_uScriptAct_GetBoundsInfo_min_206;
@@ -373,7 +367,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_ClampFloat_Min_208 = (float) 0;
 	float logic_uScriptAct_ClampFloat_FloatResult_208;
 	int logic_uScriptAct_ClampFloat_IntResult_208;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_213 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_213 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_SendSignalFloat_signalData_213 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyTwoVector3s_Result_214;
 	float logic_uScriptAct_GetComponentsVector3_X_221;
@@ -384,7 +378,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_DivideFloat_B_224 = (float) 0;
 	float logic_uScriptAct_DivideFloat_FloatResult_224;
 	int logic_uScriptAct_DivideFloat_IntResult_224;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyCenterOfMass_Target_225 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyCenterOfMass_Target_225 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// This centre-of-mass setter starts in local space. The other centre-of-mass setter starts in
 	/// world space, so the two expect positions in different frames.
@@ -402,7 +396,7 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyTwoVector3s_Result_231;
 	float logic_uScriptAct_SetFloat_Target_234 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyQuaternionVector3_result_240;
-	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_243 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_243 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_243;
 	UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_243;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_243;
@@ -422,14 +416,14 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Bounds logic_uScriptAct_SetBoundsExtent_result_262;
 	UnityEngine.Bounds logic_uScriptAct_EncapsulateBounds_result_264;
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_267 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_267 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_267 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// (0, 1, 0) is the same as Vector3.up.
 	/// </summary>
 	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_271 = new Vector3( (float) (0f), (float) (1f), (float) (0f));
 	UnityEngine.Vector3 logic_uScriptAct_AddTwoVector3s_Result_276;
 	bool logic_uScriptAct_SetBool_Target_281 = (bool) true;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_283 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_283 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectScale_Scale_283;
 	float logic_uScriptAct_GetGameObjectScale_X_283;
 	float logic_uScriptAct_GetGameObjectScale_Y_283;
@@ -450,7 +444,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_InvertFloat_Value_296;
 	float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_299 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_299;
-	UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_301 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddTorque_Target_301 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddTorque_Scale_301 = (float) 0;
 	/// <summary>
 	/// This torque's force-mode flag starts true, while the other force and torque flags here start
@@ -458,7 +452,7 @@ public partial class HoverCraft : uScriptLogic
 	/// </summary>
 	bool logic_uScriptAct_AddTorque_UseForceMode_301 = (bool) true;
 	UnityEngine.ForceMode logic_uScriptAct_AddTorque_ForceModeType_301 = UnityEngine.ForceMode.Force;
-	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_304 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_304 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_GetPositionAndRotation_GetLocal_304 = (bool) false;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_304;
 	UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_304;
@@ -466,19 +460,19 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_304;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_304;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_304;
-	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_327 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_328 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_329 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_330 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_327 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_328 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_329 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_330 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_SetGameObjectPosition_AsOffset_331 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyCenterOfMass_Target_333 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyCenterOfMass_Target_333 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// Starts in world space, unlike the local-space centre-of-mass setter above.
 	/// </summary>
 	bool logic_uScriptAct_SetRigidbodyCenterOfMass_worldSpace_333 = (bool) true;
-	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_336 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_336 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddForceAtPosition_Scale_336 = (float) 0;
-	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_341 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddForceAtPosition_Target_341 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_AddForceAtPosition_Scale_341 = (float) 0;
 	bool logic_uScriptAct_AddForceAtPosition_UseForceMode_341 = (bool) false;
 	/// <summary>
@@ -488,10 +482,10 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_341 = UnityEngine.ForceMode.Acceleration;
 	int logic_uScriptCon_CompareIntEquality_A_342 = 1;
 	int logic_uScriptCon_CompareIntEquality_B_342 = (int) 0;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_345 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_345 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_SetBool_Target_346 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyInertiaTensor_Target_348 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyInertiaTensor_Target_351 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyInertiaTensor_Target_348 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyInertiaTensor_Target_351 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_NormalizeVector3_NormalizedVector_354;
 	float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_357 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_357;
@@ -534,11 +528,11 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_ClampVector3_YMin_400 = (float) 0;
 	float logic_uScriptAct_ClampVector3_ZMin_400 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_ClampVector3_Result_400;
-	UnityEngine.GameObject logic_uScriptAct_ResetVoxelRoot_voxelObject_404 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_voxelObject_406 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_rootObject_406 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_ResetVoxelRoot_voxelObject_404 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_voxelObject_406 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_rootObject_406 = default(UnityEngine.GameObject);
 	UnityEngine.Bounds logic_uScriptAct_ExpandBounds_result_407;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_408 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_408 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectScale_Scale_408;
 	float logic_uScriptAct_GetGameObjectScale_X_408;
 	float logic_uScriptAct_GetGameObjectScale_Y_408;
@@ -551,7 +545,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_Delay_TimeRemaining_417;
 	bool logic_uScriptAct_Delay_SingleFrame_417 = (bool) false;
 	bool logic_uScriptAct_Delay_DrivenDelay_417 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SetBoxColliderDimensions_colliderObject_418 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetBoxColliderDimensions_colliderObject_418 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_421;
 	UnityEngine.Vector3 logic_uScriptAct_GetBoundsInfo_center_426;
 	UnityEngine.Vector3 logic_uScriptAct_GetBoundsInfo_extents_426;
@@ -561,11 +555,11 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyTwoVector3s_Result_432;
 	UnityEngine.Vector3 logic_uScriptAct_MultiplyTwoVector3s_Result_434;
 	bool logic_uScriptCon_CompareBool_Bool_441 = (bool) true;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_447 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyConstraints_Target_448 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_451 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_447 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyConstraints_Target_448 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyKinematic_Target_451 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_SetRigidbodyKinematic_kinematic_451 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyConstraints_Target_453 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyConstraints_Target_453 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// A default-constructed RigidbodyConstraints is 0, which is RigidbodyConstraints.None, so
 	/// nothing is frozen until a value is assigned.
@@ -576,11 +570,11 @@ public partial class HoverCraft : uScriptLogic
 	/// </summary>
 	UnityEngine.RigidbodyConstraints logic_uScriptAct_SetRigidbodyConstraints_Constraints2_453 = new RigidbodyConstraints();
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_459 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_459 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_459 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_463;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_objectToSignal_466 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_signalData_466 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetGameObjectPositionRotation_target_469 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_objectToSignal_466 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_signalData_466 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetGameObjectPositionRotation_target_469 = default(UnityEngine.GameObject);
 	UnityEngine.Space logic_uScriptAct_SetGameObjectPositionRotation_coordinateSystem_469 = UnityEngine.Space.World;
 	float logic_uScriptCon_CompareFloat_A_477 = (float) 0;
 	/// <summary>
@@ -589,8 +583,8 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptCon_CompareFloat_B_477 = (float) 15;
 	UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_483;
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_488 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_488 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_492 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_488 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_492 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_SetVoxelNodeAsRoot_rootState_492 = (bool) true;
 	int logic_uScriptAct_ModifyListGameObject_ListCount_495;
 	bool logic_uScriptCon_CompareBool_Bool_497 = (bool) true;
@@ -607,25 +601,25 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Transform logic_uScriptAct_GetTransformChildCount_targetTransform_518 = (UnityEngine.Transform) null;
 	bool logic_uScriptAct_GetTransformChildCount_activeChildrenOnly_518 = (bool) false;
 	int logic_uScriptAct_GetTransformChildCount_childCount_518;
-	UnityEngine.GameObject logic_uScriptAct_GetTransform_Target_519 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetTransform_Target_519 = default(UnityEngine.GameObject);
 	UnityEngine.Transform logic_uScriptAct_GetTransform_targetTransform_519 = (UnityEngine.Transform) null;
-	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_524 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_524 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// A and B both start at 0, so they compare equal until one is written.
 	/// </summary>
 	int logic_uScriptCon_CompareIntEquality_A_525 = 0;
 	int logic_uScriptCon_CompareIntEquality_B_525 = (int) 0;
-	UnityEngine.GameObject logic_uScriptAct_AddToListGameObject_Target_527 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_AddToListGameObject_Target_527 = default(UnityEngine.GameObject);
 	int logic_uScriptAct_AddToListGameObject_Index_527 = (int) -1;
 	int logic_uScriptAct_AddToListGameObject_ListCount_527;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_528 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_528 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_528;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_529 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_529 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_529;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_530 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_530 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_530;
 	UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_530 = UnityEngine.Space.World;
-	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_531 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_531 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_531;
 	UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_531 = UnityEngine.Space.World;
 	/// <summary>
@@ -635,9 +629,9 @@ public partial class HoverCraft : uScriptLogic
 	bool logic_uScriptAct_GetPersistentDataBool_defaultValue_532 = (bool) true;
 	bool logic_uScriptAct_GetPersistentDataBool_valueData_532;
 	bool logic_uScriptCon_CompareBool_Bool_535 = (bool) true;
-	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_536 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_538 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_541 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_536 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_538 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_541 = default(UnityEngine.GameObject);
 	PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_546 = PersistentData.DataType.PlayerIDForUnity;
 	string logic_uScriptAct_GetPersistentDataString_valueData_546;
 	PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_548 = PersistentData.DataType.PlayerIDForUnity;
@@ -668,15 +662,15 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_596 = new Vector3( (float) (0f), (float) (0f), (float) (0f));
 	bool logic_uScriptAct_SetBool_Target_607 = (bool) true;
 	bool logic_uScriptCon_CompareBool_Bool_608 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_612 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_612 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_SendSignalFloat_signalData_612 = (float) 0;
 	bool logic_uScriptAct_SetGameObjectPosition_AsOffset_613 = (bool) true;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_615 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_615 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_615 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_615 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_615 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_615 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_615 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_616 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignalVector3_objectToSignal_616 = default(UnityEngine.GameObject);
 	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_621 = new Vector3( (float) (0f), (float) (0f), (float) (0f));
 	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_630 = new Vector3( (float) (0f), (float) (0f), (float) (0f));
 	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_631 = new Vector3( (float) (0f), (float) (0f), (float) (0f));
@@ -689,7 +683,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_SetFloat_Target_647 = (float) 0;
 	bool logic_uScriptAct_SetBool_Target_650 = (bool) false;
 	bool logic_uScriptCon_CompareBool_Bool_652 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_659 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_659 = default(UnityEngine.GameObject);
 	bool logic_uScriptAct_GetPositionAndRotation_GetLocal_659 = (bool) false;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_659;
 	UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_659;
@@ -697,8 +691,8 @@ public partial class HoverCraft : uScriptLogic
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_659;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_659;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_659;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_662 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_662 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_662 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_662 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_662 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_662 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_662 = (bool) false;
@@ -724,22 +718,22 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_SetComponentsVector3_Z_679 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_679;
 	bool logic_uScriptCon_CompareBool_Bool_683 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_685 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_685 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_685 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_685 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_685 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_685 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_685 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_688 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_688 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_688 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_688 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_688 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_688 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_688 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_689 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_689 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_689 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_689 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_689 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_689 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_689 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_690 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_690 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareBool_Bool_694 = (bool) true;
 	bool logic_uScriptAct_SetString_ToUpperCase_696 = (bool) false;
 	bool logic_uScriptAct_SetString_ToLowerCase_696 = (bool) false;
@@ -760,7 +754,7 @@ public partial class HoverCraft : uScriptLogic
 	/// </summary>
 	int logic_uScriptCon_CompareIntEquality_A_708 = 0;
 	int logic_uScriptAct_SetInt_Target_709 = (int) 0;
-	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_711 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_711 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_Delay_TimeRemaining_714;
 	bool logic_uScriptAct_Delay_SingleFrame_714 = (bool) false;
 	bool logic_uScriptAct_Delay_DrivenDelay_714 = (bool) false;
@@ -771,7 +765,7 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_ClampVector3_ZMin_721 = (float) 0;
 	float logic_uScriptAct_ClampVector3_ZMax_721 = (float) 0;
 	UnityEngine.Vector3 logic_uScriptAct_ClampVector3_Result_721;
-	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyVelocity_Target_724 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetRigidbodyVelocity_Target_724 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_InvertFloat_Target_725 = (float) 0;
 	float logic_uScriptAct_InvertFloat_Value_725;
 	float logic_uScriptAct_ClampFloat_Target_726 = (float) 0;
@@ -785,24 +779,24 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_MultiplyTwoFloats_B_736 = (float) 0;
 	float logic_uScriptAct_MultiplyTwoFloats_FloatResult_736;
 	PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_739 = PersistentData.DataType.PlayerIDForUnity;
-	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_742 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_744 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_742 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_744 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_744;
 	UnityEngine.GameObject[] logic_uScriptAct_GetAllChildrenNotRecursive_Children_744;
 	int logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_744 = (int) 0;
-	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_745 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_745 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_745;
 	UnityEngine.GameObject[] logic_uScriptAct_GetAllChildrenNotRecursive_Children_745;
 	int logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_745 = (int) 0;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_747 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_747 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_747 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_747 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_747 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_747 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_747 = (bool) false;
 	bool logic_uScriptAct_SetGameObjectPosition_AsOffset_748 = (bool) false;
 	bool logic_uScriptAct_SetGameObjectPosition_AsOffset_752 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_753 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_753 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_753 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_753 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareGameObjects_CompareByTag_753 = (bool) true;
 	bool logic_uScriptCon_CompareGameObjects_CompareByName_753 = (bool) false;
 	bool logic_uScriptCon_CompareGameObjects_ReportNull_753 = (bool) false;
@@ -817,7 +811,7 @@ public partial class HoverCraft : uScriptLogic
 	string logic_uScriptAct_SetString_Target_771;
 	bool logic_uScriptAct_SetPersistentDataBool_valueData_779 = (bool) false;
 	bool logic_uScriptAct_SetPersistentDataBool_valueData_781 = (bool) true;
-	UnityEngine.GameObject logic_uScriptAct_RemoveFromListGameObject_Target_785 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_RemoveFromListGameObject_Target_785 = default(UnityEngine.GameObject);
 	int logic_uScriptAct_RemoveFromListGameObject_Index_785 = (int) 0;
 	int logic_uScriptAct_RemoveFromListGameObject_ListCount_785;
 	/// <summary>
@@ -827,14 +821,14 @@ public partial class HoverCraft : uScriptLogic
 	int logic_uScriptCon_CompareIntEquality_B_789;
 	bool logic_uScriptAct_SetPersistentDataBool_valueData_791 = (bool) true;
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_792 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_792 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_792 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_794;
-	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_805 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_805 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_808;
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_812 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_812 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_817 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_819 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_812 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_817 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_819 = default(UnityEngine.GameObject);
 	float logic_uScriptAct_SendSignalFloat_signalData_819 = (float) 0;
 	/// <summary>
 	/// A is fixed at -1, so the result is -1 minus B. For example, B = 0.3 gives -1.3.
@@ -847,10 +841,10 @@ public partial class HoverCraft : uScriptLogic
 	float logic_uScriptAct_GetComponentsVector3_Y_825;
 	float logic_uScriptAct_GetComponentsVector3_Z_825;
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_832 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_832 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_832 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_835 = (bool) false;
-	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_835 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_839 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_835 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_839 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_839;
 	UnityEngine.GameObject[] logic_uScriptAct_GetAllChildrenNotRecursive_Children_839;
 	int logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenCount_839 = (int) 0;
@@ -858,9 +852,9 @@ public partial class HoverCraft : uScriptLogic
 	bool logic_uScriptCon_CompareBool_Bool_855 = (bool) false;
 	bool logic_uScriptAct_SetBool_Target_856 = (bool) true;
 	bool logic_uScriptCon_CompareBool_Bool_858 = (bool) false;
-	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_862 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_voxelObject_864 = new UnityEngine.GameObject();
-	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_rootObject_864 = new UnityEngine.GameObject();
+	UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_862 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_voxelObject_864 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject logic_uScriptAct_ConfigureVoxelRoot_rootObject_864 = default(UnityEngine.GameObject);
 	bool logic_uScriptCon_CompareBool_Bool_865 = (bool) false;
 	bool logic_uScriptAct_SetBool_Target_866 = (bool) true;
 	float logic_uScriptAct_GetPersistentDataFloat_valueData_869;
@@ -884,26 +878,26 @@ public partial class HoverCraft : uScriptLogic
 	/// scene objects like the other new GameObject fields.
 	/// </summary>
 	bool event_UnityEngine_GameObject_EventData_18 = (bool)false;
-	UnityEngine.GameObject event_UnityEngine_GameObject_EventData_46 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_EventData_46 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// An int with no initializer, so it reads 0 before the first iteration event fills it.
 	/// </summary>
 	int event_UnityEngine_GameObject_Iteration_274;
-	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_274 = new UnityEngine.GameObject();
-	UnityEngine.GameObject event_UnityEngine_GameObject_Sender_316 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_274 = default(UnityEngine.GameObject);
+	UnityEngine.GameObject event_UnityEngine_GameObject_Sender_316 = default(UnityEngine.GameObject);
 	bool event_UnityEngine_GameObject_EventData_316 = (bool)false;
 	int event_UnityEngine_GameObject_Iteration_461;
-	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_461 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_461 = default(UnityEngine.GameObject);
 	float event_UnityEngine_GameObject_EventData_471 = (float)0;
 	int event_UnityEngine_GameObject_Iteration_487;
-	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_487 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_487 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// Both values start false, so previous and current look unchanged until an event writes them.
 	/// </summary>
 	bool event_UnityEngine_GameObject_PreviousValue_765;
 	bool event_UnityEngine_GameObject_CurrentValue_765;
 	int event_UnityEngine_GameObject_Iteration_793;
-	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_793 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_793 = default(UnityEngine.GameObject);
 	int event_UnityEngine_GameObject_Iteration_814;
-	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_814 = new UnityEngine.GameObject();
+	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_814 = default(UnityEngine.GameObject);
 }

@@ -178,18 +178,43 @@ public class HovercraftTests
     }
 
     // HoverCraft model load: while the saved bool ModelLoadInProgress is true the craft is reset and held kinematic.
+    // Once it is false, the craft's own RecalculateProperties fits its trigger box over its voxels, and the collision
+    // manager on the craft is sent their bounds and groups its colliders; no stray empty object is made.
     [Fact]
     public void ModelLoadInProgressHoldsTheCraft()
     {
         Start();
         GameObject craft = new GameObject("Craft");
         Rigidbody body = craft.AddComponent<Rigidbody>();
-        craft.AddComponent<HoverCraft_Component>();
+        GameObject model = new GameObject("Model"), trigger = new GameObject("Trigger");
+        model.transform.SetParent(craft.transform);
+        GameObject a = new GameObject("A"), b = new GameObject("B");
+        a.transform.SetParent(model.transform);
+        b.transform.SetParent(model.transform);
+        a.transform.position = new Vector3(2f, 0f, 0f);
+        b.transform.position = new Vector3(-2f, 1f, 4f);
+        BoxCollider box = trigger.AddComponent<BoxCollider>();
+        var hover = craft.AddComponent<HoverCraft_Component>();
+        hover.ModelObject = model;
+        hover.TriggerObject = trigger;
+        craft.AddComponent<VoxelCollisionManagement_Component>();
+        var logs = new List<string>();
+        System.Action<LogType, string> logged = (t, m) => logs.Add(m);
         EngineLoop.Run(3);
         Assert.False(body.isKinematic);
         new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, true);
         EngineLoop.Run(2);
         Assert.True(body.isKinematic);
+        Debug.Logged += logged;
+        try
+        {
+            new uScriptAct_SetPersistentDataBool().In("ModelLoadInProgress", "", PersistentData.DataType.Shared, false);
+            EngineLoop.Run(50);
+        }
+        finally { Debug.Logged -= logged; }
+        Assert.Equal(new Vector3(0f, 0.5f, 2f), box.center);
+        Assert.Contains("Collision Grouping on ZY Plane: (0.0, 0.0, 1.0)", logs);
+        Assert.Null(GameObject.Find("New Game Object"));
     }
 
     // HoverCraftCollisionHandling start-up: it creates its impact iterator object.
