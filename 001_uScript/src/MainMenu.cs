@@ -422,7 +422,7 @@ public partial class MainMenu : uScriptLogic
     private string local_63_System_String = "UnPause";
     private string local_87_System_String = "BlinkLoadButton";
     private string local_BlinkLoadButton_System_String = "BlinkLoadButton";
-    private UnityEngine.Color local_ColorBase_UnityEngine_Color = default(UnityEngine.Color);
+    private UnityEngine.Color local_ColorBase_UnityEngine_Color = new UnityEngine.Color(1f, 1f, 1f, 1f);
     private string local_DefaultModel_System_String = "";
     private string local_Dismiss_System_String = "Dismiss";
     private string local_EnableCollisionOnSpawn_System_String = "EnableCollisionOnSpawn";

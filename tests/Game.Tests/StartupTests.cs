@@ -155,6 +155,28 @@ public class StartupTests
         Assert.Equal(new[] { "3", "2", "1" }, shown.FindAll(t => t != ""));
     }
 
+    // MainMenu load-button blink: BlinkLoadButton set true turns the LoadButton to ColorHighlight, and after
+    // LoadButtonBlinkTime back to its own untinted colour, opaque white.
+    [Fact]
+    public void LoadButtonBlinksBetweenTheHighlightAndItsOwnColour()
+    {
+        Fresh();
+        GameObject go = new GameObject("Main Menu");
+        go.SetActive(false);
+        MainMenu_Component menu = go.AddComponent<MainMenu_Component>();
+        menu.LoadButton = new GameObject("Load Button");
+        UISprite sprite = menu.LoadButton.AddComponent<UISprite>();
+        menu.ColorHighlight = new Color(0f, 0.5f, 1f, 1f);
+        menu.LoadButtonBlinkTime = 0.2f;
+        go.SetActive(true);
+        EngineLoop.Run(3);
+        new uScriptAct_SetPersistentDataBool().In("BlinkLoadButton", "", PersistentData.DataType.PlayerPreferences, true);
+        EngineLoop.Step();
+        Assert.Equal(new Color(0f, 0.5f, 1f, 1f), sprite.color);
+        EngineLoop.Run(12);
+        Assert.Equal(Color.white, sprite.color);
+    }
+
     [Fact]
     public void ButtonClickOpensOneMenuAndClosesThePrevious()
     {
