@@ -549,7 +549,7 @@ public partial class ScoreSystem : uScriptLogic
    private float logic_uScriptAct_SetPersistentDataFloat_valueData_101 = (float)0;
    private float logic_uScriptAct_SetPersistentDataFloat_valueData_258 = (float)0;
    private float logic_uScriptAct_SetPersistentDataFloat_valueData_267 = (float)0;
-   private float logic_uScriptAct_SetPersistentDataFloat_valueData_60 = (float)0;
+   private float logic_uScriptAct_SetPersistentDataFloat_valueData_60 = (float)1;
    private float logic_uScriptAct_SetPersistentDataFloat_valueData_61 = (float)0;
    private float logic_uScriptAct_SetPersistentDataFloat_valueData_85 = (float)0;
    private string logic_uScriptAct_SetPersistentDataInt_collection_373 = "Default";
@@ -797,7 +797,7 @@ public partial class ScoreSystem : uScriptLogic
    private string local_284_System_String = string.Empty;
    private string local_314_System_String = "LEADERBOARD_ID_PLACEHOLDER";
    private string local_318_System_String = string.Empty;
-   private string local_31_System_String = "LastScore";
+   private string local_31_System_String = "Multi";
    private string local_323_System_String = string.Empty;
    private string local_332_System_String = string.Empty;
    private string local_336_System_String = string.Empty;
