@@ -277,22 +277,29 @@ public class TrafficTests
     public void TrafficChangesLaneAwayFromANeighbour()
     {
         Start();
-        GameObject car = new GameObject("Car");
-        TrafficObjectAvoidance_Component avoidance = car.AddComponent<TrafficObjectAvoidance_Component>();
-        avoidance.Owner = car;
+        // Three cars, each its own body with a collider on the avoidance layer (13).
+        System.Func<string, Vector3, TrafficObjectAvoidance_Component> Car = (name, at) =>
+        {
+            GameObject each = new GameObject(name);
+            each.AddComponent<BoxCollider>();
+            each.layer = 13;
+            each.transform.position = at;
+            TrafficObjectAvoidance_Component avoiding = each.AddComponent<TrafficObjectAvoidance_Component>();
+            avoiding.Owner = avoiding.Visuals = each;
+            return avoiding;
+        };
+        TrafficObjectAvoidance_Component avoidance = Car("Car", Vector3.zero);
+        GameObject car = avoidance.Owner;
         avoidance.LaneChangeProbability = 1;
         List<object> lanes = Heard(car, "ChangeLaneIndex");
-        GameObject ahead = new GameObject("Ahead");
-        ahead.transform.position = new Vector3(0, 0, 10);
-        GameObject left = new GameObject("Left");
-        left.transform.position = new Vector3(-3, 0, 2);
+        Car("Ahead", new Vector3(0, 0, 10));
+        Car("Left", new Vector3(-3, 0, 2));
         EngineLoop.Run(2);
         new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneCount", 5);
         new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneIndex", 0);
         new uScriptAct_SendSignalVector3().SendSignal(car, "SetLaneOffset", new Vector3(3, 0, 0));
-        // The cars ahead and on the left report themselves in proximity, as their own scans do.
-        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", ahead);
-        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", left);
+        // Each car scans its surroundings and reports itself InProximity to the cars it finds.
+        new uScriptAct_SendSignalBool().SendSignal(null, "ProximityUpdate", true);
         EngineLoop.Run(60);
 
         // Held up by the car ahead it changes lane; with the left lane taken it goes right (+1), where
