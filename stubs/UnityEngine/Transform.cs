@@ -11,7 +11,9 @@ namespace UnityEngine
         Transform m_Parent;
         readonly List<Transform> m_Children = new List<Transform>();
         public Vector3 localPosition { get; set; } = Vector3.zero;
-        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        Quaternion m_LocalRotation = Quaternion.identity;
+        public Quaternion localRotation { get { return m_LocalRotation; } set { m_LocalRotation = Unit(value); } }
+        static Quaternion Unit(Quaternion q) { return Math.Abs(Quaternion.Dot(q, q) - 1f) < Quaternion.kEpsilon ? q : Quaternion.Normalize(q); }
         public Vector3 localScale { get; set; } = Vector3.one;
 
         public Transform parent { get { return m_Parent; } set { SetParent(value, true); } }
@@ -61,7 +63,7 @@ namespace UnityEngine
         public Quaternion rotation
         {
             get { return m_Parent == null ? localRotation : m_Parent.rotation * localRotation; }
-            set { localRotation = m_Parent == null ? value : Quaternion.Inverse(m_Parent.rotation) * value; }
+            set { localRotation = m_Parent == null ? value : Quaternion.Inverse(m_Parent.rotation) * Unit(value); }
         }
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
         public Vector3 lossyScale

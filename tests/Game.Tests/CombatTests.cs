@@ -120,6 +120,12 @@ public class CombatTests
         GameObject pools = new GameObject("Pools");
         ProjectilePoolManager_Component pool = pools.AddComponent<ProjectilePoolManager_Component>();
         GameObject bolt = new GameObject("Bolt");
+        bolt.AddComponent<SphereCollider>();
+        bolt.AddComponent<Rigidbody>().isKinematic = true;
+        Projectile_Component projectile = bolt.AddComponent<Projectile_Component>();
+        projectile.Collider = bolt;
+        projectile.Speed = 10;
+        projectile.Lifetime = 5;
         pool.PoolPrefab = new GameObject("Pool");
         pool.ProjectilePrefabs = new[] { bolt };
         pool.ProjectilePoolSizes = new[] { 3 };
@@ -146,6 +152,20 @@ public class CombatTests
         Assert.Single(targeted);
         Assert.True(requests.Count >= 3);
         for (int i = 1; i < requests.Count; i++) Assert.Equal(25, requests[i] - requests[i - 1]);
+
+        // The pool prefab's graph is not in the first commit: its answer to RequestProjectile is given by hand, with a
+        // pooled Bolt parked as the pool keeps it.
+        GameObject pooled = pools.transform.Find("PoolRoot/Pool/Bolt").gameObject;
+        List<object> target = Heard(pooled, "SetTarget"), active = Heard(pooled, "SetActive");
+        new uScriptAct_SendSignalBool().SendSignal(pooled, "SetActive", false);
+        new uScriptAct_SendSignalGameObject().SendSignal(gun, "RequestedProjectile", pooled);
+        EngineLoop.Run(10);
+
+        Assert.Equal(new object[] { enemy }, target.ToArray());
+        Assert.Equal(new object[] { false, true }, active.ToArray());
+        Vector3 flown = pooled.transform.position - gun.transform.position;
+        Assert.InRange(flown.magnitude, 1f, 3f);
+        Assert.True(Vector3.Angle(flown, enemy.transform.position - gun.transform.position) < 1f);
     }
 
     [Fact]
