@@ -48,12 +48,13 @@ public class uScriptAct_Delay : uScriptCode.uScriptActionProvider {
     }
 
 
+    /// <summary>
+    /// Remaining reports the time left of the wait without restarting it.
+    /// </summary>
     public void Remaining(float duration, out float RemainingTime, bool oneFrameOnly)
     {
         mAfterDelay = false;
-        RemainingTime = mRemainingTime = duration;
-        mOneFrameOnly = oneFrameOnly;
-        mRunning = true;
+        RemainingTime = mRemainingTime;
     }
 
 

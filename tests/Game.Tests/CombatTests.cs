@@ -235,12 +235,15 @@ public class CombatTests
         Projectile_Component projectile = bolt.AddComponent<Projectile_Component>();
         projectile.Collider = bolt;
         projectile.Speed = 10;
-        projectile.Lifetime = 5;
+        projectile.Lifetime = 0.5f;
         GameObject enemy = new GameObject("Enemy");
         enemy.transform.position = new Vector3(0, 0, 20);
+        GameObject root = new GameObject("PoolRoot");
+        List<object> notVisible = Heard(root, "NotVisible");
         EngineLoop.Run(3);
 
-        // As the pool and the attack node hand it on: parked, then fire time, target, active.
+        // As the pool and the attack node hand it on: its pool root, parked, then fire time, target, active.
+        new uScriptAct_SendSignalGameObject().SendSignal(bolt, "SetPoolRoot", root);
         new uScriptAct_SendSignalBool().SendSignal(bolt, "SetActive", false);
         new uScriptAct_SendSignalFloat().SendSignal(bolt, "SetFireTime", 0.2f);
         new uScriptAct_SendSignalGameObject().SendSignal(bolt, "SetTarget", enemy);
@@ -249,6 +252,11 @@ public class CombatTests
 
         Assert.InRange(bolt.transform.position.z, 3f, 5f);
         Assert.Equal(0f, bolt.transform.position.x, 3);
+        Assert.Empty(notVisible);
+
+        // Its Lifetime (0.5 s) runs out: it reports itself to its pool root.
+        EngineLoop.Run(20);
+        Assert.Equal(new object[] { bolt }, notVisible.ToArray());
     }
 
     [Fact]
