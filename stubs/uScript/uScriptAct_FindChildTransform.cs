@@ -1,4 +1,5 @@
-// Stand-in for the uScript node uScriptAct_FindChildTransform: finds a child (at any depth) of a GameObject by name.
+// Stand-in for the uScript node uScriptAct_FindChildTransform: finds a child (at any depth) of a GameObject by name or by
+// path (Cat1/Shield), as Transform.Find takes it.
 using System;
 using UnityEngine;
 
@@ -21,7 +22,8 @@ public class uScriptAct_FindChildTransform : uScriptLogic
 
     private static Transform Find(Transform parent, string name)
     {
-        foreach (Transform c in parent) if (c.name == name) return c;
+        Transform t = parent.Find(name);
+        if (t != null) return t;
         foreach (Transform c in parent) { Transform f = Find(c, name); if (f != null) return f; }
         return null;
     }

@@ -114,9 +114,19 @@ public class EconomyTests
         stall.SetActive(true);
         EngineLoop.Run(2);
 
-        Signal(stall, "RaritySet", new GameObject("Card1"));
+        GameObject card = new GameObject("Card1");
+        Signal(stall, "RaritySet", card);
 
         Assert.Equal("Prize2:PrizeSet:Card1 ", got);
+
+        // A market reopened while its timer runs: the card's saved category and item (as the card and its item save
+        // them) are looked up again as the path Cat5/Prize5, with no roll.
+        new uScriptAct_SetPersistentDataString().In("Card1_Cat", "Default", PersistentData.DataType.Persistent, "Cat5");
+        new uScriptAct_SetPersistentDataString().In("Card1", "Default", PersistentData.DataType.Persistent, "Prize5");
+        got = "";
+        Signal(stall, "Recheck", card);
+
+        Assert.Equal("Prize5:PrizeSet:Card1 ", got);
     }
 
     [Fact]
