@@ -242,10 +242,11 @@ public class AdsTests
     }
 
     [Fact]
-    public void MainMenuInterstitialBlocksInputAndItsDoneSignalReloadsTheFallback()
+    public void MainMenuInterstitialLoadedByTheReloadBlocksInputWhileItShowsAndItsDoneSignalReloadsTheFallback()
     {
         Start();
         SetString("AdStaticFallback", "Ads", "Facebook");
+        SetString("MainMenuGoogle", "Facebook", "FBMainMenu");
         Input.touchSupported = true;
         var listener = new GameObject("AdEventListener");
         var toListener = Heard(listener);
@@ -257,13 +258,21 @@ public class AdsTests
         ads.InputBlocker = blocker;
         go.SetActive(true);
         EngineLoop.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(listener, "ReloadMain", "Facebook");
+        EngineLoop.Run(3);
+        toListener.Clear();
 
         new uScriptAct_SendSignal().SendSignal(go, "MainMenuFacebook");
-        EngineLoop.Run(5);
+        bool blocked = false;
+        for (int i = 0; i < 30; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
         Input.touchSupported = false;
-        Assert.True(blocker.activeSelf);
-        Assert.True(GetBool("FullScreenAdActive", "Ads"));
 
+        Assert.True(blocked);
+        Assert.False(blocker.activeSelf);
+        Assert.False(GetBool("FullScreenAdActive", "Ads"));
+        Assert.Contains("ReloadMain:Facebook", toListener);
+
+        toListener.Clear();
         new uScriptAct_SendSignalString().SendSignal(go, "MainMenuDone", "<none>");
         EngineLoop.Run(2);
         Assert.Contains("ReloadMain:Facebook", toListener);
