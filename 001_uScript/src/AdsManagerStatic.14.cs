@@ -129,7 +129,7 @@ public partial class AdsManagerStatic : uScriptLogic
    System.String local_Supersonic_System_String = "Supersonic";
    System.Boolean local_iOSShowMain_System_Boolean = false;
    System.Boolean local_iOSShowSummary_System_Boolean = false;
-   UnityEngine.RuntimePlatform local_iOS_UnityEngine_RuntimePlatform = default(UnityEngine.RuntimePlatform);
+   UnityEngine.RuntimePlatform local_iOS_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.IPhonePlayer;
    System.String logic_uScriptAct_AL_InitializeSDK_SDKKey_532 = string.Empty;
    uScriptAct_AL_InitializeSDK logic_uScriptAct_AL_InitializeSDK_uScriptAct_AL_InitializeSDK_532 = new uScriptAct_AL_InitializeSDK( );
    bool logic_uScriptAct_AL_InitializeSDK_verboseLogging_532 = false;

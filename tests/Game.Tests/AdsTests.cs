@@ -248,6 +248,7 @@ public class AdsTests
         SetString("AdStaticFallback", "Ads", "Facebook");
         SetString("MainMenuGoogle", "Facebook", "FBMainMenu");
         Input.touchSupported = true;
+        Application.platform = RuntimePlatform.OSXEditor; // no iPhone: iOSAdsMainMenu (unset) does not gate it
         var listener = new GameObject("AdEventListener");
         var toListener = Heard(listener);
         var blocker = new GameObject("InputBlocker");
@@ -266,6 +267,7 @@ public class AdsTests
         bool blocked = false;
         for (int i = 0; i < 30; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
         Input.touchSupported = false;
+        Application.platform = RuntimePlatform.LinuxPlayer;
 
         Assert.True(blocked);
         Assert.False(blocker.activeSelf);
