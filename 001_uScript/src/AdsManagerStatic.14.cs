@@ -1049,6 +1049,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidClickInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidClickInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
@@ -1061,6 +1062,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidCloseInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidCloseInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
@@ -1085,6 +1087,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidFailToLoadInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidFailToLoadInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)

@@ -17,6 +17,7 @@ public partial class AdsManagerStatic : uScriptLogic
    System.String logic_uScriptAct_CB_ShowInterstitial_location_44 = string.Empty;
    uScriptAct_CB_CacheInterstitial logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_838 = new uScriptAct_CB_CacheInterstitial( );
    System.String logic_uScriptAct_CB_CacheInterstitial_location_838 = string.Empty;
+   uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_839 = new uScriptCon_StringSwitchSingleArgument( );
    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_831 = new uScriptAct_SetGameObject( );
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_831 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_831 = default(UnityEngine.GameObject);
@@ -285,6 +286,7 @@ public partial class AdsManagerStatic : uScriptLogic
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_829.SetParent(g);
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_831.SetParent(g);
       logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_838.SetParent(g);
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_839.SetParent(g);
    }
 
    public void Awake()
@@ -612,10 +614,15 @@ public partial class AdsManagerStatic : uScriptLogic
       Relay_In_644();
    }
 
-   // Chartboost: the interstitial of the location cached again.
+   // Chartboost: the interstitial cached again at the location that the reload names, as 43, 44 and 77 show them:
+   // the main-menu location for ReloadMain, the summary location for ReloadSummary, else (ReleaseLoad, an event of the
+   // load location) the load location.
    private void Relay_In_838()
    {
-      logic_uScriptAct_CB_CacheInterstitial_location_838 = local_CBLocation_System_String;
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_839.In(local_Signal_System_String, local_ReloadMain_System_String, local_ReloadSummary_System_String, string.Empty, string.Empty);
+      logic_uScriptAct_CB_CacheInterstitial_location_838 = local_CBLoad_System_String;
+      if (logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_839.AMatch) logic_uScriptAct_CB_CacheInterstitial_location_838 = local_CBMain_System_String;
+      if (logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_839.BMatch) logic_uScriptAct_CB_CacheInterstitial_location_838 = local_CBSummary_System_String;
       logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_838.In(logic_uScriptAct_CB_CacheInterstitial_location_838);
    }
 }

@@ -247,6 +247,8 @@ public class AdsTests
         Start();
         SetString("AdStaticFallback", "Ads", "Facebook");
         SetString("MainMenuGoogle", "Facebook", "FBMainMenu");
+        SetString("MainMenuiOS", "Chartboost", "MainMenu");
+        SetString("LoadCompiOS", "Chartboost", "LoadComplete");
         Input.touchSupported = true;
         Application.platform = RuntimePlatform.OSXEditor; // no iPhone: iOSAdsMainMenu (unset) does not gate it
         var listener = new GameObject("AdEventListener");
@@ -278,5 +280,19 @@ public class AdsTests
         new uScriptAct_SendSignalString().SendSignal(go, "MainMenuDone", "<none>");
         EngineLoop.Run(2);
         Assert.Contains("ReloadMain:Facebook", toListener);
+
+        // the reload cached Chartboost's main-menu location too: its interstitial shows and its done signal reloads it
+        new uScriptAct_SendSignal().SendSignal(go, "MainMenuChartboost");
+        blocked = false;
+        for (int i = 0; i < 10; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
+        Assert.True(blocked);
+        Assert.Contains("ReloadMain:Chartboost", toListener);
+        Assert.False(blocker.activeSelf);
+
+        // one that was never cached (the load-complete one) fails to load and lowers the blocker it raised
+        new uScriptAct_SendSignal().SendSignal(go, "LoadCompleteChartboost");
+        Assert.True(blocker.activeSelf);
+        EngineLoop.Run(3);
+        Assert.False(blocker.activeSelf);
     }
 }
