@@ -163,6 +163,20 @@ public class AdsTests
     }
 
     [Fact]
+    public void LoadInitializesTheAdNetworksWithTheSavedAppIdsAndMarksTheAdsInitialized()
+    {
+        Start();
+        SetString("AppIdGoogle", "Vungle", "VungleGoogleApp");
+        var boot = new GameObject("Load");
+        Graph<Load_Component>(boot);
+        boot.SetActive(true);
+        EngineLoop.Run(3);
+
+        Assert.Equal("VungleGoogleApp", VungleAdsManager.Instance.AppId);
+        Assert.True(GetBool("AdsInitialized", "Ads"));
+    }
+
+    [Fact]
     public void FreeCoinsPurchaseAddsTheGiftCoins()
     {
         Start();
