@@ -238,7 +238,7 @@ public class AdsTests
     }
 
     [Fact]
-    public void PriorityOverrideKeepsAChangedBoolKeysValue()
+    public void PriorityOverridesWrittenAfterTheStartAreCopiedIntoThePriorityCollection()
     {
         Start();
         var go = new GameObject("AdPriorityOverrides");
@@ -249,9 +249,13 @@ public class AdsTests
         go.SetActive(true);
         EngineLoop.Run(2);
 
-        SetBool("AdMob", "AdPriorityVideo", true);
+        SetString("1", "Overrides", "Chartboost");
+        SetBool("AdMob", "Overrides", true);
         EngineLoop.Run(2);
 
+        string first;
+        new uScriptAct_GetPersistentDataString().In("1", "AdPriorityVideo", PersistentData.DataType.Persistent, "", out first);
+        Assert.Equal("Chartboost", first);
         Assert.True(GetBool("AdMob", "AdPriorityVideo"));
     }
 
