@@ -129,7 +129,7 @@ public partial class AdsManagerStatic : uScriptLogic
    System.String local_Supersonic_System_String = "Supersonic";
    System.Boolean local_iOSShowMain_System_Boolean = false;
    System.Boolean local_iOSShowSummary_System_Boolean = false;
-   UnityEngine.RuntimePlatform local_iOS_UnityEngine_RuntimePlatform = default(UnityEngine.RuntimePlatform);
+   UnityEngine.RuntimePlatform local_iOS_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.IPhonePlayer;
    System.String logic_uScriptAct_AL_InitializeSDK_SDKKey_532 = string.Empty;
    uScriptAct_AL_InitializeSDK logic_uScriptAct_AL_InitializeSDK_uScriptAct_AL_InitializeSDK_532 = new uScriptAct_AL_InitializeSDK( );
    bool logic_uScriptAct_AL_InitializeSDK_verboseLogging_532 = false;
@@ -1049,6 +1049,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidClickInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidClickInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
@@ -1061,6 +1062,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidCloseInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidCloseInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
@@ -1085,6 +1087,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Instance_DidFailToLoadInterstitialEvent_24(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
    {
 
+      Relay_SetInActive_54();
    }
 
    private void Instance_DidFailToLoadInterstitialEvent_320(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)

@@ -136,12 +136,16 @@ public class AdsTests
         Start();
         SetString("1", "AdPriorityVideo", "AdMob");
         SetString("2", "AdPriorityVideo", "Chartboost");
-        SetString("EarnCoinsiOS", "Chartboost", "EarnCoins");
+        SetString("EarnCoinsiOS", "Chartboost", "WatchButtonCoins");
         SetInt("Sessions", "Default", 5);
         SetBool("FreeButtonShow", "Default", true);
-        ChartboostSDK.Chartboost.cacheRewardedVideo(ChartboostSDK.CBLocation.locationFromName("EarnCoins"));
-        EngineLoop.Run(2);
+        var listener = new GameObject("AdEventListener");
         var manager = new GameObject("AdsManager");
+        Graph<AdsManagerVideo_Component>(manager).AdEventListener = listener;
+        manager.SetActive(true);
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(listener, "ReloadEarnCoins", "Chartboost");
+        EngineLoop.Run(3);
         var watch = new List<string>();
         manager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => watch.Add(e.Signal + ":" + e.EventData.name);
         var button = new GameObject("Button");
@@ -160,6 +164,20 @@ public class AdsTests
         EngineLoop.Run(2);
 
         Assert.Equal(new[] { "WatchChartboost:VidButton" }, watch);
+    }
+
+    [Fact]
+    public void LoadInitializesTheAdNetworksWithTheSavedAppIdsAndMarksTheAdsInitialized()
+    {
+        Start();
+        SetString("AppIdGoogle", "Vungle", "VungleGoogleApp");
+        var boot = new GameObject("Load");
+        Graph<Load_Component>(boot);
+        boot.SetActive(true);
+        EngineLoop.Run(3);
+
+        Assert.Equal("VungleGoogleApp", VungleAdsManager.Instance.AppId);
+        Assert.True(GetBool("AdsInitialized", "Ads"));
     }
 
     [Fact]
@@ -224,7 +242,7 @@ public class AdsTests
     }
 
     [Fact]
-    public void PriorityOverrideKeepsAChangedBoolKeysValue()
+    public void PriorityOverridesWrittenAfterTheStartAreCopiedIntoThePriorityCollection()
     {
         Start();
         var go = new GameObject("AdPriorityOverrides");
@@ -235,18 +253,26 @@ public class AdsTests
         go.SetActive(true);
         EngineLoop.Run(2);
 
-        SetBool("AdMob", "AdPriorityVideo", true);
+        SetString("1", "Overrides", "Chartboost");
+        SetBool("AdMob", "Overrides", true);
         EngineLoop.Run(2);
 
+        string first;
+        new uScriptAct_GetPersistentDataString().In("1", "AdPriorityVideo", PersistentData.DataType.Persistent, "", out first);
+        Assert.Equal("Chartboost", first);
         Assert.True(GetBool("AdMob", "AdPriorityVideo"));
     }
 
     [Fact]
-    public void MainMenuInterstitialBlocksInputAndItsDoneSignalReloadsTheFallback()
+    public void MainMenuInterstitialLoadedByTheReloadBlocksInputWhileItShowsAndItsDoneSignalReloadsTheFallback()
     {
         Start();
         SetString("AdStaticFallback", "Ads", "Facebook");
+        SetString("MainMenuGoogle", "Facebook", "FBMainMenu");
+        SetString("MainMenuiOS", "Chartboost", "MainMenu");
+        SetString("LoadCompiOS", "Chartboost", "LoadComplete");
         Input.touchSupported = true;
+        Application.platform = RuntimePlatform.OSXEditor; // no iPhone: iOSAdsMainMenu (unset) does not gate it
         var listener = new GameObject("AdEventListener");
         var toListener = Heard(listener);
         var blocker = new GameObject("InputBlocker");
@@ -257,15 +283,38 @@ public class AdsTests
         ads.InputBlocker = blocker;
         go.SetActive(true);
         EngineLoop.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(listener, "ReloadMain", "Facebook");
+        EngineLoop.Run(3);
+        toListener.Clear();
 
         new uScriptAct_SendSignal().SendSignal(go, "MainMenuFacebook");
-        EngineLoop.Run(5);
+        bool blocked = false;
+        for (int i = 0; i < 30; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
         Input.touchSupported = false;
-        Assert.True(blocker.activeSelf);
-        Assert.True(GetBool("FullScreenAdActive", "Ads"));
+        Application.platform = RuntimePlatform.LinuxPlayer;
 
+        Assert.True(blocked);
+        Assert.False(blocker.activeSelf);
+        Assert.False(GetBool("FullScreenAdActive", "Ads"));
+        Assert.Contains("ReloadMain:Facebook", toListener);
+
+        toListener.Clear();
         new uScriptAct_SendSignalString().SendSignal(go, "MainMenuDone", "<none>");
         EngineLoop.Run(2);
         Assert.Contains("ReloadMain:Facebook", toListener);
+
+        // the reload cached Chartboost's main-menu location too: its interstitial shows and its done signal reloads it
+        new uScriptAct_SendSignal().SendSignal(go, "MainMenuChartboost");
+        blocked = false;
+        for (int i = 0; i < 10; i++) { EngineLoop.Step(); blocked |= blocker.activeSelf; }
+        Assert.True(blocked);
+        Assert.Contains("ReloadMain:Chartboost", toListener);
+        Assert.False(blocker.activeSelf);
+
+        // one that was never cached (the load-complete one) fails to load and lowers the blocker it raised
+        new uScriptAct_SendSignal().SendSignal(go, "LoadCompleteChartboost");
+        Assert.True(blocker.activeSelf);
+        EngineLoop.Run(3);
+        Assert.False(blocker.activeSelf);
     }
 }
