@@ -253,9 +253,9 @@ public partial class AdsManagerStatic : uScriptLogic
    uScriptAct_GMA_ShowInterstitial logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_91 = new uScriptAct_GMA_ShowInterstitial( );
    uScriptAct_GMA_ShowInterstitial logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_92 = new uScriptAct_GMA_ShowInterstitial( );
    uScriptAct_GMA_ShowInterstitial logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_93 = new uScriptAct_GMA_ShowInterstitial( );
-   string logic_uScriptAct_GetPersistentDataBool_collection_242 = string.Empty;
-   string logic_uScriptAct_GetPersistentDataBool_collection_247 = string.Empty;
-   string logic_uScriptAct_GetPersistentDataBool_collection_347 = string.Empty;
+   string logic_uScriptAct_GetPersistentDataBool_collection_242 = "Ads";
+   string logic_uScriptAct_GetPersistentDataBool_collection_247 = "Ads";
+   string logic_uScriptAct_GetPersistentDataBool_collection_347 = "Ads";
    string logic_uScriptAct_GetPersistentDataBool_collection_653 = string.Empty;
    bool logic_uScriptAct_GetPersistentDataBool_defaultValue_242 = false;
    bool logic_uScriptAct_GetPersistentDataBool_defaultValue_247 = false;
