@@ -27,7 +27,8 @@ public static class Player
                             as the game's timers keep)
   --frames N                frames to run (default 100)
   --step SECONDS            length of a frame (default 0.02)
-  --data DIR                folder for saved data (PlayerPrefs, persistent data; default: a temp folder)
+  --data DIR                folder for saved data (PlayerPrefs, persistent data; default: hovercraft-player in the
+                            temp folder, the same each run, so saved data carries over from run to run there)
   --key FRAME:KEY           press KEY (a KeyCode name) at FRAME, release it the frame after
   --touch FRAME:X,Y         a tap at screen point X,Y at FRAME
   --axis FRAME:AXIS=VALUE   set the input axis AXIS (Horizontal, ...) to VALUE from FRAME on
@@ -163,8 +164,8 @@ With no --object, the startup graph Load is started as the first scene would.";
         }
         foreach (string[] l in links) Link(wrappers, made, l[0], l[1]);
         foreach (string[] d in pd) SetData(d);
-        // The scene is loaded: every object becomes active together, as the engine wakes a scene's objects.
-        foreach (GameObject go in made) go.SetActive(true);
+        // The scene is loaded: every object is active before any of them wakes, as the engine wakes a scene's objects.
+        GameObject.ActivateTogether(made);
 
         for (int frame = 1; frame <= frames; frame++)
         {
@@ -174,7 +175,9 @@ With no --object, the startup graph Load is started as the first scene would.";
         // The run ends: the application quits, and the engine tells every object so.
         EngineLoop.SendToAll("OnApplicationQuit", null);
 
-        foreach (string path in shows) { object owner = Member(wrappers, made, path, out MemberInfo m); output.WriteLine("[show] " + path + " =" + Shown(Get(owner, m))); }
+        foreach (string path in shows)
+            try { object owner = Member(wrappers, made, path, out MemberInfo m); output.WriteLine("[show] " + path + " =" + Shown(Get(owner, m))); }
+            catch (ArgumentException e) { output.WriteLine("[show] " + path + ": " + e.Message); }
         output.WriteLine("[active] " + string.Join(", ", made.FindAll(g => g != null && g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[inactive] " + string.Join(", ", made.FindAll(g => g != null && !g.activeSelf).ConvertAll(g => g.name)));
         output.WriteLine("[saved] PlayerPrefs:");
@@ -233,8 +236,11 @@ With no --object, the startup graph Load is started as the first scene would.";
         if (engine != null) { member = (MemberInfo)engine.GetField(p[1]) ?? engine.GetProperty(p[1]); return null; }
         // NAME as a path (Pools/PoolRoot/Pool/Bolt): an object the game made, such as a pooled projectile.
         named = named ?? GameObject.Find(p[0]);
+        if (ReferenceEquals(named, null)) throw new ArgumentException("No object " + p[0] + " (none made, none active)");
         object owner = p.Length == 2 ? wrappers[p[0]].GetType().GetField("ExposedVariables").GetValue(wrappers[p[0]])
             : p[1] == "GameObject" ? named : (object)named.GetComponent(p[1]);
+        // A deeper path (Transform.position.x): each part read from the one before it.
+        for (int i = 2; i < p.Length - 1; i++) owner = Get(owner, (MemberInfo)owner.GetType().GetField(p[i]) ?? owner.GetType().GetProperty(p[i]));
         member = (MemberInfo)owner.GetType().GetField(p[p.Length - 1]) ?? owner.GetType().GetProperty(p[p.Length - 1]);
         if (member == null) throw new ArgumentException("No member " + path);
         return owner;

@@ -57,6 +57,13 @@ namespace UnityEngine
             bool isActive = activeInHierarchy;
             if (wasActive != isActive) EngineLoop.ActiveChanged(this, isActive);
         }
+        /// <summary>A scene's objects loaded: all are active before any wakes; then each wakes in turn, unless an object
+        /// woken before it hid it.</summary>
+        public static void ActivateTogether(List<GameObject> objects)
+        {
+            foreach (GameObject go in objects) go.m_ActiveSelf = true;
+            foreach (GameObject go in objects) EngineLoop.ActiveChanged(go, true);
+        }
         public void SetActiveRecursively(bool state) { SetActive(state); foreach (Transform c in transform) c.gameObject.SetActiveRecursively(state); }
 
         void Attach(Component c)
