@@ -478,15 +478,15 @@ public partial class DamageHandler : uScriptLogic {
       }
       
       /// <summary>
-      /// Moves DamageLocationNode to local_SignalVec3, not to the vector just read from the packet;
-      /// the rotation and coordinate system come from this node's own settings.
+      /// Moves DamageLocationNode to the vector just read from the packet; the rotation and
+      /// coordinate system come from this node's own settings.
       /// </summary>
       private void Relay_In_286 () {
                if ( this.DamageLocationNode_previous != this.DamageLocationNode || this.m_RegisteredForEvents == false ) {
                     this.DamageLocationNode_previous = DamageLocationNode;
                }
                logic_uScriptAct_SetGameObjectPositionRotation_target_286 = DamageLocationNode ;
-               logic_uScriptAct_SetGameObjectPositionRotation_position_286 = local_SignalVec3_UnityEngine_Vector3 ;
+               logic_uScriptAct_SetGameObjectPositionRotation_position_286 = local_Vector3Data_UnityEngine_Vector3 ;
                logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_286.In( logic_uScriptAct_SetGameObjectPositionRotation_target_286, logic_uScriptAct_SetGameObjectPositionRotation_position_286, logic_uScriptAct_SetGameObjectPositionRotation_rotation_286, logic_uScriptAct_SetGameObjectPositionRotation_coordinateSystem_286 );
    
                if ( logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_286.Out ) {
