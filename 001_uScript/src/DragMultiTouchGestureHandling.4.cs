@@ -399,7 +399,7 @@ public partial class DragMultiTouchGestureHandling : uScriptLogic
         logic_uScriptCon_CompareFloat_B_64 = (float)external_151;
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.In(logic_uScriptCon_CompareFloat_A_64, logic_uScriptCon_CompareFloat_B_64);
         bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThanOrEqualTo;
-        bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThan;
+        bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.GreaterThan;
         if (test_0 == true)
         {
             Relay_In_193();

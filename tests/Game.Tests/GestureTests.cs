@@ -26,6 +26,34 @@ public class GestureTests
         Assert.NotEqual(0f, drag.x);
     }
 
+    // DragMultiTouchGestureHandling: two fingers dragged the same way (angle 0, within Touch Angle) make a valid
+    // gesture, so the graph reports the drag as Active with Gesture_Valid and no Inactive after it.
+    [Fact]
+    public void TwoFingersDraggedTogetherAreAValidPan()
+    {
+        EngineLoop.Reset();
+        GameObject owner = new GameObject("Pan");
+        UICamera.fallThrough = owner;
+        var gesture = new DragMultiTouchGestureHandling();
+        gesture.SetParent(owner);
+        gesture.Awake();
+        gesture.Start();
+        DragMultiTouchGestureHandling.LogicEventArgs last = null;
+        gesture.Active += (o, e) => last = e;
+        gesture.Inactive += (o, e) => last = e;
+        for (int i = 0; i < 5; i++)
+        {
+            TouchPhase phase = i == 0 ? TouchPhase.Began : TouchPhase.Moved;
+            Input.SetTouches(new Touch { fingerId = 0, position = new Vector2(300 + 10 * i, 300), phase = phase },
+                             new Touch { fingerId = 1, position = new Vector2(500 + 10 * i, 300), phase = phase });
+            EngineLoop.Step();
+            gesture._Update(45f, false, "Horizontal", "Vertical", -1000f, 1000f, -1000f, 1000f, 1f, 0, false);
+        }
+        UICamera.fallThrough = null;
+        Assert.True(last.Gesture_Valid);
+        Assert.NotEqual(0f, last.Drag.x);
+    }
+
     // The modeller's camera rig as a scene holds it, with the gamepad cursors shown, so that the axes drive it.
     static ModellingInput_Component EditorCamera(out GameObject root, out GameObject camera)
     {
