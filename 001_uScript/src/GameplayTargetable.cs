@@ -2298,7 +2298,7 @@ public class GameplayTargetable : uScriptLogic
     }
     
     /// <summary>
-    /// Continues only when the carried object differs from the current node.
+    /// Continues only when the carried object is the current node.
     /// </summary>
     void Relay_In_90()
     {
@@ -2352,7 +2352,7 @@ public class GameplayTargetable : uScriptLogic
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_90.In(logic_uScriptCon_CompareGameObjects_A_90, logic_uScriptCon_CompareGameObjects_B_90, logic_uScriptCon_CompareGameObjects_CompareByTag_90, logic_uScriptCon_CompareGameObjects_CompareByName_90, logic_uScriptCon_CompareGameObjects_ReportNull_90);
         logic_uScriptCon_CompareGameObjects_Same_90 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_90.Same;
         logic_uScriptCon_CompareGameObjects_Different_90 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_90.Different;
-        if (true == logic_uScriptCon_CompareGameObjects_Different_90)
+        if (true == logic_uScriptCon_CompareGameObjects_Same_90)
         {
             Relay_In_93();
         }
@@ -2390,17 +2390,16 @@ public class GameplayTargetable : uScriptLogic
     }
     
     /// <summary>
-    /// Nothing follows the restore; the restored node is sent only by a later pass through
-    /// Relay_In_40 and Relay_In_101.
+    /// After the restore, the restored node is registered through Relay_In_101.
     /// </summary>
     void Relay_Output3_95()
     {
+        Relay_In_101();
     }
     
     /// <summary>
     /// Gate 95 is reached only while registered. Output1 unregisters the current node and Output2
-    /// restores the initial node. Output3 is wired to nothing, so this path does not announce the
-    /// restored node to the manager.
+    /// restores the initial node. Output3 announces the restored node to the manager.
     /// </summary>
     void Relay_In_95()
     {

@@ -94,6 +94,29 @@ public class CombatTests
         Assert.All(closest, target => Assert.Same(near, target));
     }
 
+    [Fact]
+    public void TargetableUnregisterSignalForItsSwappedNodeRegistersTheStartNodeAgain()
+    {
+        Start();
+        GameObject manager = new GameObject("Manager"), enemy = new GameObject("Enemy"), part = new GameObject("Part");
+        GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = enemy;
+        targetable.NodeSignalRoot = enemy;
+        targetable.NodeSignalRegister = "Swap";
+        targetable.NodeSignalUnregister = "Restore";
+        List<object> registered = Heard(manager, "RegisterAsTargetable"), unregistered = Heard(manager, "UnregisterAsTargetable");
+        EngineLoop.Run(3);
+        new uScriptAct_SendSignalGameObject().SendSignal(enemy, "Swap", part);
+        EngineLoop.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(enemy, "Restore", part);
+        EngineLoop.Run(2);
+
+        Assert.Equal(new object[] { enemy, part }, unregistered.ToArray());
+        Assert.Equal(new object[] { enemy, part, enemy }, registered.ToArray());
+    }
+
     /// <summary>The targeting scene of the targeting test: a manager, one targetable at (30,0,0), a turret with one node.</summary>
     static GameObject TargetingScene(out GameObject enemy)
     {
