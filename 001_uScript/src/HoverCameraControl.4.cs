@@ -639,7 +639,7 @@ public partial class HoverCameraControl : uScriptLogic
         bool test_0 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_59.Out;
         if (test_0 == true)
         {
-            Relay_In_53();
+            Relay_In_52();
         }
     }
     
@@ -656,7 +656,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_TargetPos_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_62;
         local_TargetRot_UnityEngine_Quaternion = logic_uScriptAct_GetPositionAndRotation_Rotation_62;
         // The craft's forward and up set here are replaced by the surface-rotated axes in
-        // Relay_In_53 and Relay_In_57, because Relay_In_59 always continues there; only
+        // Relay_In_53 and Relay_In_57 when over a surface; only
         // DesiredRight keeps the craft's own value.
         local_DesiredForward_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Forward_62;
         local_DesiredUp_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Up_62;
