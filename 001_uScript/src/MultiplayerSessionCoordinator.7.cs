@@ -121,9 +121,9 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     /// <summary>
     /// Arbitrates between two instances that both run discovery. The peer's Param is checked first
     /// against the quality level this instance broadcasts as its own param (see Relay_In_375). A
-    /// larger remote value makes this instance join that peer as a client. Equal or smaller values
-    /// fall through to the token check in Relay_In_343. GreaterThan and LessThanOrEqualTo together
-    /// cover every pair, so exactly one branch runs.
+    /// larger remote value makes this instance join that peer as a client. Equal values fall
+    /// through to the token check in Relay_In_343. A smaller value fires neither branch, so this
+    /// instance keeps its discovery running and waits.
     /// </summary>
     void Relay_In_340()
     {
@@ -132,7 +132,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         logic_uScriptCon_CompareInt_B_340 = local_QualityLevel_System_Int32;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_340.In(logic_uScriptCon_CompareInt_A_340, logic_uScriptCon_CompareInt_B_340);
         bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_340.GreaterThan;
-        bool test1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_340.LessThanOrEqualTo;
+        bool test1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_340.EqualTo;
 
         if (test)
         {

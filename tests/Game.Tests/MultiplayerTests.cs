@@ -142,6 +142,36 @@ public class MultiplayerTests
         Assert.Equal(1, seeded);
     }
 
+    // MultiplayerSessionCoordinator discovery: a peer that broadcasts a lower quality level (param) with a later token
+    // does not make this instance its client; this instance stays the host, listening and discovering, for it to join.
+    [Fact]
+    public void DiscoveryKeepsHostingWhenThePeerHasALowerQualityLevel()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "multi-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        new uScriptAct_SetPersistentDataInt().In("ListenPort", "Multiplayer", PersistentData.DataType.Settings, 7777);
+        new uScriptAct_SetPersistentDataInt().In("BroadcastPort", "Multiplayer", PersistentData.DataType.Settings, 7778);
+        var session = new GameObject("MultiplayerManager");
+        session.SetActive(false);
+        var discovery = session.AddComponent<NetworkLocalDiscoveryManager>();
+        var msc = session.AddComponent<MultiplayerSessionCoordinator_Component>();
+        msc.ClientMessageHandler = Handler("ClientMessageHandler", false, 61).gameObject;
+        msc.ServerMessageHandler = Handler("ServerMessageHandler", true, 60).gameObject;
+        msc.PlayerSpawnManager = new GameObject("PlayerSpawnManager");
+        msc.CoreUIRoot = new GameObject("CoreUIRoot");
+        session.SetActive(true);
+        EngineLoop.Run(2);
+        new uScriptAct_SendSignal().SendSignal(session, "StartDiscovery");
+        EngineLoop.Run(100);
+
+        new GameObject("Peer").AddComponent<NetworkLocalDiscoveryManager>().StartDiscovery(7778, 100000, QualitySettings.GetQualityLevel() - 1);
+        EngineLoop.Run(100);
+
+        Assert.True(UnityEngine.Networking.NetworkServer.active);
+        Assert.True(discovery.IsRunning);
+    }
+
     [Fact]
     public void LocalCraftInTestModeUploadsItsTestLoadoutToTheServer()
     {
