@@ -427,15 +427,15 @@ public class SessionShowControl : uScriptLogic
         logic_uScriptCon_CompareInt_A_0 = local_Sessions_System_Int32;
         logic_uScriptCon_CompareInt_B_0 = ShowSessionCount;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.In(logic_uScriptCon_CompareInt_A_0, logic_uScriptCon_CompareInt_B_0);
-        bool greaterThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.GreaterThan;
-        bool lessThanOrEqualTo = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.LessThanOrEqualTo;
-        // Button1P is shown only when Sessions is strictly greater than ShowSessionCount. With
-        // ShowSessionCount 1, a count of 0 or 1 hides it and 2 shows it. A missing key reads as
-        // the default 0 and therefore hides it unless ShowSessionCount is negative.
-        if (greaterThan == true) {
+        bool greaterThanOrEqualTo = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.GreaterThanOrEqualTo;
+        bool lessThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.LessThan;
+        // Button1P is shown only when Sessions is at least ShowSessionCount. With
+        // ShowSessionCount 1, a count of 0 hides it and 1 or more shows it. A missing key reads as
+        // the default 0 and therefore hides it unless ShowSessionCount is zero or negative.
+        if (greaterThanOrEqualTo == true) {
             Relay_SetActive_8();
         }
-        if (lessThanOrEqualTo == true) {
+        if (lessThan == true) {
             Relay_SetInActive_8();
         }
     }

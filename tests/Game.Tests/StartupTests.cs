@@ -200,7 +200,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void SessionButtonsAreShownOnceTheSessionCountPassesShowSessionCount()
+    public void SessionButtonsAreShownOnceTheSessionCountReachesShowSessionCount()
     {
         Fresh();
         GameObject go = new GameObject("Session Show Control");
@@ -209,12 +209,12 @@ public class StartupTests
         graph.Button1P = new GameObject("Button 1P");
         graph.Button2P = new GameObject("Button 2P");
         uScriptAct_SetPersistentDataInt sessions = new uScriptAct_SetPersistentDataInt();
-        sessions.In("Sessions", "Default", default(PersistentData.DataType), 1);
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 0);
         go.SetActive(true);
         EngineLoop.Run(3);
         Assert.False(graph.Button1P.activeSelf);
 
-        sessions.In("Sessions", "Default", default(PersistentData.DataType), 2);
+        sessions.In("Sessions", "Default", default(PersistentData.DataType), 1);
         go.SetActive(false);
         go.SetActive(true);
         EngineLoop.Run(3);
