@@ -291,11 +291,13 @@ public partial class SnapshotCaptureManager : uScriptLogic
    /// </summary>
    private void Relay_Cancelled_263()
    {
+      Relay_In_306();
       Relay_SendSignal_359();
    }
 
    private void Relay_Completed_263()
    {
+      Relay_In_306();
       Relay_SendSignal_359();
    }
 
@@ -657,7 +659,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
       bool Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_315.Out;
       if (Out)
       {
-         Relay_In_263();
+         Relay_In_303();
       }
    }
 

@@ -95,4 +95,26 @@ public class SnapshotTests
         Assert.False(summary.ScreenCapture1.activeSelf);
         Assert.Null(summary.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture);
     }
+
+    [Fact]
+    public void SharingTheCrashShotPausesTheGameWhileTheShareSheetIsOpenAndUnpausesItAfter()
+    {
+        EngineLoop.Reset();
+        Application.dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "snapshot-tests-" + System.IO.Path.GetRandomFileName());
+        PersistentData.Reload();
+        SnapshotCaptureManager_Component manager = Manager();
+        manager.TimeManager = new GameObject("Time Manager");
+        manager.TimeManager.AddComponent<TimeManagement_Component>();
+        Event("HoverStart");
+        EngineLoop.Run(300);
+        new uScriptAct_SendSignalFloat().SendSignal(manager.HovercraftImpactListener, "HoverCraftImpactMagnitude", 50f);
+        EngineLoop.Run(50);
+        Event("GameOver");
+        EngineLoop.Run(100);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(manager.gameObject, "ShareCrashShot", new GameObject("Screen Capture Texture 1"));
+        Assert.Equal(0f, Time.timeScale);
+        EngineLoop.Run(5);
+        Assert.Equal(1f, Time.timeScale);
+    }
 }
