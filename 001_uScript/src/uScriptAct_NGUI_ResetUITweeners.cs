@@ -41,7 +41,7 @@ public class uScriptAct_NGUI_ResetUITweeners : uScriptCode.uScriptActionProvider
 
                     // This is read before the reset so the object can be put back to the same
                     // state below.
-                    var wasActive = t.gameObject != null && t.gameObject.activeInHierarchy;
+                    var wasActive = t.gameObject != null && t.gameObject.activeSelf;
 
                     t.ResetToBeginning();
 
@@ -80,7 +80,7 @@ public class uScriptAct_NGUI_ResetUITweeners : uScriptCode.uScriptActionProvider
                     if (t == null || (tweenGroup > 0 && t.tweenGroup != tweenGroup))
                         continue;
 
-                    var wasActive = t.gameObject != null && t.gameObject.activeInHierarchy;
+                    var wasActive = t.gameObject != null && t.gameObject.activeSelf;
 
                     t.ResetToBeginning();
 
