@@ -31,7 +31,7 @@ public class uScriptAct_GetServerReturnTripTime : uScriptLogic
 		byte error = 0;
 		returnTripTime = NetworkTransport.GetCurrentRTT(connection.hostId, connection.connectionId, out error);
 		// On error the value returned by GetCurrentRTT has already been written to the output, so
-		// the fallback is not restored here.
-		if (error != (Byte)NetworkError.Ok) { return; }
+		// the fallback is restored here.
+		if (error != (Byte)NetworkError.Ok) { returnTripTime = NetworkClientManager.MaximumPing; return; }
 	}
 }
