@@ -12,8 +12,12 @@ public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
 	{
 		get
 		{
-				// The result is Application.isEditor, not any DEBUG_DISPLAY define.
-				return Application.isEditor;
+				// The result reflects the DEBUG_DISPLAY define.
+#if DEBUG_DISPLAY
+				return true;
+#else
+				return false;
+#endif
         }
 	}
 
@@ -21,7 +25,11 @@ public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
 	{
 		get 
 		{
-				return !Application.isEditor;
+#if DEBUG_DISPLAY
+				return false;
+#else
+				return true;
+#endif
         }
 	}
 
