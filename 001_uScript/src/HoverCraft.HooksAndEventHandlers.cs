@@ -893,7 +893,7 @@ public partial class HoverCraft : uScriptLogic
       owner_Connection_731 = parentGameObject;
    }
    // Output callbacks of the physics gate 17 for its first two jobs (recompute properties, constant force);
-   // HoverCraft.3.cs holds the third.
+   // HoverCraft.EventHandlersAndRelays4To76.cs holds the third.
    private void uScriptCon_SequentialGate3Way_Output1_17(object o, EventArgs e)
    {
       Relay_Output1_17();
