@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 // The hook methods of this graph (lost with their piece), rebuilt in the generated pattern of
-// TrafficObjectMovement.2.cs, and the relays of nodes 407-461.
+// TrafficObjectMovement.Hooks.cs, and the relays of nodes 407-461.
 public partial class TrafficObjectAvoidance : uScriptLogic
 {
 	// Force Unity to synchronize when the libary has been updated, copy the event hooks localy so we can use change detection.
