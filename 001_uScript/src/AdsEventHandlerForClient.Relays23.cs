@@ -18,9 +18,9 @@ public partial class AdsEventHandlerForClient : uScriptLogic
    /// </summary>
    private void Relay_In_23()
    {
-      // Both locals start as null. The node's out value becomes the listener object, and nothing
-      // else sets it here.
-      UnityEngine.GameObject GetTarget_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23 = (UnityEngine.GameObject) null;
+      // The node takes AdEventListener, as node 25 does, and its out value becomes the listener
+      // object.
+      UnityEngine.GameObject GetTarget_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23 = AdEventListener;
       UnityEngine.GameObject SetGameObject_Value_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23 = (UnityEngine.GameObject) null;
       //SetGameObject
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23.In(GetTarget_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23, out SetGameObject_Value_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23);

@@ -73,10 +73,13 @@ public class AdsTests
         return heard;
     }
 
-    [Fact]
-    public void ClientTurnsARewardedVideoIntoTheGamesSignals()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ClientTurnsARewardedVideoIntoTheGamesSignals(bool supersonicMediation)
     {
         Start();
+        SetBool("SupersonicEnabled", "Ads", supersonicMediation);
         var listener = new GameObject("AdEventListener");
         var toListener = Heard(listener);
         var client = new GameObject("AdsClient");
